@@ -1,0 +1,9 @@
+namespace SM.Models
+{
+    /// <summary>
+    /// Declared with no members.
+    /// </summary>
+    public class DtoSMStudentportfolio
+    {
+    }
+}

@@ -1,0 +1,37 @@
+namespace SM.Models
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using ESS.Utilities.Extension;
+    using ESS.ServiceCommon;
+    using ESS.ServiceCommon.BaseClass;
+    using ESS.ServiceCommon.Extension;
+    using Newtonsoft.Json.Linq;
+    using ESS.Utilities.Common;
+    using System.Linq.Expressions;
+    using Telerik.OpenAccess;
+    using Telerik.OpenAccess.Metadata;
+    using Telerik.OpenAccess.Metadata.Fluent;
+
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
+    {
+        private MappingConfiguration<FICurrencyNew> GetFICurrencyNewMappingConfiguration()
+        {
+            MappingConfiguration<FICurrencyNew> res = this.GetFICurrencyNewClassConfiguration();
+            this.PrepareFICurrencyNewPropertyConfigurations(res);
+            this.PrepareFICurrencyNewAssociationConfigurations(res);
+            return res;
+        }
+
+        private MappingConfiguration<FICurrencyNew> GetFICurrencyNewClassConfiguration()
+        {
+            MappingConfiguration<FICurrencyNew> config = new MappingConfiguration<FICurrencyNew>();
+            config.MapType(x => new 
+            {
+            })
+            .WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed)
+            .ToTable("FICurrencyNew");
+            return config;
+        }
+    }
+}

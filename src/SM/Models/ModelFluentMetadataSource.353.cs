@@ -1,0 +1,148 @@
+using System.Data.Common;
+using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+
+namespace SM.Models
+{
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
+    {
+        /// <summary>
+        /// Binds each property of SMSubjecttype to its backing field by name and to a column with
+        /// its SQL type, length and nullability. A field or column name that no longer matches the
+        /// class or the schema breaks loading and saving.
+        /// </summary>
+        private void PrepareSMSubjecttypePropertyConfigurations(MappingConfiguration<SM.Models.SMSubjecttype> configuration)
+        {
+            // The database generates the key on insert (Autoinc), so a new object has its id only
+            // after the insert reaches the database.
+            configuration.HasProperty(x => x.id)
+                .IsIdentity(KeyGenerator.Autoinc).HasFieldName("_id")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("id").HasColumnType("int").IsNotNullable().HasPrecision(0).HasScale(0);
+            // The nvarchar lengths are in characters: code holds up to 20, stxt 50 and ltxt 150.
+            // Longer text does not fit the column.
+            configuration.HasProperty(x => x.code)
+                .HasFieldName("_code")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("code").HasColumnType("nvarchar").IsNullable().HasLength(20);
+            configuration.HasProperty(x => x.stxt)
+                .HasFieldName("_stxt")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("stxt").HasColumnType("nvarchar").IsNullable().HasLength(50);
+            configuration.HasProperty(x => x.ltxt)
+                .HasFieldName("_ltxt")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("ltxt").HasColumnType("nvarchar").IsNullable().HasLength(150);
+            configuration.HasProperty(x => x.clientid)
+                .HasFieldName("_clientid")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("clientid").HasColumnType("int").IsNullable().HasPrecision(0).HasScale(0);
+            // HasDefaultValue marks a column that has a database default. This column and every
+            // column down to utaddsessionid carry it.
+            configuration.HasProperty(x => x.utdoctype)
+                .HasFieldName("_utdoctype")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utdoctype").HasColumnType("int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            configuration.HasProperty(x => x.utsubdoctype)
+                .HasFieldName("_utsubdoctype")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utsubdoctype").HasColumnType("int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            configuration.HasProperty(x => x.utsysgen)
+                .HasFieldName("_utsysgen")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utsysgen").HasColumnType("bit").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            configuration.HasProperty(x => x.utispartial)
+                .HasFieldName("_utispartial")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utispartial").HasColumnType("bit").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            configuration.HasProperty(x => x.utaddtime)
+                .HasFieldName("_utaddtime")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utaddtime").HasColumnType("datetime").IsNullable().HasDefaultValue();
+            // The audit text columns are varchar, not nvarchar. User, system and ip hold up to 25
+            // characters, and the version columns hold up to 10.
+            configuration.HasProperty(x => x.utadduser)
+                .HasFieldName("_utadduser")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utadduser").HasColumnType("varchar").IsNullable().HasLength(25).HasDefaultValue();
+            configuration.HasProperty(x => x.utaddsystem)
+                .HasFieldName("_utaddsystem")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utaddsystem").HasColumnType("varchar").IsNullable().HasLength(25).HasDefaultValue();
+            configuration.HasProperty(x => x.utaddip)
+                .HasFieldName("_utaddip")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utaddip").HasColumnType("varchar").IsNullable().HasLength(25).HasDefaultValue();
+            configuration.HasProperty(x => x.utaddappversion)
+                .HasFieldName("_utaddappversion")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utaddappversion").HasColumnType("varchar").IsNullable().HasLength(10).HasDefaultValue();
+            configuration.HasProperty(x => x.utadddbversion)
+                .HasFieldName("_utadddbversion")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utadddbversion").HasColumnType("varchar").IsNullable().HasLength(10).HasDefaultValue();
+            // utaddid is bigint, but the session id below is int. The property types have to match
+            // these widths.
+            configuration.HasProperty(x => x.utaddid)
+                .HasFieldName("_utaddid")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utaddid").HasColumnType("bigint").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            configuration.HasProperty(x => x.utaddsessionid)
+                .HasFieldName("_utaddsessionid")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utaddsessionid").HasColumnType("int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            // The edit time, user, system and ip columns have no database default, unlike the edit
+            // version, id and session columns below.
+            configuration.HasProperty(x => x.utedittime)
+                .HasFieldName("_utedittime")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utedittime").HasColumnType("datetime").IsNullable();
+            configuration.HasProperty(x => x.utedituser)
+                .HasFieldName("_utedituser")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utedituser").HasColumnType("varchar").IsNullable().HasLength(25);
+            configuration.HasProperty(x => x.uteditsystem)
+                .HasFieldName("_uteditsystem")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("uteditsystem").HasColumnType("varchar").IsNullable().HasLength(25);
+            configuration.HasProperty(x => x.uteditip)
+                .HasFieldName("_uteditip")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("uteditip").HasColumnType("varchar").IsNullable().HasLength(25);
+            configuration.HasProperty(x => x.uteditappversion)
+                .HasFieldName("_uteditappversion")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("uteditappversion").HasColumnType("varchar").IsNullable().HasLength(10).HasDefaultValue();
+            configuration.HasProperty(x => x.uteditdbversion)
+                .HasFieldName("_uteditdbversion")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("uteditdbversion").HasColumnType("varchar").IsNullable().HasLength(10).HasDefaultValue();
+            configuration.HasProperty(x => x.uteditid)
+                .HasFieldName("_uteditid")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("uteditid").HasColumnType("bigint").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            configuration.HasProperty(x => x.uteditsessionid)
+                .HasFieldName("_uteditsessionid")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("uteditsessionid").HasColumnType("int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            // This column is non-nullable with a database default, so the stored value is never
+            // null.
+            configuration.HasProperty(x => x.utrecordversion)
+                .HasFieldName("_utrecordversion")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utrecordversion").HasColumnType("int").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+            // utblock is a non-nullable bit with no database default, so its stored value always
+            // comes from the object being saved.
+            configuration.HasProperty(x => x.utblock)
+                .HasFieldName("_utblock")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("utblock").HasColumnType("bit").IsNotNullable().HasPrecision(0).HasScale(0);
+            configuration.HasProperty(x => x.sysgenerated)
+                .HasFieldName("_sysgenerated")
+                .WithDataAccessKind(DataAccessKind.ReadWrite)
+                .ToColumn("sysgenerated").HasColumnType("bit").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+        }
+    }
+}

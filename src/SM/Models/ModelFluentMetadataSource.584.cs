@@ -1,0 +1,60 @@
+using System.Linq.Expressions;
+using SM.Models;
+using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess.Metadata.Fluent;
+
+namespace SM.Models
+{
+	/// <summary>
+	/// Fluent mapping source that tells Telerik Data Access how the model classes map to tables.
+	/// </summary>
+	public class ModelFluentMetadataSource: FluentMetadataSource
+	{
+		/// <summary>
+		/// Maps every ERSkillratinghdr property to its column in one place. A column added to the
+		/// table also needs a line here before the object can read or write it.
+		/// </summary>
+		private void PrepareERSkillratinghdrPropertyConfigurations(MappingConfiguration<ERSkillratinghdr> configuration)
+		{
+			 // Id is the primary key, and the database fills it on insert (Autoinc), so new
+			 // objects should leave it unset. Each HasFieldName must match the backing field's
+			 // name exactly, or the mapping no longer binds to that field.
+			 configuration.HasProperty(x => x.Id).IsIdentity(KeyGenerator.Autoinc).HasFieldName("_Id").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"Id").HasColumnType(@"int").IsNotNullable().HasPrecision(0).HasScale(0);
+			 // code and stxt are nvarchar (Unicode), while the audit text columns are varchar. The
+			 // lengths 15 and 150 must agree with the table definition.
+			 configuration.HasProperty(x => x.code).HasFieldName("_code").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"code").HasColumnType(@"nvarchar").IsNullable().HasLength(15);
+			 configuration.HasProperty(x => x.stxt).HasFieldName("_stxt").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"stxt").HasColumnType(@"nvarchar").IsNullable().HasLength(150);
+			 configuration.HasProperty(x => x.entityid).HasFieldName("_entityid").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"entityid").HasColumnType(@"int").IsNullable().HasPrecision(0).HasScale(0);
+			 configuration.HasProperty(x => x.clientid).HasFieldName("_clientid").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"clientid").HasColumnType(@"int").IsNullable().HasPrecision(0).HasScale(0);
+			 // utblock is not nullable and has no default, unlike utsysgen and utispartial, so
+			 // every insert must carry a value for it.
+			 configuration.HasProperty(x => x.utblock).HasFieldName("_utblock").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utblock").HasColumnType(@"bit").IsNotNullable().HasPrecision(0).HasScale(0);
+			 // HasDefaultValue marks a column as having a database-side default. Here that applies
+			 // to the add-audit fields, the doc types, the flags and utrecordversion.
+			 configuration.HasProperty(x => x.utdoctype).HasFieldName("_utdoctype").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utdoctype").HasColumnType(@"int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.utsubdoctype).HasFieldName("_utsubdoctype").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utsubdoctype").HasColumnType(@"int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.utsysgen).HasFieldName("_utsysgen").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utsysgen").HasColumnType(@"bit").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.utispartial).HasFieldName("_utispartial").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utispartial").HasColumnType(@"bit").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.utaddtime).HasFieldName("_utaddtime").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utaddtime").HasColumnType(@"datetime").IsNullable().HasDefaultValue();
+			 configuration.HasProperty(x => x.utadduser).HasFieldName("_utadduser").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utadduser").HasColumnType(@"varchar").IsNullable().HasLength(25).HasDefaultValue();
+			 configuration.HasProperty(x => x.utaddsystem).HasFieldName("_utaddsystem").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utaddsystem").HasColumnType(@"varchar").IsNullable().HasLength(25).HasDefaultValue();
+			 configuration.HasProperty(x => x.utaddip).HasFieldName("_utaddip").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utaddip").HasColumnType(@"varchar").IsNullable().HasLength(25).HasDefaultValue();
+			 configuration.HasProperty(x => x.utaddappversion).HasFieldName("_utaddappversion").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utaddappversion").HasColumnType(@"varchar").IsNullable().HasLength(10).HasDefaultValue();
+			 configuration.HasProperty(x => x.utadddbversion).HasFieldName("_utadddbversion").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utadddbversion").HasColumnType(@"varchar").IsNullable().HasLength(10).HasDefaultValue();
+			 configuration.HasProperty(x => x.utaddid).HasFieldName("_utaddid").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utaddid").HasColumnType(@"bigint").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.utaddsessionid).HasFieldName("_utaddsessionid").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utaddsessionid").HasColumnType(@"int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 // The edit time, user, system and ip columns are mapped without HasDefaultValue,
+			 // unlike their add counterparts, so they stay null until something writes them.
+			 configuration.HasProperty(x => x.utedittime).HasFieldName("_utedittime").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utedittime").HasColumnType(@"datetime").IsNullable();
+			 configuration.HasProperty(x => x.utedituser).HasFieldName("_utedituser").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utedituser").HasColumnType(@"varchar").IsNullable().HasLength(25);
+			 configuration.HasProperty(x => x.uteditsystem).HasFieldName("_uteditsystem").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"uteditsystem").HasColumnType(@"varchar").IsNullable().HasLength(25);
+			 configuration.HasProperty(x => x.uteditip).HasFieldName("_uteditip").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"uteditip").HasColumnType(@"varchar").IsNullable().HasLength(25);
+			 configuration.HasProperty(x => x.uteditappversion).HasFieldName("_uteditappversion").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"uteditappversion").HasColumnType(@"varchar").IsNullable().HasLength(10).HasDefaultValue();
+			 configuration.HasProperty(x => x.uteditdbversion).HasFieldName("_uteditdbversion").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"uteditdbversion").HasColumnType(@"varchar").IsNullable().HasLength(10).HasDefaultValue();
+			 configuration.HasProperty(x => x.uteditid).HasFieldName("_uteditid").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"uteditid").HasColumnType(@"bigint").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.uteditsessionid).HasFieldName("_uteditsessionid").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"uteditsessionid").HasColumnType(@"int").IsNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+			 configuration.HasProperty(x => x.utrecordversion).HasFieldName("_utrecordversion").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn(@"utrecordversion").HasColumnType(@"int").IsNotNullable().HasPrecision(0).HasScale(0).HasDefaultValue();
+		}
+	}
+}

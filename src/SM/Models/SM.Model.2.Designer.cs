@@ -1,0 +1,40 @@
+using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess.Data.Common;
+using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using System.Linq.Expressions;
+using Telerik.OpenAccess.Exceptions;
+
+
+namespace SM.Models
+{
+	public partial class ModelFluentMetadataSource: Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+	{
+		
+		private void PrepareSMStudentcocfeeAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SMStudentcocfee> configuration)
+		{
+						configuration.HasAssociation(a => a.SMStudentinfo).HasFieldName("_SMStudentinfo").WithOpposite(p => p.SMStudentcocfees).ToColumn("studentid").HasConstraint((f, t) => f.studentid == t.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+			configuration.HasAssociation(a => a.SMFeetype).HasFieldName("_SMFeetype").WithOpposite(p => p.SMStudentcocfees).ToColumn("feetypeid").HasConstraint((f, t) => f.feetypeid == t.id).WithDataAccessKind(DataAccessKind.ReadWrite);
+			configuration.HasAssociation(a => a.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(p => p.SMStudentcocfees).ToColumn("entityid").HasConstraint((f, t) => f.entityid == t.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+			configuration.HasAssociation(a => a.lov).HasFieldName("_lov").WithOpposite(p => p.SMStudentcocfees).ToColumn("occurfeeid").HasConstraint((f, t) => f.occurfeeid == t.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+			configuration.HasAssociation(a => a.SMFeechallandtls).HasFieldName("_SMFeechallandtls").WithOpposite(p => p.SMStudentcocfee).ToColumn("cocfeeid").HasConstraint((t, f) => f.cocfeeid == t.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+		}
+	
+		private MappingConfiguration<global::SMApprovallog> GetSMApprovallogMappingConfiguration()
+		{
+			MappingConfiguration<global::SMApprovallog> configuration = this.GetSMApprovallogClassConfiguration();
+			this.PrepareSMApprovallogPropertyConfigurations(configuration);
+			this.PrepareSMApprovallogAssociationConfigurations(configuration);
+			return configuration;
+		}
+		private MappingConfiguration<global::SMApprovallog> GetSMApprovallogClassConfiguration()
+		{
+			MappingConfiguration<global::SMApprovallog> configuration = new MappingConfiguration<global::SMApprovallog>();
+			
+			configuration.MapType(x => new {}).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMApprovallog");
+			return configuration;
+		
+		}
+	}
+}

@@ -1,0 +1,1310 @@
+namespace SM.Models
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Linq;
+    using ESS.ServiceCommon;
+    
+    
+    public partial class SMAssignment : IModalBase, IStaticModalBase, IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    {
+        
+        /// <summary>
+        /// These are the backing fields. The public properties below read and write them only
+        /// through the OpenAccessEnhanced accessors, except Delete.
+        /// </summary>
+        private int _id;
+        
+        private string _assignmentno;
+        
+        private System.Nullable<System.DateTime> _assignmentdate;
+        
+        private string _stxt;
+        
+        private string longText;
+        
+        private System.Nullable<int> _courseid;
+        
+        private System.Nullable<int> _sectionid;
+        
+        private System.Nullable<int> _subjectid;
+        
+        private System.Nullable<int> _employeeid;
+        
+        private System.Nullable<System.DateTime> _submissiondate;
+        
+        private System.Nullable<int> _entityid;
+        
+        private System.Nullable<int> _clientid;
+        
+        private System.Nullable<int> _utdoctype;
+        
+        private System.Nullable<int> _utsubdoctype;
+        
+        private bool _utsysgen;
+        
+        private bool _utispartial;
+        
+        private System.Nullable<System.DateTime> _utaddtime;
+        
+        private string _utadduser;
+        
+        private string _utaddsystem;
+        
+        private string _utaddip;
+        
+        private string _utaddappversion;
+        
+        private string _utadddbversion;
+        
+        private System.Nullable<long> _utaddid;
+        
+        private System.Nullable<int> _utaddsessionid;
+        
+        private System.Nullable<System.DateTime> _utedittime;
+        
+        private string _utedituser;
+        
+        private string _uteditsystem;
+        
+        private string _uteditip;
+        
+        private string _uteditappversion;
+        
+        private string _uteditdbversion;
+        
+        private System.Nullable<long> _uteditid;
+        
+        private System.Nullable<int> _uteditsessionid;
+        
+        private int _utrecordversion;
+        
+        private bool _utblock;
+        
+        private System.Nullable<int> _acdyearid;
+        
+        private double _totalmarks;
+        
+        private System.Nullable<int> _marginid;
+        
+        private System.Nullable<int> _assignmenttypeid;
+        
+        private System.Nullable<int> _applicableid;
+        
+        private System.Nullable<int> _assignstatusid;
+        
+        private System.Nullable<int> _lovtypeid;
+        
+        private string _percentage;
+        
+        private string _plantxt;
+        
+        private System.Nullable<int> _templateid;
+        
+        private System.Nullable<int> _headingId;
+        
+        private System.Nullable<int> _examtypeid;
+        
+        private System.Nullable<int> _homeworkid;
+        
+        private System.Nullable<int> _eventtypeid;
+        
+        private System.Nullable<int> _topicdtlid;
+        
+        private System.Nullable<int> _baseonid;
+        
+        private System.Nullable<int> _referenceid;
+        
+        private SMSubject _SMSubject;
+        
+        private SMSection _SMSection;
+        
+        private SMCourse _SMCourse;
+        
+        private SMAcademicYear _SMAcademicYear;
+        
+        private OrgLegalentity _OrgLegalentity;
+        
+        private EmployeeInfoHeader _EREmployeeinfohdr;
+        
+        private EmployeeLookup lookup;
+        
+        private EmployeeLookup listValue1;
+        
+        private EmployeeLookup listValue2;
+        
+        private EmployeeLookup fourthLookup;
+        
+        private EmployeeLookup fifthLookup;
+        
+        private SMAssignmentTemplate _SMAssignmentTemplate;
+        
+        private SMDocumentheading _SMDocumentheading;
+        
+        private SMExamtype _SMExamtype;
+        
+        private OrgEventtype _OrgEventtype;
+        
+        private EmployeeLookup listValue5;
+        
+        private SMCourseoutlinedtl _SMCourseoutlinedtl;
+        
+        private EmployeeLookup listValue6;
+        
+        private bool _Delete;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+        
+        /// <summary>
+        /// NonSerialized keeps the state manager out of binary serialization, so a copy made that
+        /// way comes back detached.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
+        
+        /// <summary>
+        /// The flags are also left out of binary serialization and start at zero in a deserialized
+        /// copy.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        protected short OpenAccessEnhancedFlags;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedSlotCount;
+        
+        public int id
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_id(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_id(this, value);
+            }
+        }
+        
+        public string assignmentno
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_assignmentno(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_assignmentno(this, value);
+            }
+        }
+        
+        public System.Nullable<System.DateTime> assignmentdate
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_assignmentdate(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_assignmentdate(this, value);
+            }
+        }
+        
+        public string stxt
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_stxt(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_stxt(this, value);
+            }
+        }
+        
+        public string ltxt
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_ltxt(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_ltxt(this, value);
+            }
+        }
+        
+        public System.Nullable<int> courseid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_courseid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_courseid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> sectionid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_sectionid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_sectionid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> subjectid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_subjectid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_subjectid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> employeeid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_employeeid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_employeeid(this, value);
+            }
+        }
+        
+        public System.Nullable<System.DateTime> submissiondate
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_submissiondate(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_submissiondate(this, value);
+            }
+        }
+        
+        public System.Nullable<int> entityid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_entityid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_entityid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> clientid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_clientid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_clientid(this, value);
+            }
+        }
+        
+        /// <summary>
+        /// JsonIgnore on this and on the following ut fields keeps them out of JSON in both
+        /// directions. A value a client sends for them is dropped. They move from one record to
+        /// another only through Map with mapUtFields set to true.
+        /// </summary>
+        [JsonIgnore]
+        public System.Nullable<int> utdoctype
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utdoctype(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utdoctype(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<int> utsubdoctype
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utsubdoctype(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utsubdoctype(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public bool utsysgen
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utsysgen(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utsysgen(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public bool utispartial
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utispartial(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utispartial(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<System.DateTime> utaddtime
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utaddtime(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utaddtime(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string utadduser
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utadduser(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utadduser(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string utaddsystem
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utaddsystem(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utaddsystem(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string utaddip
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utaddip(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utaddip(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string utaddappversion
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utaddappversion(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utaddappversion(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string utadddbversion
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utadddbversion(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utadddbversion(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<long> utaddid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utaddid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utaddid(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<int> utaddsessionid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utaddsessionid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utaddsessionid(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<System.DateTime> utedittime
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utedittime(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utedittime(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string utedituser
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utedituser(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utedituser(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string uteditsystem
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_uteditsystem(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_uteditsystem(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string uteditip
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_uteditip(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_uteditip(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string uteditappversion
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_uteditappversion(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_uteditappversion(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public string uteditdbversion
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_uteditdbversion(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_uteditdbversion(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<long> uteditid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_uteditid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_uteditid(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public System.Nullable<int> uteditsessionid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_uteditsessionid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_uteditsessionid(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public int utrecordversion
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utrecordversion(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utrecordversion(this, value);
+            }
+        }
+        
+        [JsonIgnore]
+        public bool utblock
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_utblock(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_utblock(this, value);
+            }
+        }
+        
+        public System.Nullable<int> acdyearid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_acdyearid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_acdyearid(this, value);
+            }
+        }
+        
+        public double totalmarks
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_totalmarks(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_totalmarks(this, value);
+            }
+        }
+        
+        public System.Nullable<int> marginid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_marginid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_marginid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> assignmenttypeid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_assignmenttypeid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_assignmenttypeid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> applicableid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_applicableid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_applicableid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> assignstatusid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_assignstatusid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_assignstatusid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> lovtypeid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lovtypeid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lovtypeid(this, value);
+            }
+        }
+        
+        public string percentage
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_percentage(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_percentage(this, value);
+            }
+        }
+        
+        public string plantxt
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_plantxt(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_plantxt(this, value);
+            }
+        }
+        
+        public System.Nullable<int> templateid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_templateid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_templateid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> headingId
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_headingId(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_headingId(this, value);
+            }
+        }
+        
+        public System.Nullable<int> examtypeid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_examtypeid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_examtypeid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> homeworkid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_homeworkid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_homeworkid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> eventtypeid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_eventtypeid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_eventtypeid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> topicdtlid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_topicdtlid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_topicdtlid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> baseonid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_baseonid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_baseonid(this, value);
+            }
+        }
+        
+        public System.Nullable<int> referenceid
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_referenceid(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_referenceid(this, value);
+            }
+        }
+        
+        public SMSubject SMSubject
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMSubject(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMSubject(this, value);
+            }
+        }
+        
+        public SMSection SMSection
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMSection(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMSection(this, value);
+            }
+        }
+        
+        public SMCourse SMCourse
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMCourse(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMCourse(this, value);
+            }
+        }
+        
+        public SMAcademicYear SMAcademicYear
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMAcademicYear(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMAcademicYear(this, value);
+            }
+        }
+        
+        public OrgLegalentity OrgLegalentity
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_OrgLegalentity(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_OrgLegalentity(this, value);
+            }
+        }
+        
+        public EmployeeInfoHeader EREmployeeinfohdr
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_EREmployeeinfohdr(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_EREmployeeinfohdr(this, value);
+            }
+        }
+        
+        public EmployeeLookup Lookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov(this, value);
+            }
+        }
+        
+        public EmployeeLookup SecondLookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov1(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov1(this, value);
+            }
+        }
+        
+        public EmployeeLookup ThirdLookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov2(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov2(this, value);
+            }
+        }
+        
+        public EmployeeLookup FourthLookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov3(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov3(this, value);
+            }
+        }
+        
+        public EmployeeLookup FifthLookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov4(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov4(this, value);
+            }
+        }
+        
+        public SMAssignmentTemplate SMAssignmentTemplate
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMAssignmentTemplate(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMAssignmentTemplate(this, value);
+            }
+        }
+        
+        public SMDocumentheading SMDocumentheading
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMDocumentheading(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMDocumentheading(this, value);
+            }
+        }
+        
+        public SMExamtype SMExamtype
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMExamtype(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMExamtype(this, value);
+            }
+        }
+        
+        public OrgEventtype OrgEventtype
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_OrgEventtype(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_OrgEventtype(this, value);
+            }
+        }
+        
+        public EmployeeLookup SixthLookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov5(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov5(this, value);
+            }
+        }
+        
+        public SMCourseoutlinedtl SMCourseoutlinedtl
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMCourseoutlinedtl(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_SMCourseoutlinedtl(this, value);
+            }
+        }
+        
+        public EmployeeLookup SeventhLookup
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_lov6(this);
+            }
+            set
+            {
+                this.OpenAccessEnhancedSet_lov6(this, value);
+            }
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsPersistent()
+        {
+            // With no state manager the instance is not attached to a context. Every check in this
+            // group then answers false. A freshly built or binary-deserialized object therefore
+            // reports not persistent, not new, not dirty and not deleted alike.
+            if ((this.OpenAccessEnhancedStateManager == null))
+            {
+                return false;
+            }
+            return this.OpenAccessEnhancedStateManager.IsPersistent(this);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsTransactional()
+        {
+            if ((this.OpenAccessEnhancedStateManager == null))
+            {
+                return false;
+            }
+            return this.OpenAccessEnhancedStateManager.IsTransactional(this);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsNew()
+        {
+            if ((this.OpenAccessEnhancedStateManager == null))
+            {
+                return false;
+            }
+            return this.OpenAccessEnhancedStateManager.IsNew(this);
+        }
+        
+        /// <summary>
+        /// fieldName is passed to the state manager unchanged. A detached instance reports every
+        /// field as clean.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDirty(string fieldName)
+        {
+            if ((this.OpenAccessEnhancedStateManager == null))
+            {
+                return false;
+            }
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDeleted()
+        {
+            if ((this.OpenAccessEnhancedStateManager == null))
+            {
+                return false;
+            }
+            return this.OpenAccessEnhancedStateManager.IsDeleted(this);
+        }
+        
+        #region IStaticModalBase Members
+        
+        /// <summary>
+        /// maps common fields from 'this' to modal
+        /// </summary>
+        /// <param name="model"></param>
+        /// <param name="mapUtFields"></param>
+        public void Map(IStaticModalBase model, bool mapUtFields = false)
+        {
+            // This throws InvalidCastException when model is any other IStaticModalBase type. A
+            // null model passes the cast and fails on the next line.
+            var modal = (SMAssignment)model;
+            // The id is copied, so the target takes the source's key. Navigation references such
+            // as SMSubject, SMCourse or the lookups are not copied, only their id fields. On the
+            // target they can therefore disagree with the ids set here. SMAssignmententities is
+            // not touched.
+            modal.id = id;
+            modal.assignmentno = assignmentno;
+            modal.assignmentdate = assignmentdate;
+            modal.stxt = stxt;
+            modal.ltxt = ltxt;
+            modal.courseid = courseid;
+            modal.sectionid = sectionid;
+            modal.subjectid = subjectid;
+            modal.employeeid = employeeid;
+            modal.submissiondate = submissiondate;
+            modal.entityid = entityid;
+            modal.clientid = clientid;
+            modal.acdyearid = acdyearid;
+            modal.totalmarks = totalmarks;
+            modal.marginid = marginid;
+            modal.assignmenttypeid = assignmenttypeid;
+            modal.applicableid = applicableid;
+            modal.assignstatusid = assignstatusid;
+            modal.lovtypeid = lovtypeid;
+            modal.percentage = percentage;
+            modal.plantxt = plantxt;
+            modal.templateid = templateid;
+            modal.headingId = headingId;
+            modal.examtypeid = examtypeid;
+            modal.homeworkid = homeworkid;
+            modal.eventtypeid = eventtypeid;
+            modal.topicdtlid = topicdtlid;
+            modal.baseonid = baseonid;
+            modal.referenceid = referenceid;
+
+            // Left outer join from the source marks to the target marks on PrimaryKeyValue. The
+            // boxed ids compare by value, so id 5 matches id 5. The join reads the target list in
+            // full before it returns the first row. That is why adding to that list in the loop
+            // below does not break the enumeration. If a target child shares its key with several
+            // source children, each one is mapped onto it in turn and the last one's values
+            // remain. If a source child's key matches several target children, it is copied onto
+            // all of them. Every child whose id is still 0 matches every target child with id 0.
+            var itemsToMap = from o in SMAssignmentMarks
+                             join dbitm in modal.SMAssignmentMarks on o.PrimaryKeyValue equals dbitm.PrimaryKeyValue into tdbitm
+                             from right in tdbitm.DefaultIfEmpty()
+                             select new { left = o, right = right };
+
+            // Enumerating itemsToMap runs the join. Each source mark yields at least one row, with
+            // right null when nothing matched.
+            foreach (var itm in itemsToMap)
+            {
+                SMAssignmentMark m;
+                // No target child has this key, so a new one is filled from the source child and
+                // added to the target list.
+                if (itm.right == null)
+                {
+                    m = new SMAssignmentMark();
+                    itm.left.Map(m);
+                    modal.SMAssignmentMarks.Add(m);
+                }
+                else
+                {
+                    // The matched target child keeps its own instance, and the source values are
+                    // mapped onto it.
+                    m = itm.right;
+                    itm.left.Map(m);
+                }
+            }
+
+            // This re-runs the deferred join above against the target list as it stands now, which
+            // includes the children added in the loop. An added child escapes the flag only if its
+            // key equals the key of the source child it was copied from. Except compares children
+            // with their own equality and yields each target child once. When the source list is
+            // empty, every target mark is flagged. Children are only flagged here, never removed
+            // from the list. A flag set earlier is never cleared, even when the child matches
+            // again.
+            foreach (var itm in modal.SMAssignmentMarks.Except(itemsToMap.Select(o => o.right)))
+            {
+                itm.Delete = true;
+            }            
+            // Sections follow the same match, add and flag rules as marks. Their deferred query is
+            // evaluated again at the flagging loop below.
+            var itemsToMap1 = from o in SMAssignmentSections
+                             join dbitm in modal.SMAssignmentSections on o.PrimaryKeyValue equals dbitm.PrimaryKeyValue into tdbitm
+                             from right in tdbitm.DefaultIfEmpty()
+                             select new { left = o, right = right };
+
+            foreach (var itm in itemsToMap1)
+            {
+                SMAssignmentSection  m;
+                if (itm.right == null)
+                {
+                    m = new SMAssignmentSection ();
+                    itm.left.Map(m);
+                    modal.SMAssignmentSections.Add(m);
+                }
+                else
+                {
+                    m = itm.right;
+                    itm.left.Map(m);
+                }
+            }
+
+            // This re-runs itemsToMap1 as above. Target sections that no source section maps onto
+            // get Delete set to true. When the source has no sections, every target section is
+            // flagged.
+            foreach (var itm in modal.SMAssignmentSections.Except(itemsToMap1.Select(o => o.right)))
+            {
+                itm.Delete = true;
+            }            
+            
+            // Audit fields are copied only on request. By default the target keeps its own values,
+            // including utrecordversion and utblock.
+            if (mapUtFields)
+            {
+                modal.utdoctype = utdoctype;
+                modal.utsubdoctype = utsubdoctype;
+                modal.utsysgen = utsysgen;
+                modal.utispartial = utispartial;
+                modal.utaddtime = utaddtime;
+                modal.utadduser = utadduser;
+                modal.utaddsystem = utaddsystem;
+                modal.utaddip = utaddip;
+                modal.utaddappversion = utaddappversion;
+                modal.utadddbversion = utadddbversion;
+                modal.utaddid = utaddid;
+                modal.utaddsessionid = utaddsessionid;
+                modal.utedittime = utedittime;
+                modal.utedituser = utedituser;
+                modal.uteditsystem = uteditsystem;
+                modal.uteditip = uteditip;
+                modal.uteditappversion = uteditappversion;
+                modal.uteditdbversion = uteditdbversion;
+                modal.uteditid = uteditid;
+                modal.uteditsessionid = uteditsessionid;
+                modal.utrecordversion = utrecordversion;
+                modal.utblock = utblock;
+            }
+        }
+        
+        #endregion
+        
+        /// <summary>
+        /// The child collections start as empty lists and have no setters. Map therefore fills the
+        /// target's existing lists instead of replacing them.
+        /// </summary>
+        private System.Collections.Generic.IList<SMAssignmentMark> _SMAssignmentMarks = new System.Collections.Generic.List<SMAssignmentMark>();
+    
+        public System.Collections.Generic.IList<SMAssignmentMark> SMAssignmentMarks
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMAssignmentMarks(this);
+            }
+        }
+
+        private System.Collections.Generic.IList<SMAssignmentSection> _SMAssignmentSections = new System.Collections.Generic.List<SMAssignmentSection>();
+    
+        public System.Collections.Generic.IList<SMAssignmentSection> SMAssignmentSections
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMAssignmentSections(this);
+            }
+        }
+
+        private System.Collections.Generic.IList<SMAssignmententity> _SMAssignmententities = new System.Collections.Generic.List<SMAssignmententity>();
+    
+        /// <summary>
+        /// Internal, and not copied by Map.
+        /// </summary>
+        internal System.Collections.Generic.IList<SMAssignmententity> SMAssignmententities
+        {
+            get
+            {
+                return this.OpenAccessEnhancedGet_SMAssignmententities(this);
+            }
+        }
+        
+        #region IClientEntity Members
+        
+        /// <summary>
+        /// This is the name of the key property. It is kept out of JSON output.
+        /// </summary>
+        [JsonIgnore]
+        public string PrimaryKey { get { return "id"; } }
+        /// <summary>
+        /// The id is boxed to object here. Map joins child lists on this value, so two children
+        /// with equal ids count as the same record.
+        /// </summary>
+        public object PrimaryKeyValue { get { return id; } }
+        /// <summary>
+        /// This is left out of JSON in both directions, so a client cannot set the flag through a
+        /// posted body.
+        /// </summary>
+        [JsonIgnore]
+        public bool Delete
+        {
+            // Unlike every other property, Delete reads and writes its field directly rather than
+            // through the enhanced accessors. Setting it does not go through
+            // OpenAccessEnhancedSet.
+            get { return _Delete; }
+            set { _Delete = value; }
+        }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+namespace SM.Models
+{
+    /// <summary>
+    /// An empty class; it serializes as an empty object.
+    /// </summary>
+    public class dtoDesignation
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace SM.Models
+{
+    using ESS.ServiceCommon;  
+
+    public partial class lov : IStaticModalBase
+    {
+        
+    }
+}
