@@ -60,6 +60,44 @@ namespace SM.Model
         }
     }
     /// <summary>
+    /// Identity block of a request: the calling system and the party that initiates the transaction.
+    /// </summary>
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class RequestIdentity
+    {
+
+        private RequestIdentityCaller callerField;
+
+        private RequestIdentityInitiator initiatorField;
+
+        public RequestIdentityCaller Caller
+        {
+            get
+            {
+                return this.callerField;
+            }
+            set
+            {
+                this.callerField = value;
+            }
+        }
+
+        public RequestIdentityInitiator Initiator
+        {
+            get
+            {
+                return this.initiatorField;
+            }
+            set
+            {
+                this.initiatorField = value;
+            }
+        }
+    }
+
+    /// <summary>
     /// Caller identity for the request, holding the third party id, its password and the address
     /// where the async result is posted.
     /// </summary>
@@ -276,6 +314,44 @@ namespace SM.Model
     }
 
     /// <summary>
+    /// One key and value pair of the transaction's parameter list.
+    /// </summary>
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class RequestTransactionParameter
+    {
+
+        private string keyField;
+
+        private string valueField;
+
+        public string Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+
+    /// <summary>
     /// Synchronous reply to a request, returned before the final result arrives.
     /// </summary>
     [System.Serializable()]
@@ -486,6 +562,106 @@ namespace SM.Model
             set
             {
                 this.conversationIDField = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// One key and value pair of the result's parameter list.
+    /// </summary>
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class ResultResultParameter
+    {
+
+        private string keyField;
+
+        private string valueField;
+
+        public string Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reference data echoed back with the result.
+    /// </summary>
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class ResultReferenceData
+    {
+
+        private ResultReferenceDataReferenceItem referenceItemField;
+
+        public ResultReferenceDataReferenceItem ReferenceItem
+        {
+            get
+            {
+                return this.referenceItemField;
+            }
+            set
+            {
+                this.referenceItemField = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// One key and value pair of the result's reference data.
+    /// </summary>
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class ResultReferenceDataReferenceItem
+    {
+
+        private string keyField;
+
+        private string valueField;
+
+        public string Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
             }
         }
     }
