@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using ESS.ServiceCommon;namespace BRITEVEX.Models {
+using ESS.ServiceCommon;namespace SM.Models {
 #pragma warning disable 1591
 
 	/// <summary>
@@ -202,31 +202,31 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for lov in the schema.
 		/// </summary>
-		private BRITEVEX.Models.lov _lov;
+		private SM.Models.lov _lov;
 		/// <summary>
 		/// There are no comments for lov1 in the schema.
 		/// </summary>
-		private BRITEVEX.Models.lov _lov1;
+		private SM.Models.lov _lov1;
 		/// <summary>
 		/// There are no comments for FILedgerregister in the schema.
 		/// </summary>
-		private BRITEVEX.Models.FILedgerregister _FILedgerregister;
+		private SM.Models.FILedgerregister _FILedgerregister;
 		/// <summary>
 		/// There are no comments for FIExchtype in the schema.
 		/// </summary>
-		private BRITEVEX.Models.FIExchtype _FIExchtype;
+		private SM.Models.FIExchtype _FIExchtype;
 		/// <summary>
 		/// There are no comments for FIDocumentType in the schema.
 		/// </summary>
-		private BRITEVEX.Models.FIDocumentType _FIDocumentType;
+		private SM.Models.FIDocumentType _FIDocumentType;
 		/// <summary>
 		/// There are no comments for FICurrency in the schema.
 		/// </summary>
-		private BRITEVEX.Models.FICurrency _FICurrency;
+		private SM.Models.FICurrency _FICurrency;
 		/// <summary>
 		/// There are no comments for FADepreciationbook in the schema.
 		/// </summary>
-		private BRITEVEX.Models.FADepreciationbook _FADepreciationbook;
+		private SM.Models.FADepreciationbook _FADepreciationbook;
 
 		/// <summary>
 		/// There are no comments for Id in the schema.
@@ -713,7 +713,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for lov in the schema.
 		/// </summary>
-		public BRITEVEX.Models.lov lov { 
+		public SM.Models.lov lov { 
 			get {
 				return OpenAccessEnhancedGet_lov(this);
 			}
@@ -723,7 +723,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for lov1 in the schema.
 		/// </summary>
-		public BRITEVEX.Models.lov lov1 { 
+		public SM.Models.lov lov1 { 
 			get {
 				return OpenAccessEnhancedGet_lov1(this);
 			}
@@ -733,7 +733,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for FILedgerregister in the schema.
 		/// </summary>
-		public BRITEVEX.Models.FILedgerregister FILedgerregister { 
+		public SM.Models.FILedgerregister FILedgerregister { 
 			get {
 				return OpenAccessEnhancedGet_FILedgerregister(this);
 			}
@@ -743,7 +743,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for FIExchtype in the schema.
 		/// </summary>
-		public BRITEVEX.Models.FIExchtype FIExchtype { 
+		public SM.Models.FIExchtype FIExchtype { 
 			get {
 				return OpenAccessEnhancedGet_FIExchtype(this);
 			}
@@ -753,7 +753,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for FIDocumentType in the schema.
 		/// </summary>
-		public BRITEVEX.Models.FIDocumentType FIDocumentType { 
+		public SM.Models.FIDocumentType FIDocumentType { 
 			get {
 				return OpenAccessEnhancedGet_FIDocumentType(this);
 			}
@@ -763,7 +763,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for FICurrency in the schema.
 		/// </summary>
-		public BRITEVEX.Models.FICurrency FICurrency { 
+		public SM.Models.FICurrency FICurrency { 
 			get {
 				return OpenAccessEnhancedGet_FICurrency(this);
 			}
@@ -773,7 +773,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <summary>
 		/// There are no comments for FADepreciationbook in the schema.
 		/// </summary>
-		public BRITEVEX.Models.FADepreciationbook FADepreciationbook { 
+		public SM.Models.FADepreciationbook FADepreciationbook { 
 			get {
 				return OpenAccessEnhancedGet_FADepreciationbook(this);
 			}
@@ -786,11 +786,11 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		/// <remarks>
 		/// AttributeName: inverseAttribute 
 		/// </remarks>
-		private System.Collections.Generic.IList<BRITEVEX.Models.FAAssetacquisitiondtl> _FAAssetacquisitiondtls = new System.Collections.Generic.List<BRITEVEX.Models.FAAssetacquisitiondtl>();
+		private System.Collections.Generic.IList<SM.Models.FAAssetacquisitiondtl> _FAAssetacquisitiondtls = new System.Collections.Generic.List<SM.Models.FAAssetacquisitiondtl>();
 		/// <summary>
 		/// There are no comments for FAAssetacquisitiondtl in the schema.
 		/// </summary>
-		public System.Collections.Generic.IList<BRITEVEX.Models.FAAssetacquisitiondtl> FAAssetacquisitiondtls { 
+		public System.Collections.Generic.IList<SM.Models.FAAssetacquisitiondtl> FAAssetacquisitiondtls { 
 			get {
 				return OpenAccessEnhancedGet_FAAssetacquisitiondtls(this);
 			}
@@ -992,17 +992,17 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.FAAssetacquisition OpenAccessEnhancedGet_DeepCopy(BRITEVEX.Models.FAAssetacquisition original, int maximumDepth, Telerik.OpenAccess.Fetch.IFetchGroup fetchGroup)
+		public static SM.Models.FAAssetacquisition OpenAccessEnhancedGet_DeepCopy(SM.Models.FAAssetacquisition original, int maximumDepth, Telerik.OpenAccess.Fetch.IFetchGroup fetchGroup)
 		{
 			// The null check comes before the depth check, so a missing reference never throws,
 			// even at depth 0.
 			if (original == null)
 				return null;
-			// Each nested reference is copied with maximumDepth - 1. At depth 1, any reference or
-			// detail line that is present is passed on with 0.
+			// References and detail lines are shared with the original, not copied: their classes
+			// have no deep copy of their own.
 			if (maximumDepth <= 0)
 				throw new System.Exception("Path too deep.");
-			BRITEVEX.Models.FAAssetacquisition copy = new BRITEVEX.Models.FAAssetacquisition();
+			SM.Models.FAAssetacquisition copy = new SM.Models.FAAssetacquisition();
 			copy.Id = original.Id;
 			copy.acquiredate = original.acquiredate;
 			copy.acquirevalue = original.acquirevalue;
@@ -1024,8 +1024,8 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 			copy.exchtypeid = original.exchtypeid;
 			copy.lastdepreciationdate = original.lastdepreciationdate;
 			copy.ledgerregisterid = original.ledgerregisterid;
-			copy.lov = BRITEVEX.Models.lov.OpenAccessEnhancedGet_DeepCopy(original.lov, maximumDepth - 1, fetchGroup);
-			copy.lov1 = BRITEVEX.Models.lov.OpenAccessEnhancedGet_DeepCopy(original.lov1, maximumDepth - 1, fetchGroup);
+			copy.lov = original.lov;
+			copy.lov1 = original.lov1;
 			copy.postingdate = original.postingdate;
 			copy.postingtypeid = original.postingtypeid;
 			copy.servicelife = original.servicelife;
@@ -1054,28 +1054,28 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 			// The detail lines are appended one by one to the copy's own new list, in source
 			// order; the source list is not shared.
 			for(int i = 0; i < original.FAAssetacquisitiondtls.Count; i++)
-				copy.FAAssetacquisitiondtls.Add(BRITEVEX.Models.FAAssetacquisitiondtl.OpenAccessEnhancedGet_DeepCopy(original.FAAssetacquisitiondtls[i], maximumDepth - 1, fetchGroup));
-			copy.FADepreciationbook = BRITEVEX.Models.FADepreciationbook.OpenAccessEnhancedGet_DeepCopy(original.FADepreciationbook, maximumDepth - 1, fetchGroup);
-			copy.FICurrency = BRITEVEX.Models.FICurrency.OpenAccessEnhancedGet_DeepCopy(original.FICurrency, maximumDepth - 1, fetchGroup);
-			copy.FIDocumentType = BRITEVEX.Models.FIDocumentType.OpenAccessEnhancedGet_DeepCopy(original.FIDocumentType, maximumDepth - 1, fetchGroup);
-			copy.FIExchtype = BRITEVEX.Models.FIExchtype.OpenAccessEnhancedGet_DeepCopy(original.FIExchtype, maximumDepth - 1, fetchGroup);
-			copy.FILedgerregister = BRITEVEX.Models.FILedgerregister.OpenAccessEnhancedGet_DeepCopy(original.FILedgerregister, maximumDepth - 1, fetchGroup);
+				copy.FAAssetacquisitiondtls.Add(original.FAAssetacquisitiondtls[i]);
+			copy.FADepreciationbook = original.FADepreciationbook;
+			copy.FICurrency = original.FICurrency;
+			copy.FIDocumentType = original.FIDocumentType;
+			copy.FIExchtype = original.FIExchtype;
+			copy.FILedgerregister = original.FILedgerregister;
 			return copy;
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static System.Collections.Generic.IList<BRITEVEX.Models.FAAssetacquisitiondtl> OpenAccessEnhancedGet_FAAssetacquisitiondtls(FAAssetacquisition owner)
+		public static System.Collections.Generic.IList<SM.Models.FAAssetacquisitiondtl> OpenAccessEnhancedGet_FAAssetacquisitiondtls(FAAssetacquisition owner)
 		{
 			// Reading the relation while detached or already loaded returns the field directly;
 			// otherwise the state manager loads it on demand. Slot 0 must match index 0 in the
 			// static constructor.
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 0))
 				return owner._FAAssetacquisitiondtls;
-			return (System.Collections.Generic.IList<BRITEVEX.Models.FAAssetacquisitiondtl>)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 0, owner._FAAssetacquisitiondtls);
+			return (System.Collections.Generic.IList<SM.Models.FAAssetacquisitiondtl>)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 0, owner._FAAssetacquisitiondtls);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FAAssetacquisitiondtls(FAAssetacquisition owner, System.Collections.Generic.IList<BRITEVEX.Models.FAAssetacquisitiondtl> value)
+		public static void OpenAccessEnhancedSet_FAAssetacquisitiondtls(FAAssetacquisition owner, System.Collections.Generic.IList<SM.Models.FAAssetacquisitiondtl> value)
 		{
 			// With no state manager, the list reference is simply swapped; once attached, the
 			// change goes through the state manager so it is tracked.
@@ -1088,15 +1088,15 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.FADepreciationbook OpenAccessEnhancedGet_FADepreciationbook(FAAssetacquisition owner)
+		public static SM.Models.FADepreciationbook OpenAccessEnhancedGet_FADepreciationbook(FAAssetacquisition owner)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 1))
 				return owner._FADepreciationbook;
-			return (BRITEVEX.Models.FADepreciationbook)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 1, owner._FADepreciationbook);
+			return (SM.Models.FADepreciationbook)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 1, owner._FADepreciationbook);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FADepreciationbook(FAAssetacquisition owner, BRITEVEX.Models.FADepreciationbook value)
+		public static void OpenAccessEnhancedSet_FADepreciationbook(FAAssetacquisition owner, SM.Models.FADepreciationbook value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -1107,15 +1107,15 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.FICurrency OpenAccessEnhancedGet_FICurrency(FAAssetacquisition owner)
+		public static SM.Models.FICurrency OpenAccessEnhancedGet_FICurrency(FAAssetacquisition owner)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 2))
 				return owner._FICurrency;
-			return (BRITEVEX.Models.FICurrency)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 2, owner._FICurrency);
+			return (SM.Models.FICurrency)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 2, owner._FICurrency);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FICurrency(FAAssetacquisition owner, BRITEVEX.Models.FICurrency value)
+		public static void OpenAccessEnhancedSet_FICurrency(FAAssetacquisition owner, SM.Models.FICurrency value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -1126,15 +1126,15 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.FIDocumentType OpenAccessEnhancedGet_FIDocumentType(FAAssetacquisition owner)
+		public static SM.Models.FIDocumentType OpenAccessEnhancedGet_FIDocumentType(FAAssetacquisition owner)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 3))
 				return owner._FIDocumentType;
-			return (BRITEVEX.Models.FIDocumentType)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 3, owner._FIDocumentType);
+			return (SM.Models.FIDocumentType)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 3, owner._FIDocumentType);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FIDocumentType(FAAssetacquisition owner, BRITEVEX.Models.FIDocumentType value)
+		public static void OpenAccessEnhancedSet_FIDocumentType(FAAssetacquisition owner, SM.Models.FIDocumentType value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -1145,15 +1145,15 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.FIExchtype OpenAccessEnhancedGet_FIExchtype(FAAssetacquisition owner)
+		public static SM.Models.FIExchtype OpenAccessEnhancedGet_FIExchtype(FAAssetacquisition owner)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 4))
 				return owner._FIExchtype;
-			return (BRITEVEX.Models.FIExchtype)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 4, owner._FIExchtype);
+			return (SM.Models.FIExchtype)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 4, owner._FIExchtype);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FIExchtype(FAAssetacquisition owner, BRITEVEX.Models.FIExchtype value)
+		public static void OpenAccessEnhancedSet_FIExchtype(FAAssetacquisition owner, SM.Models.FIExchtype value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -1164,15 +1164,15 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.FILedgerregister OpenAccessEnhancedGet_FILedgerregister(FAAssetacquisition owner)
+		public static SM.Models.FILedgerregister OpenAccessEnhancedGet_FILedgerregister(FAAssetacquisition owner)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 5))
 				return owner._FILedgerregister;
-			return (BRITEVEX.Models.FILedgerregister)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 5, owner._FILedgerregister);
+			return (SM.Models.FILedgerregister)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 5, owner._FILedgerregister);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FILedgerregister(FAAssetacquisition owner, BRITEVEX.Models.FILedgerregister value)
+		public static void OpenAccessEnhancedSet_FILedgerregister(FAAssetacquisition owner, SM.Models.FILedgerregister value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -1871,17 +1871,17 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.lov OpenAccessEnhancedGet_lov(FAAssetacquisition owner)
+		public static SM.Models.lov OpenAccessEnhancedGet_lov(FAAssetacquisition owner)
 		{
 			// Reference getters check only the state manager, not the flags, unlike the scalar
 			// getters.
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 27))
 				return owner._lov;
-			return (BRITEVEX.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 27, owner._lov);
+			return (SM.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 27, owner._lov);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov(FAAssetacquisition owner, BRITEVEX.Models.lov value)
+		public static void OpenAccessEnhancedSet_lov(FAAssetacquisition owner, SM.Models.lov value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -1892,15 +1892,15 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.lov OpenAccessEnhancedGet_lov1(FAAssetacquisition owner)
+		public static SM.Models.lov OpenAccessEnhancedGet_lov1(FAAssetacquisition owner)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null || ((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 28))
 				return owner._lov1;
-			return (BRITEVEX.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 28, owner._lov1);
+			return (SM.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager).GetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 28, owner._lov1);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov1(FAAssetacquisition owner, BRITEVEX.Models.lov value)
+		public static void OpenAccessEnhancedSet_lov1(FAAssetacquisition owner, SM.Models.lov value)
 		{
 			if(((Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager) == null)
 			{
@@ -2754,22 +2754,22 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					this._FAAssetacquisitiondtls = (System.Collections.Generic.IList<BRITEVEX.Models.FAAssetacquisitiondtl>)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._FAAssetacquisitiondtls = (System.Collections.Generic.IList<SM.Models.FAAssetacquisitiondtl>)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 1:
-					this._FADepreciationbook = (BRITEVEX.Models.FADepreciationbook)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._FADepreciationbook = (SM.Models.FADepreciationbook)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 2:
-					this._FICurrency = (BRITEVEX.Models.FICurrency)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._FICurrency = (SM.Models.FICurrency)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 3:
-					this._FIDocumentType = (BRITEVEX.Models.FIDocumentType)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._FIDocumentType = (SM.Models.FIDocumentType)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 4:
-					this._FIExchtype = (BRITEVEX.Models.FIExchtype)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._FIExchtype = (SM.Models.FIExchtype)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 5:
-					this._FILedgerregister = (BRITEVEX.Models.FILedgerregister)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._FILedgerregister = (SM.Models.FILedgerregister)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 6:
 					this._Id = ((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingField<int>(this, fieldNumber);
@@ -2835,10 +2835,10 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 					this._ledgerregisterid = ((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingNullableField<int>(this, fieldNumber);
 					break;
 				case 27:
-					this._lov = (BRITEVEX.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._lov = (SM.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 28:
-					this._lov1 = (BRITEVEX.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
+					this._lov1 = (SM.Models.lov)((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingObjectField(this, fieldNumber);
 					break;
 				case 29:
 					this._postingdate = ((Telerik.OpenAccess.SPI.dataobjects.StateManager)OpenAccessEnhancedStateManager).ReplacingNullableField<DateTime>(this, fieldNumber);
@@ -3139,7 +3139,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
 		{
-			return new BRITEVEX.Models.FAAssetacquisition();
+			return new SM.Models.FAAssetacquisition();
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3270,7 +3270,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 			// IntIdentity must agree with the cast in OpenAccessEnhancedCopyKeyFieldsFromObjectId
 			// and with the int type of _Id.
 			var primaryKeyType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(BRITEVEX.Models.FAAssetacquisition), primaryKeyType, persistentFields, baseType, OpenAccessEnhancedCreateInstance);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SM.Models.FAAssetacquisition), primaryKeyType, persistentFields, baseType, OpenAccessEnhancedCreateInstance);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3300,19 +3300,19 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 		{
-			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(BRITEVEX.Models.FAAssetacquisition), this._Id);
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SM.Models.FAAssetacquisition), this._Id);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
 		{
-			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(BRITEVEX.Models.FAAssetacquisition), idString);
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SM.Models.FAAssetacquisition), idString);
 		}
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
 		{
-			BRITEVEX.Models.FAAssetacquisition persistenceCapable = new BRITEVEX.Models.FAAssetacquisition();
+			SM.Models.FAAssetacquisition persistenceCapable = new SM.Models.FAAssetacquisition();
 			// The state manager must be set before the flags, since OpenAccessEnhancedReplaceFlags
 			// reads them from it and does nothing while it is null.
 			persistenceCapable.OpenAccessEnhancedReplaceStateManager(stateManager);
@@ -3325,7 +3325,7 @@ using ESS.ServiceCommon;namespace BRITEVEX.Models {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 		{
-			BRITEVEX.Models.FAAssetacquisition persistenceCapable = new BRITEVEX.Models.FAAssetacquisition();
+			SM.Models.FAAssetacquisition persistenceCapable = new SM.Models.FAAssetacquisition();
 			persistenceCapable.OpenAccessEnhancedReplaceStateManager(stateManager);
 			persistenceCapable.OpenAccessEnhancedReplaceFlags();
 			return persistenceCapable;

@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 using Telerik.OpenAccess.Metadata.Fluent.Mapping.Extensions;
 using System.Data.Common;
 using System.Linq.Expressions;
-namespace BRITEVEX
+namespace SM
 {
     namespace Models
     {

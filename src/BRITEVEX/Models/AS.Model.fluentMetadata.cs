@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata.Storage;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	#region ModelFluentMetadataSource
 

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;

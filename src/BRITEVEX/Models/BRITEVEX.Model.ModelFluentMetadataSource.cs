@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	using System;
 	using Telerik.OpenAccess;

@@ -7,10 +7,9 @@ using Telerik.OpenAccess.RT;
 using System.Reflection;
 using Telerik.OpenAccess.RT.OID;
 using Telerik.OpenAccess.SPI.dataobjects;
-using BRITEVEX.Models;
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class FILedgerregister : PersistenceCapable
     {

@@ -1,6 +1,5 @@
-namespace BRITEVEX.Models {
+namespace SM.Models {
 using System;
-using ESS.ServiceCommon.DL;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
 using ESS;

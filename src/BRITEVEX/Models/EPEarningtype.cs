@@ -2,15 +2,13 @@ using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Collections;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using ESS.ServiceCommon;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     #region BRITEVEX.Models.EPEarningtype
 

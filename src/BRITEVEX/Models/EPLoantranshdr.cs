@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 using ESS.ServiceCommon;
 #endregion
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	public partial class EPLoantranshdr  : IModalBase ,IStaticModalBase, IClientEntity
 	{
@@ -161,7 +161,7 @@ namespace BRITEVEX.Models
 	}
 }
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class EPLoantranshdr
     {
@@ -886,8 +886,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.EREmployeeinfohdr _EREmployeeinfohdr;
-		public global::BRITEVEX.Models.EREmployeeinfohdr EREmployeeinfohdr
+		private global::SM.Models.EREmployeeinfohdr _EREmployeeinfohdr;
+		public global::SM.Models.EREmployeeinfohdr EREmployeeinfohdr
 		{
 			get
 			{
@@ -899,8 +899,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.EPLoanrequest _EPLoanrequest;
-		public global::BRITEVEX.Models.EPLoanrequest EPLoanrequest
+		private global::SM.Models.EPLoanrequest _EPLoanrequest;
+		public global::SM.Models.EPLoanrequest EPLoanrequest
 		{
 			get
 			{
@@ -912,8 +912,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.OrgLegalentity _OrgLegalentity;
-		public global::BRITEVEX.Models.OrgLegalentity OrgLegalentity
+		private global::SM.Models.OrgLegalentity _OrgLegalentity;
+		public global::SM.Models.OrgLegalentity OrgLegalentity
 		{
 			get
 			{
@@ -925,8 +925,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.ETMonth _ETMonth;
-		public global::BRITEVEX.Models.ETMonth ETMonth
+		private global::SM.Models.ETMonth _ETMonth;
+		public global::SM.Models.ETMonth ETMonth
 		{
 			get
 			{
@@ -938,8 +938,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.ETPayrollregister _ETPayrollregister;
-		public global::BRITEVEX.Models.ETPayrollregister ETPayrollregister
+		private global::SM.Models.ETPayrollregister _ETPayrollregister;
+		public global::SM.Models.ETPayrollregister ETPayrollregister
 		{
 			get
 			{
@@ -951,8 +951,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.ETPayperiodhdr _ETPayperiodhdr;
-		public global::BRITEVEX.Models.ETPayperiodhdr ETPayperiodhdr
+		private global::SM.Models.ETPayperiodhdr _ETPayperiodhdr;
+		public global::SM.Models.ETPayperiodhdr ETPayperiodhdr
 		{
 			get
 			{
@@ -964,8 +964,8 @@ namespace BRITEVEX.Models
 			}
 		}
 
-		private global::BRITEVEX.Models.ETPayperioddtl _ETPayperioddtl;
-		public global::BRITEVEX.Models.ETPayperioddtl ETPayperioddtl
+		private global::SM.Models.ETPayperioddtl _ETPayperioddtl;
+		public global::SM.Models.ETPayperioddtl ETPayperioddtl
 		{
 			get
 			{
@@ -981,7 +981,7 @@ namespace BRITEVEX.Models
 		/// There is no setter. Callers change the detail lines through Add and Remove on this list,
 		/// as Map does.
 		/// </summary>
-		public global::System.Collections.Generic.IList<global::BRITEVEX.Models.EPLoantransdtl> EPLoantransdtls
+		public global::System.Collections.Generic.IList<global::SM.Models.EPLoantransdtl> EPLoantransdtls
 		{
 			get
 			{
@@ -992,7 +992,7 @@ namespace BRITEVEX.Models
 		/// <summary>
 		/// Internal and separate from EPLoantransdtls. Map neither reads nor changes this list.
 		/// </summary>
-		internal global::System.Collections.Generic.IList<global::BRITEVEX.Models.EPLoantransdtl> EPLoantransdtls1
+		internal global::System.Collections.Generic.IList<global::SM.Models.EPLoantransdtl> EPLoantransdtls1
 		{
 			get
 			{

@@ -8,7 +8,7 @@ using ESS.ServiceCommon;
 using System.Reflection;
 using Telerik.OpenAccess.SPI.dataobjects;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	/// <summary>
 	/// Persistent loan type record. Each public property reads and writes through the slot-numbered

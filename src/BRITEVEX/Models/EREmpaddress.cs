@@ -11,7 +11,7 @@ using System;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     #region EREmpaddress
 

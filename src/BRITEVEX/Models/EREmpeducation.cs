@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using System;
 using Telerik.OpenAccess;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class EREmpeducation : IModalBase
     {

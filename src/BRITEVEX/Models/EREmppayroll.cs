@@ -5,7 +5,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
 using ESS.ServiceCommon;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     [Telerik.OpenAccess.Persistent(TableName = "eremppayroll")]
     public partial class EREmppayroll : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase

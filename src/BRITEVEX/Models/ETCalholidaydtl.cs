@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 using Telerik.OpenAccess;
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class ETCalholidaydtl : IModalBase, IStaticModalBase
     {

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Leave request record. Audit fields are hidden from JSON, and Map copies values onto another

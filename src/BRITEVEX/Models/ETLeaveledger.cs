@@ -4,9 +4,8 @@ using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 public class ETLeaveledger : IModalBase
 { 

@@ -5,7 +5,7 @@ using Telerik.OpenAccess;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Persistent leave-quota transaction header. Audit fields (the ut* members) and the Delete

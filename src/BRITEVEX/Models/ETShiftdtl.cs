@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Data record for one shift line. Map copies it onto another instance, merging sub-lines by

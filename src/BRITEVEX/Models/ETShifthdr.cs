@@ -5,7 +5,7 @@ using ESS.ServiceCommon;
 using Telerik.OpenAccess;
 using Newtonsoft.Json;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Shift header record that copies itself, with its detail and sharing lines, onto another

@@ -1,9 +1,8 @@
-namespace BRITEVEX.Models {
+namespace SM.Models {
     using System;
     using System.Linq;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using System.Collections.Generic;
 
     /// <summary>
@@ -94,21 +93,21 @@ namespace BRITEVEX.Models {
         
         private System.Nullable<int> _currencyid;
         
-        private BRITEVEX.Models.lov _lov;
+        private SM.Models.lov _lov;
         
-        private BRITEVEX.Models.lov _lov1;
+        private SM.Models.lov _lov1;
         
-        private BRITEVEX.Models.FILedgerregister _FILedgerregister;
+        private SM.Models.FILedgerregister _FILedgerregister;
         
-        private BRITEVEX.Models.FIDocumentType _FIDocumentType;
+        private SM.Models.FIDocumentType _FIDocumentType;
         
-        private BRITEVEX.Models.FADepreciationbook _FADepreciationbook;
+        private SM.Models.FADepreciationbook _FADepreciationbook;
         
-        private BRITEVEX.Models.FAAssetmaster _FAAssetmaster;
+        private SM.Models.FAAssetmaster _FAAssetmaster;
         
-        private BRITEVEX.Models.FAAssetgrouphdr _FAAssetgrouphdr;
+        private SM.Models.FAAssetgrouphdr _FAAssetgrouphdr;
         
-        private BRITEVEX.Models.FAAssetclass _FAAssetclass;
+        private SM.Models.FAAssetclass _FAAssetclass;
 
         public FADepreciationprocess() {
         }
@@ -515,7 +514,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.lov lov {
+        public SM.Models.lov lov {
             get {
                 return this._lov;
             }
@@ -524,7 +523,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.lov lov1 {
+        public SM.Models.lov lov1 {
             get {
                 return this._lov1;
             }
@@ -533,7 +532,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.FILedgerregister FILedgerregister {
+        public SM.Models.FILedgerregister FILedgerregister {
             get {
                 return this._FILedgerregister;
             }
@@ -542,7 +541,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.FIDocumentType FIDocumentType {
+        public SM.Models.FIDocumentType FIDocumentType {
             get {
                 return this._FIDocumentType;
             }
@@ -551,7 +550,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.FADepreciationbook FADepreciationbook {
+        public SM.Models.FADepreciationbook FADepreciationbook {
             get {
                 return this._FADepreciationbook;
             }
@@ -560,7 +559,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.FAAssetmaster FAAssetmaster {
+        public SM.Models.FAAssetmaster FAAssetmaster {
             get {
                 return this._FAAssetmaster;
             }
@@ -569,7 +568,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.FAAssetgrouphdr FAAssetgrouphdr {
+        public SM.Models.FAAssetgrouphdr FAAssetgrouphdr {
             get {
                 return this._FAAssetgrouphdr;
             }
@@ -578,7 +577,7 @@ namespace BRITEVEX.Models {
             }
         }
         
-        public BRITEVEX.Models.FAAssetclass FAAssetclass {
+        public SM.Models.FAAssetclass FAAssetclass {
             get {
                 return this._FAAssetclass;
             }
@@ -591,9 +590,9 @@ namespace BRITEVEX.Models {
         /// The list is created on construction and exposed with no setter, so it is never null.
         /// Callers and the ORM fill it in place instead of replacing it.
         /// </summary>
-        private IList<BRITEVEX.Models.FADepreciationprocessdtl> _FADepreciationprocessdtls = new List<BRITEVEX.Models.FADepreciationprocessdtl>();
+        private IList<SM.Models.FADepreciationprocessdtl> _FADepreciationprocessdtls = new List<SM.Models.FADepreciationprocessdtl>();
 
-        public IList<BRITEVEX.Models.FADepreciationprocessdtl> FADepreciationprocessdtls {
+        public IList<SM.Models.FADepreciationprocessdtl> FADepreciationprocessdtls {
             get { return this._FADepreciationprocessdtls;  }
         }
 

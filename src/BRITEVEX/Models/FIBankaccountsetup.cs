@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	using System;
 	using System.Collections.Generic;
@@ -8,7 +8,6 @@ namespace BRITEVEX.Models
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	using ESS.ServiceCommon;
 	using Newtonsoft.Json;
 	using System.Reflection;
@@ -425,12 +424,12 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::BRITEVEX.Models.FIBanksetupdtl OpenAccessEnhancedGet_FIBanksetupdtl(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::SM.Models.FIBanksetupdtl OpenAccessEnhancedGet_FIBanksetupdtl(global::SM.Models.FIBankaccountsetup owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+				int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 				// Each member's slot is its index in the persistentFields array plus the inherited
 				// field count. Here that is slot 0. The same index must be used in the getter, the
 				// setter, ReplaceField, ProvideField and the registry.
@@ -439,127 +438,127 @@ namespace BRITEVEX.Models
 					// When the field is not loaded yet, the state manager supplies the value, for
 					// example by fetching the related entry. Otherwise the cached field is
 					// returned.
-					return ((global::BRITEVEX.Models.FIBanksetupdtl)(stateManager.GetObjectField(owner, inheritedFieldCount + 0, owner._FIBanksetupdtl)));
+					return ((global::SM.Models.FIBanksetupdtl)(stateManager.GetObjectField(owner, inheritedFieldCount + 0, owner._FIBanksetupdtl)));
 				}
 			}
 			return owner._FIBanksetupdtl;
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FIBanksetupdtl(global::BRITEVEX.Models.FIBankaccountsetup owner, global::BRITEVEX.Models.FIBanksetupdtl value)
+		public static void OpenAccessEnhancedSet_FIBanksetupdtl(global::SM.Models.FIBankaccountsetup owner, global::SM.Models.FIBanksetupdtl value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
 				// While the record is managed, writes go through the state manager so the change
 				// can be tracked. A detached record writes the field directly.
-				stateManager.SetObjectField(owner, (0 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._FIBanksetupdtl, value);
+				stateManager.SetObjectField(owner, (0 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._FIBanksetupdtl, value);
 				return;
 			}
 			owner._FIBanksetupdtl = value;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::BRITEVEX.Models.FICOA_New OpenAccessEnhancedGet_FICOA_New(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::SM.Models.FICOA_New OpenAccessEnhancedGet_FICOA_New(global::SM.Models.FIBankaccountsetup owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+				int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 				if (!stateManager.IsLoaded(owner, inheritedFieldCount + 1))
 				{
-					return ((global::BRITEVEX.Models.FICOA_New)(stateManager.GetObjectField(owner, inheritedFieldCount + 1, owner._FICOA_New)));
+					return ((global::SM.Models.FICOA_New)(stateManager.GetObjectField(owner, inheritedFieldCount + 1, owner._FICOA_New)));
 				}
 			}
 			return owner._FICOA_New;
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FICOA_New(global::BRITEVEX.Models.FIBankaccountsetup owner, global::BRITEVEX.Models.FICOA_New value)
+		public static void OpenAccessEnhancedSet_FICOA_New(global::SM.Models.FIBankaccountsetup owner, global::SM.Models.FICOA_New value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				stateManager.SetObjectField(owner, (1 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._FICOA_New, value);
+				stateManager.SetObjectField(owner, (1 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._FICOA_New, value);
 				return;
 			}
 			owner._FICOA_New = value;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Collections.Generic.IList<global::BRITEVEX.Models.FIChequebook> OpenAccessEnhancedGet_FIChequebooks(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Collections.Generic.IList<global::SM.Models.FIChequebook> OpenAccessEnhancedGet_FIChequebooks(global::SM.Models.FIBankaccountsetup owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+				int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 				if (!stateManager.IsLoaded(owner, inheritedFieldCount + 2))
 				{
-					return ((global::System.Collections.Generic.IList<global::BRITEVEX.Models.FIChequebook>)(stateManager.GetObjectField(owner, inheritedFieldCount + 2, owner._FIChequebooks)));
+					return ((global::System.Collections.Generic.IList<global::SM.Models.FIChequebook>)(stateManager.GetObjectField(owner, inheritedFieldCount + 2, owner._FIChequebooks)));
 				}
 			}
 			return owner._FIChequebooks;
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_FIChequebooks(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Collections.Generic.IList<global::BRITEVEX.Models.FIChequebook> value)
+		public static void OpenAccessEnhancedSet_FIChequebooks(global::SM.Models.FIBankaccountsetup owner, global::System.Collections.Generic.IList<global::SM.Models.FIChequebook> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				stateManager.SetObjectField(owner, (2 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._FIChequebooks, value);
+				stateManager.SetObjectField(owner, (2 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._FIChequebooks, value);
 				return;
 			}
 			owner._FIChequebooks = value;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static int OpenAccessEnhancedGet_Id(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static int OpenAccessEnhancedGet_Id(global::SM.Models.FIBankaccountsetup owner)
 		{
 			return owner._Id;
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_Id(global::BRITEVEX.Models.FIBankaccountsetup owner, int value)
+		public static void OpenAccessEnhancedSet_Id(global::SM.Models.FIBankaccountsetup owner, int value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				stateManager.SetField<System.Int32>(owner, (3 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._Id, value);
+				stateManager.SetField<System.Int32>(owner, (3 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._Id, value);
 				return;
 			}
 			owner._Id = value;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Collections.Generic.IList<global::BRITEVEX.Models.OrgLegalentitypvdtl> OpenAccessEnhancedGet_OrgLegalentitypvdtls(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Collections.Generic.IList<global::SM.Models.OrgLegalentitypvdtl> OpenAccessEnhancedGet_OrgLegalentitypvdtls(global::SM.Models.FIBankaccountsetup owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+				int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 				if (!stateManager.IsLoaded(owner, inheritedFieldCount + 4))
 				{
-					return ((global::System.Collections.Generic.IList<global::BRITEVEX.Models.OrgLegalentitypvdtl>)(stateManager.GetObjectField(owner, inheritedFieldCount + 4, owner._OrgLegalentitypvdtls)));
+					return ((global::System.Collections.Generic.IList<global::SM.Models.OrgLegalentitypvdtl>)(stateManager.GetObjectField(owner, inheritedFieldCount + 4, owner._OrgLegalentitypvdtls)));
 				}
 			}
 			return owner._OrgLegalentitypvdtls;
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_OrgLegalentitypvdtls(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Collections.Generic.IList<global::BRITEVEX.Models.OrgLegalentitypvdtl> value)
+		public static void OpenAccessEnhancedSet_OrgLegalentitypvdtls(global::SM.Models.FIBankaccountsetup owner, global::System.Collections.Generic.IList<global::SM.Models.OrgLegalentitypvdtl> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if (stateManager != null)
 			{
-				stateManager.SetObjectField(owner, (4 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._OrgLegalentitypvdtls, value);
+				stateManager.SetObjectField(owner, (4 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._OrgLegalentitypvdtls, value);
 				return;
 			}
 			owner._OrgLegalentitypvdtls = value;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_accountno(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_accountno(global::SM.Models.FIBankaccountsetup owner)
 		{
 			// Scalar getters consult the state manager only when the flags are positive. With
 			// flags at zero or below, they read the cached field.
@@ -568,7 +567,7 @@ namespace BRITEVEX.Models
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 5))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 5, owner._accountno)));
@@ -579,7 +578,7 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_accountno(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_accountno(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			// Scalar setters route through the state manager whenever the flags are nonzero, and
 			// otherwise assign the field directly. This condition differs from the getter's, which
@@ -589,7 +588,7 @@ namespace BRITEVEX.Models
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (5 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._accountno, value);
+					stateManager.SetStringField(owner, (5 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._accountno, value);
 					return;
 				}
 			}
@@ -597,14 +596,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_banksetupdtlid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_banksetupdtlid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 6))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 6, owner._banksetupdtlid)));
@@ -615,14 +614,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_banksetupdtlid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_banksetupdtlid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (6 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._banksetupdtlid, value);
+					stateManager.SetNullableField<System.Int32>(owner, (6 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._banksetupdtlid, value);
 					return;
 				}
 			}
@@ -630,14 +629,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_clientid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_clientid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 7))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 7, owner._clientid)));
@@ -648,14 +647,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_clientid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_clientid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (7 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._clientid, value);
+					stateManager.SetNullableField<System.Int32>(owner, (7 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._clientid, value);
 					return;
 				}
 			}
@@ -663,14 +662,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_code(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_code(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 8))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 8, owner._code)));
@@ -681,14 +680,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_code(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_code(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (8 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._code, value);
+					stateManager.SetStringField(owner, (8 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._code, value);
 					return;
 				}
 			}
@@ -696,14 +695,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_entityid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_entityid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 9))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 9, owner._entityid)));
@@ -714,14 +713,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_entityid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_entityid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (9 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._entityid, value);
+					stateManager.SetNullableField<System.Int32>(owner, (9 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._entityid, value);
 					return;
 				}
 			}
@@ -729,14 +728,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_ficoaid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_ficoaid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 10))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 10, owner._ficoaid)));
@@ -747,14 +746,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_ficoaid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_ficoaid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (10 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._ficoaid, value);
+					stateManager.SetNullableField<System.Int32>(owner, (10 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._ficoaid, value);
 					return;
 				}
 			}
@@ -762,14 +761,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_priorityorder(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_priorityorder(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 11))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 11, owner._priorityorder)));
@@ -780,14 +779,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_priorityorder(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_priorityorder(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (11 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._priorityorder, value);
+					stateManager.SetNullableField<System.Int32>(owner, (11 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._priorityorder, value);
 					return;
 				}
 			}
@@ -795,14 +794,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<bool> OpenAccessEnhancedGet_status(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<bool> OpenAccessEnhancedGet_status(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 12))
 					{
 						return ((global::System.Nullable<System.Boolean>)(stateManager.GetNullableField<System.Boolean>(owner, inheritedFieldCount + 12, owner._status)));
@@ -813,14 +812,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_status(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<bool> value)
+		public static void OpenAccessEnhancedSet_status(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<bool> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Boolean>(owner, (12 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._status, value);
+					stateManager.SetNullableField<System.Boolean>(owner, (12 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._status, value);
 					return;
 				}
 			}
@@ -828,14 +827,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_title(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_title(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 13))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 13, owner._title)));
@@ -846,14 +845,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_title(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_title(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (13 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._title, value);
+					stateManager.SetStringField(owner, (13 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._title, value);
 					return;
 				}
 			}
@@ -861,14 +860,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_utaddappversion(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_utaddappversion(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 14))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 14, owner._utaddappversion)));
@@ -879,14 +878,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utaddappversion(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_utaddappversion(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (14 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddappversion, value);
+					stateManager.SetStringField(owner, (14 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddappversion, value);
 					return;
 				}
 			}
@@ -894,14 +893,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_utadddbversion(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_utadddbversion(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 15))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 15, owner._utadddbversion)));
@@ -912,14 +911,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utadddbversion(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_utadddbversion(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (15 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utadddbversion, value);
+					stateManager.SetStringField(owner, (15 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utadddbversion, value);
 					return;
 				}
 			}
@@ -927,14 +926,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<long> OpenAccessEnhancedGet_utaddid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<long> OpenAccessEnhancedGet_utaddid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 16))
 					{
 						return ((global::System.Nullable<System.Int64>)(stateManager.GetNullableField<System.Int64>(owner, inheritedFieldCount + 16, owner._utaddid)));
@@ -945,14 +944,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utaddid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<long> value)
+		public static void OpenAccessEnhancedSet_utaddid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<long> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int64>(owner, (16 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddid, value);
+					stateManager.SetNullableField<System.Int64>(owner, (16 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddid, value);
 					return;
 				}
 			}
@@ -960,14 +959,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_utaddip(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_utaddip(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 17))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 17, owner._utaddip)));
@@ -978,14 +977,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utaddip(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_utaddip(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (17 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddip, value);
+					stateManager.SetStringField(owner, (17 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddip, value);
 					return;
 				}
 			}
@@ -993,14 +992,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_utaddsessionid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_utaddsessionid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 18))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 18, owner._utaddsessionid)));
@@ -1011,14 +1010,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utaddsessionid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_utaddsessionid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (18 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddsessionid, value);
+					stateManager.SetNullableField<System.Int32>(owner, (18 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddsessionid, value);
 					return;
 				}
 			}
@@ -1026,14 +1025,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_utaddsystem(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_utaddsystem(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 19))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 19, owner._utaddsystem)));
@@ -1044,14 +1043,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utaddsystem(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_utaddsystem(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (19 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddsystem, value);
+					stateManager.SetStringField(owner, (19 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddsystem, value);
 					return;
 				}
 			}
@@ -1059,14 +1058,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<DateTime> OpenAccessEnhancedGet_utaddtime(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<DateTime> OpenAccessEnhancedGet_utaddtime(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 20))
 					{
 						return ((global::System.Nullable<System.DateTime>)(stateManager.GetNullableField<System.DateTime>(owner, inheritedFieldCount + 20, owner._utaddtime)));
@@ -1077,14 +1076,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utaddtime(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<DateTime> value)
+		public static void OpenAccessEnhancedSet_utaddtime(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.DateTime>(owner, (20 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddtime, value);
+					stateManager.SetNullableField<System.DateTime>(owner, (20 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utaddtime, value);
 					return;
 				}
 			}
@@ -1092,14 +1091,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_utadduser(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_utadduser(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 21))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 21, owner._utadduser)));
@@ -1110,14 +1109,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utadduser(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_utadduser(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (21 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utadduser, value);
+					stateManager.SetStringField(owner, (21 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utadduser, value);
 					return;
 				}
 			}
@@ -1125,14 +1124,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static bool OpenAccessEnhancedGet_utblock(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static bool OpenAccessEnhancedGet_utblock(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 22))
 					{
 						return ((bool)(stateManager.GetField<System.Boolean>(owner, inheritedFieldCount + 22, owner._utblock)));
@@ -1143,14 +1142,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utblock(global::BRITEVEX.Models.FIBankaccountsetup owner, bool value)
+		public static void OpenAccessEnhancedSet_utblock(global::SM.Models.FIBankaccountsetup owner, bool value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.Boolean>(owner, (22 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utblock, value);
+					stateManager.SetField<System.Boolean>(owner, (22 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utblock, value);
 					return;
 				}
 			}
@@ -1158,14 +1157,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_utdoctype(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_utdoctype(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 23))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 23, owner._utdoctype)));
@@ -1176,14 +1175,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utdoctype(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_utdoctype(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (23 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utdoctype, value);
+					stateManager.SetNullableField<System.Int32>(owner, (23 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utdoctype, value);
 					return;
 				}
 			}
@@ -1191,14 +1190,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_uteditappversion(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_uteditappversion(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 24))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 24, owner._uteditappversion)));
@@ -1209,14 +1208,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_uteditappversion(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_uteditappversion(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (24 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditappversion, value);
+					stateManager.SetStringField(owner, (24 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditappversion, value);
 					return;
 				}
 			}
@@ -1224,14 +1223,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_uteditdbversion(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_uteditdbversion(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 25))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 25, owner._uteditdbversion)));
@@ -1242,14 +1241,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_uteditdbversion(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_uteditdbversion(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (25 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditdbversion, value);
+					stateManager.SetStringField(owner, (25 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditdbversion, value);
 					return;
 				}
 			}
@@ -1257,14 +1256,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<long> OpenAccessEnhancedGet_uteditid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<long> OpenAccessEnhancedGet_uteditid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 26))
 					{
 						return ((global::System.Nullable<System.Int64>)(stateManager.GetNullableField<System.Int64>(owner, inheritedFieldCount + 26, owner._uteditid)));
@@ -1275,14 +1274,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_uteditid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<long> value)
+		public static void OpenAccessEnhancedSet_uteditid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<long> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int64>(owner, (26 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditid, value);
+					stateManager.SetNullableField<System.Int64>(owner, (26 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditid, value);
 					return;
 				}
 			}
@@ -1290,14 +1289,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_uteditip(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_uteditip(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 27))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 27, owner._uteditip)));
@@ -1308,14 +1307,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_uteditip(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_uteditip(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (27 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditip, value);
+					stateManager.SetStringField(owner, (27 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditip, value);
 					return;
 				}
 			}
@@ -1323,14 +1322,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_uteditsessionid(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_uteditsessionid(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 28))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 28, owner._uteditsessionid)));
@@ -1341,14 +1340,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_uteditsessionid(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_uteditsessionid(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (28 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditsessionid, value);
+					stateManager.SetNullableField<System.Int32>(owner, (28 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditsessionid, value);
 					return;
 				}
 			}
@@ -1356,14 +1355,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_uteditsystem(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_uteditsystem(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 29))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 29, owner._uteditsystem)));
@@ -1374,14 +1373,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_uteditsystem(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_uteditsystem(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (29 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditsystem, value);
+					stateManager.SetStringField(owner, (29 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._uteditsystem, value);
 					return;
 				}
 			}
@@ -1389,14 +1388,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<DateTime> OpenAccessEnhancedGet_utedittime(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<DateTime> OpenAccessEnhancedGet_utedittime(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 30))
 					{
 						return ((global::System.Nullable<System.DateTime>)(stateManager.GetNullableField<System.DateTime>(owner, inheritedFieldCount + 30, owner._utedittime)));
@@ -1407,14 +1406,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utedittime(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<DateTime> value)
+		public static void OpenAccessEnhancedSet_utedittime(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.DateTime>(owner, (30 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utedittime, value);
+					stateManager.SetNullableField<System.DateTime>(owner, (30 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utedittime, value);
 					return;
 				}
 			}
@@ -1422,14 +1421,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_utedituser(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static string OpenAccessEnhancedGet_utedituser(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 31))
 					{
 						return ((string)(stateManager.GetStringField(owner, inheritedFieldCount + 31, owner._utedituser)));
@@ -1440,14 +1439,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utedituser(global::BRITEVEX.Models.FIBankaccountsetup owner, string value)
+		public static void OpenAccessEnhancedSet_utedituser(global::SM.Models.FIBankaccountsetup owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetStringField(owner, (31 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utedituser, value);
+					stateManager.SetStringField(owner, (31 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utedituser, value);
 					return;
 				}
 			}
@@ -1455,14 +1454,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static bool OpenAccessEnhancedGet_utispartial(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static bool OpenAccessEnhancedGet_utispartial(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 32))
 					{
 						return ((bool)(stateManager.GetField<System.Boolean>(owner, inheritedFieldCount + 32, owner._utispartial)));
@@ -1473,14 +1472,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utispartial(global::BRITEVEX.Models.FIBankaccountsetup owner, bool value)
+		public static void OpenAccessEnhancedSet_utispartial(global::SM.Models.FIBankaccountsetup owner, bool value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.Boolean>(owner, (32 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utispartial, value);
+					stateManager.SetField<System.Boolean>(owner, (32 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utispartial, value);
 					return;
 				}
 			}
@@ -1488,14 +1487,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static int OpenAccessEnhancedGet_utrecordversion(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static int OpenAccessEnhancedGet_utrecordversion(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 33))
 					{
 						return ((int)(stateManager.GetField<System.Int32>(owner, inheritedFieldCount + 33, owner._utrecordversion)));
@@ -1506,14 +1505,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utrecordversion(global::BRITEVEX.Models.FIBankaccountsetup owner, int value)
+		public static void OpenAccessEnhancedSet_utrecordversion(global::SM.Models.FIBankaccountsetup owner, int value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.Int32>(owner, (33 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utrecordversion, value);
+					stateManager.SetField<System.Int32>(owner, (33 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utrecordversion, value);
 					return;
 				}
 			}
@@ -1521,14 +1520,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Nullable<int> OpenAccessEnhancedGet_utsubdoctype(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static global::System.Nullable<int> OpenAccessEnhancedGet_utsubdoctype(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 34))
 					{
 						return ((global::System.Nullable<System.Int32>)(stateManager.GetNullableField<System.Int32>(owner, inheritedFieldCount + 34, owner._utsubdoctype)));
@@ -1539,14 +1538,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utsubdoctype(global::BRITEVEX.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
+		public static void OpenAccessEnhancedSet_utsubdoctype(global::SM.Models.FIBankaccountsetup owner, global::System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int32>(owner, (34 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utsubdoctype, value);
+					stateManager.SetNullableField<System.Int32>(owner, (34 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utsubdoctype, value);
 					return;
 				}
 			}
@@ -1554,14 +1553,14 @@ namespace BRITEVEX.Models
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static bool OpenAccessEnhancedGet_utsysgen(global::BRITEVEX.Models.FIBankaccountsetup owner)
+		public static bool OpenAccessEnhancedGet_utsysgen(global::SM.Models.FIBankaccountsetup owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int inheritedFieldCount = global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+					int inheritedFieldCount = global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, inheritedFieldCount + 35))
 					{
 						return ((bool)(stateManager.GetField<System.Boolean>(owner, inheritedFieldCount + 35, owner._utsysgen)));
@@ -1572,14 +1571,14 @@ namespace BRITEVEX.Models
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_utsysgen(global::BRITEVEX.Models.FIBankaccountsetup owner, bool value)
+		public static void OpenAccessEnhancedSet_utsysgen(global::SM.Models.FIBankaccountsetup owner, bool value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.Boolean>(owner, (35 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utsysgen, value);
+					stateManager.SetField<System.Boolean>(owner, (35 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount), owner._utsysgen, value);
 					return;
 				}
 			}
@@ -1607,22 +1606,22 @@ namespace BRITEVEX.Models
 			// The field number is absolute, so the inherited count is subtracted first. Case
 			// labels 0 to 35 must match the persistentFields indexes. Any other number throws
 			// MemberAccessException.
-			switch (fieldNumber - global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					this._FIBanksetupdtl = ((global::BRITEVEX.Models.FIBanksetupdtl)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+					this._FIBanksetupdtl = ((global::SM.Models.FIBanksetupdtl)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 1:
-					this._FICOA_New = ((global::BRITEVEX.Models.FICOA_New)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+					this._FICOA_New = ((global::SM.Models.FICOA_New)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 2:
-					this._FIChequebooks = ((global::System.Collections.Generic.IList<global::BRITEVEX.Models.FIChequebook>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+					this._FIChequebooks = ((global::System.Collections.Generic.IList<global::SM.Models.FIChequebook>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 3:
 					this._Id = ((int)(this.OpenAccessEnhancedStateManager.ReplacingField<System.Int32>(this, fieldNumber)));
 					break;
 				case 4:
-					this._OrgLegalentitypvdtls = ((global::System.Collections.Generic.IList<global::BRITEVEX.Models.OrgLegalentitypvdtl>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+					this._OrgLegalentitypvdtls = ((global::System.Collections.Generic.IList<global::SM.Models.OrgLegalentitypvdtl>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 					break;
 				case 5:
 					this._accountno = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -1726,7 +1725,7 @@ namespace BRITEVEX.Models
 		public virtual void OpenAccessEnhancedProvideField(int fieldNumber)
 		{
 			// This uses the same slot numbering as ReplaceField. A value outside 0 to 35 throws.
-			switch (fieldNumber - global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
 					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._FIBanksetupdtl);
@@ -1897,7 +1896,7 @@ namespace BRITEVEX.Models
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private static global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
 		{
-			return new global::BRITEVEX.Models.FIBankaccountsetup();
+			return new global::SM.Models.FIBankaccountsetup();
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -1911,55 +1910,55 @@ namespace BRITEVEX.Models
 			// same order as the slot numbers used above. Adding or reordering a field means
 			// updating every switch and index.
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] persistentFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[36];
-			persistentFields[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_FIBanksetupdtl", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "FIBanksetupdtl");
-			persistentFields[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_FICOA_New", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "FICOA_New");
-			persistentFields[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_FIChequebooks", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "FIChequebooks");
+			persistentFields[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_FIBanksetupdtl", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "FIBanksetupdtl");
+			persistentFields[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_FICOA_New", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "FICOA_New");
+			persistentFields[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_FIChequebooks", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "FIChequebooks");
 			// Id is the only entry with the first flag set, which matches the IntIdentity key type
 			// registered below.
-			persistentFields[3] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_Id", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), true, false, false, "Id");
-			persistentFields[4] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_OrgLegalentitypvdtls", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "OrgLegalentitypvdtls");
-			persistentFields[5] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_accountno", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "accountno");
-			persistentFields[6] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_banksetupdtlid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "banksetupdtlid");
-			persistentFields[7] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_clientid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "clientid");
-			persistentFields[8] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_code", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "code");
-			persistentFields[9] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_entityid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "entityid");
-			persistentFields[10] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_ficoaid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "ficoaid");
-			persistentFields[11] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_priorityorder", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "priorityorder");
-			persistentFields[12] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_status", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "status");
-			persistentFields[13] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_title", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "title");
-			persistentFields[14] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utaddappversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddappversion");
-			persistentFields[15] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utadddbversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utadddbversion");
-			persistentFields[16] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utaddid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddid");
-			persistentFields[17] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utaddip", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddip");
-			persistentFields[18] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utaddsessionid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddsessionid");
-			persistentFields[19] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utaddsystem", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddsystem");
-			persistentFields[20] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utaddtime", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddtime");
-			persistentFields[21] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utadduser", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utadduser");
-			persistentFields[22] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utblock", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utblock");
-			persistentFields[23] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utdoctype", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utdoctype");
-			persistentFields[24] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_uteditappversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditappversion");
-			persistentFields[25] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_uteditdbversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditdbversion");
-			persistentFields[26] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_uteditid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditid");
-			persistentFields[27] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_uteditip", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditip");
-			persistentFields[28] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_uteditsessionid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditsessionid");
-			persistentFields[29] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_uteditsystem", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditsystem");
-			persistentFields[30] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utedittime", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utedittime");
-			persistentFields[31] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utedituser", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utedituser");
-			persistentFields[32] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utispartial", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utispartial");
-			persistentFields[33] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utrecordversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utrecordversion");
-			persistentFields[34] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utsubdoctype", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utsubdoctype");
-			persistentFields[35] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::BRITEVEX.Models.FIBankaccountsetup).GetField("_utsysgen", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utsysgen");
+			persistentFields[3] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_Id", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), true, false, false, "Id");
+			persistentFields[4] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_OrgLegalentitypvdtls", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, false, false, "OrgLegalentitypvdtls");
+			persistentFields[5] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_accountno", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "accountno");
+			persistentFields[6] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_banksetupdtlid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "banksetupdtlid");
+			persistentFields[7] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_clientid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "clientid");
+			persistentFields[8] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_code", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "code");
+			persistentFields[9] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_entityid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "entityid");
+			persistentFields[10] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_ficoaid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "ficoaid");
+			persistentFields[11] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_priorityorder", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "priorityorder");
+			persistentFields[12] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_status", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "status");
+			persistentFields[13] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_title", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "title");
+			persistentFields[14] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utaddappversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddappversion");
+			persistentFields[15] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utadddbversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utadddbversion");
+			persistentFields[16] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utaddid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddid");
+			persistentFields[17] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utaddip", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddip");
+			persistentFields[18] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utaddsessionid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddsessionid");
+			persistentFields[19] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utaddsystem", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddsystem");
+			persistentFields[20] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utaddtime", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utaddtime");
+			persistentFields[21] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utadduser", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utadduser");
+			persistentFields[22] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utblock", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utblock");
+			persistentFields[23] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utdoctype", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utdoctype");
+			persistentFields[24] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_uteditappversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditappversion");
+			persistentFields[25] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_uteditdbversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditdbversion");
+			persistentFields[26] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_uteditid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditid");
+			persistentFields[27] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_uteditip", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditip");
+			persistentFields[28] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_uteditsessionid", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditsessionid");
+			persistentFields[29] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_uteditsystem", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "uteditsystem");
+			persistentFields[30] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utedittime", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utedittime");
+			persistentFields[31] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utedituser", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utedituser");
+			persistentFields[32] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utispartial", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utispartial");
+			persistentFields[33] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utrecordversion", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utrecordversion");
+			persistentFields[34] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utsubdoctype", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utsubdoctype");
+			persistentFields[35] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((global::System.Reflection.FieldInfo)(typeof(global::SM.Models.FIBankaccountsetup).GetField("_utsysgen", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)))), false, true, false, "utsysgen");
 			// A null base type registers this class as a root type, so the inherited field count
 			// stays 0.
 			global::System.Type baseType = null;
 			System.Type identityType = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::BRITEVEX.Models.FIBankaccountsetup), identityType, persistentFields, baseType,(global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance)global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedCreateInstance);
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::SM.Models.FIBankaccountsetup), identityType, persistentFields, baseType,(global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance)global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedCreateInstance);
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 36 + global::BRITEVEX.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
+			return 36 + global::SM.Models.FIBankaccountsetup.OpenAccessEnhancedInheritedFieldCount;
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -1981,19 +1980,19 @@ namespace BRITEVEX.Models
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 		{
-			return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::BRITEVEX.Models.FIBankaccountsetup), _Id);
+			return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::SM.Models.FIBankaccountsetup), _Id);
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
 		{
-			return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::BRITEVEX.Models.FIBankaccountsetup), idString);
+			return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::SM.Models.FIBankaccountsetup), idString);
 		}
 	
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, global::Telerik.OpenAccess.IObjectId id)
 		{
-			global::BRITEVEX.Models.FIBankaccountsetup result = new global::BRITEVEX.Models.FIBankaccountsetup();
+			global::SM.Models.FIBankaccountsetup result = new global::SM.Models.FIBankaccountsetup();
 			// The state manager is set before the flags are read, because ReplaceFlags does
 			// nothing while the state manager is null.
 			result.OpenAccessEnhancedReplaceStateManager(stateManager);
@@ -2007,7 +2006,7 @@ namespace BRITEVEX.Models
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 		{
-			global::BRITEVEX.Models.FIBankaccountsetup result = new global::BRITEVEX.Models.FIBankaccountsetup();
+			global::SM.Models.FIBankaccountsetup result = new global::SM.Models.FIBankaccountsetup();
 			result.OpenAccessEnhancedReplaceStateManager(stateManager);
 			result.OpenAccessEnhancedReplaceFlags();
 			return result;

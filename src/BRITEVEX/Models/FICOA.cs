@@ -7,13 +7,13 @@ using Newtonsoft.Json;
 using ESS.ServiceCommon;
 using Telerik.OpenAccess;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	/// <summary>
 	/// Persistent for OpenAccess and exposed as a data contract; PrimaryKey, PrimaryKeyValue and
 	/// Delete serve the generic IStaticModalBase save path.
 	/// </summary>
-	[Telerik.OpenAccess.Persistent, BRITEVEX.Models.SC_Persistent]
+	[Telerik.OpenAccess.Persistent]
     [DataContract]
 	public class FICOA : IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity
     {

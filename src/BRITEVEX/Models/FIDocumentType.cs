@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Map copies only the scalar fields and leaves every relation list out.

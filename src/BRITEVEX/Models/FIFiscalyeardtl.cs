@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// One period line of a fiscal year, with audit fields, lookup links and related postings. Map

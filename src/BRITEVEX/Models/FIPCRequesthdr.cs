@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Request header whose detail lines are kept in FIPCRequestdtls and merged onto another header

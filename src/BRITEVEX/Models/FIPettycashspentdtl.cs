@@ -3,8 +3,7 @@ using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class FIPettycashspentdtl : IModalBase, IStaticModalBase, IClientEntity
     {

@@ -4,9 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Telerik.OpenAccess;
 using Newtonsoft.Json;
-using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
      public  class  FITransactionMaster : IModalBase, IStaticModalBase, IClientEntity
     {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;

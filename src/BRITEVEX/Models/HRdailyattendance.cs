@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	/// <summary>
 	/// This class holds one attendance row with its scalar columns, its references and the ut audit

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 #pragma warning disable 1591
 

@@ -6,10 +6,9 @@ using ESS.ServiceCommon;
 using Newtonsoft.Json.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using Telerik.OpenAccess.Data.Common;
 
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
     public partial class IMItem : IModalBase, IStaticModalBase, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 
 		/// <summary>
@@ -35,7 +34,7 @@ namespace BRITEVEX.Models {
 					// The current backing value is passed along so the manager has something to
 					// work from when it resolves the unloaded reference. Whatever it returns
 					// becomes the result, not the stale field.
-					return (global::BRITEVEX.Models.OrgLegalentity)stateManager.GetObjectField(owner, fieldIndex, owner._OrgLegalentity);
+					return (global::SM.Models.OrgLegalentity)stateManager.GetObjectField(owner, fieldIndex, owner._OrgLegalentity);
 				}
 			}
 			

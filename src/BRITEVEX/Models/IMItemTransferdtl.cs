@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using Telerik.OpenAccess.SPI.dataobjects;
 using System.Reflection;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// This persistence entity has 34 ORM-tracked slots with a single int identity. Each public

@@ -1,10 +1,8 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
 
 
@@ -2132,7 +2130,7 @@ namespace BRITEVEX.Models
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
 		{
-			return new BRITEVEX.Models.IMItemreqhdr();
+			return new SM.Models.IMItemreqhdr();
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -2182,7 +2180,7 @@ namespace BRITEVEX.Models
 			fieldInfosArray[40] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(IMItemreqhdr).GetField("_utsysgen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utsysgen");
 			System.Type type = null;
 			System.Type keyType = typeof(global::Telerik.OpenAccess.RT.OID.LongIdentity);
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::BRITEVEX.Models.IMItemreqhdr), keyType, fieldInfosArray, type, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(BRITEVEX.Models.IMItemreqhdr.OpenAccessEnhancedCreateInstance));
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::SM.Models.IMItemreqhdr), keyType, fieldInfosArray, type, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(SM.Models.IMItemreqhdr.OpenAccessEnhancedCreateInstance));
 			
 			OpenAccessEnhancedSlotCount = 41;
 		}
@@ -2203,19 +2201,19 @@ namespace BRITEVEX.Models
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 		{
-			return new Telerik.OpenAccess.RT.OID.LongIdentity(typeof(global::BRITEVEX.Models.IMItemreqhdr), _Id);
+			return new Telerik.OpenAccess.RT.OID.LongIdentity(typeof(global::SM.Models.IMItemreqhdr), _Id);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
 		{
-			return new Telerik.OpenAccess.RT.OID.LongIdentity(typeof(global::BRITEVEX.Models.IMItemreqhdr), idString);
+			return new Telerik.OpenAccess.RT.OID.LongIdentity(typeof(global::SM.Models.IMItemreqhdr), idString);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
 		{
-			BRITEVEX.Models.IMItemreqhdr proxyInstance = new global::BRITEVEX.Models.IMItemreqhdr();
+			SM.Models.IMItemreqhdr proxyInstance = new global::SM.Models.IMItemreqhdr();
 			proxyInstance.OpenAccessEnhancedReplaceStateManager(stateManager);
 			proxyInstance.OpenAccessEnhancedReplaceFlags();
 			proxyInstance.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
@@ -2225,7 +2223,7 @@ namespace BRITEVEX.Models
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 		{
-			BRITEVEX.Models.IMItemreqhdr proxyInstance = new global::BRITEVEX.Models.IMItemreqhdr();
+			SM.Models.IMItemreqhdr proxyInstance = new global::SM.Models.IMItemreqhdr();
 			proxyInstance.OpenAccessEnhancedReplaceStateManager(stateManager);
 			proxyInstance.OpenAccessEnhancedReplaceFlags();
 			return proxyInstance;

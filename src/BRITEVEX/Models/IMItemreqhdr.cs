@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
     public partial class IMItemreqhdr : IModalBase, IStaticModalBase {
 
         /// <summary>

@@ -2,7 +2,7 @@ using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using System;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class IMManageInventory : IModalBase
     {

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 using ESS.ServiceCommon;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Persisted unit of measure. The `ut*` audit fields and the related-record lists stay out of

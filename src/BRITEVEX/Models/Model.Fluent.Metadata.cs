@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models {
+namespace SM.Models {
     using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
@@ -9,13 +9,13 @@ namespace BRITEVEX.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
 
         private void PrepareSMSharedProfilehdrAssociationConfigurations(MappingConfiguration<SMSharedProfilehdr> configuration) {
-            #region BRITEVEX.Models.SMSharedProfilehdr.SMSharedPofiledtls
+            #region SM.Models.SMSharedProfilehdr.SMSharedPofiledtls
             // Detail rows point at the header through sharedprofid. IsManaged keeps both sides of
             // the relation in step in memory, and IsDependent makes the details follow the header,
             // so deleting a header also deletes its detail rows.
             configuration.HasAssociation(p => p.SMSharedPofiledtls).HasFieldName("_SMSharedPofiledtls").WithOpposite(p => p.SMSharedProfilehdr).ToColumn("sharedprofid").HasConstraint((x, y) => y.sharedprofid == x.Id).IsManaged().IsDependent().WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 			#endregion
-            #region BRITEVEX.Models.SMSharedProfilehdr.SMPublishdocumenthdrs
+            #region SM.Models.SMSharedProfilehdr.SMPublishdocumenthdrs
             // Published-document headers reference the profile through sharedprofileid. This
             // association is neither managed nor dependent, so both sides must be set by hand and
             // deleting a profile leaves these rows in place.

@@ -2,7 +2,7 @@ using ESS.ServiceCommon.Meta;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{

@@ -8,7 +8,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 /// <summary>
 /// ModelFluentMetadataSource
 /// </summary>
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -14,7 +14,7 @@ using Telerik.OpenAccess.Extensibility.Mapping.Annotation;
 using Telerik.OpenAccess.Extensibility.Mapping.Handlers;
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
 
         private void PrepareIMItemSubGroupAssociationConfigurations(MappingConfiguration<IMItemSubGroup> configuration)

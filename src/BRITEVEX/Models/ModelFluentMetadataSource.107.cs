@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// This class contains fluent metadata configurations 

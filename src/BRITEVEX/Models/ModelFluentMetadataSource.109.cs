@@ -2,7 +2,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

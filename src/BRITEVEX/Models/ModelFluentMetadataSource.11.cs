@@ -1,7 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
@@ -93,7 +93,7 @@ private MappingConfiguration<SMSection> GetSMSectionMappingConfiguration()
 			return config;
 		}
 		/// <summary>
-		/// Describes the persistent class BRITEVEX.Models.SMSection
+		/// Describes the persistent class SM.Models.SMSection
 		/// using fluent API configurations.
 		/// </summary>
 		private MappingConfiguration<SMSection> GetSMSectionClassConfiguration()

@@ -1,6 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
     
     public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource {
         

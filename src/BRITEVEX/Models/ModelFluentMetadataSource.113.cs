@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	/// <summary>
 	/// Metadata container class. Instances of this type are provided to the metadata source during the metadata loading process.

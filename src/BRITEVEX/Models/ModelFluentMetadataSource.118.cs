@@ -5,13 +5,13 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Supplies Telerik Data Access fluent mappings; this part configures only the scalar columns
     /// of ETSchedulehdr, with no relationships or constraints declared here.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasProperty call ties an entity property to its private backing field by name, so

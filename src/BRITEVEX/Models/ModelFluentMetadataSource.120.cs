@@ -4,9 +4,9 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Model;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {    
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		#region AREntitycustomer
         /// <summary>

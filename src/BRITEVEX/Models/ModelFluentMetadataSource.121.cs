@@ -2,9 +2,9 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		 void PrepareAREntitycustomerAssociationConfigurations(MappingConfiguration<AREntitycustomer> configuration)
         {

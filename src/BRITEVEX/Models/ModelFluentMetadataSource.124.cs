@@ -9,7 +9,7 @@ using Telerik.OpenAccess.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

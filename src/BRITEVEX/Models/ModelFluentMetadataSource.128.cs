@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Models;
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Defines mapping extensions, used by the FluentMetadataSource.

@@ -2,7 +2,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using System.Linq.Expressions;
 
@@ -14,10 +14,10 @@ namespace BRITEVEX.Models
         /// the detail, roster and quota rows that point back at it; each side names its opposite so
         /// both ends stay in step.
         /// </summary>
-        private void PrepareETLeavegrouphdrAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.ETLeavegrouphdr> configuration)
+        private void PrepareETLeavegrouphdrAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.ETLeavegrouphdr> configuration)
         {
-            configuration.HasAssociation<BRITEVEX.Models.OrgLegalentity>(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(x => x.ETLeavegrouphdrs).ToColumn("entityid").HasConstraint((x, y) => x.entityid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
-            configuration.HasAssociation<BRITEVEX.Models.ETLeaveadjpolicy>(x => x.ETLeaveadjpolicy).HasFieldName("_ETLeaveadjpolicy").WithOpposite(x => x.ETLeavegrouphdrs).ToColumn("adjpolicyid").HasConstraint((x, y) => x.adjpolicyid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+            configuration.HasAssociation<SM.Models.OrgLegalentity>(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(x => x.ETLeavegrouphdrs).ToColumn("entityid").HasConstraint((x, y) => x.entityid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+            configuration.HasAssociation<SM.Models.ETLeaveadjpolicy>(x => x.ETLeaveadjpolicy).HasFieldName("_ETLeaveadjpolicy").WithOpposite(x => x.ETLeavegrouphdrs).ToColumn("adjpolicyid").HasConstraint((x, y) => x.adjpolicyid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 			// Only the details collection is managed and dependent, so deleting a header also
 			// deletes its details, while rosters and quotas keep their rows.
 			configuration.HasAssociation(x => x.ETLeavegroupdtls).HasFieldName("_ETLeavegroupdtls").WithOpposite(x => x.ETLeavegrouphdr).ToColumn("leavegrpid").HasConstraint((y, x) => x.leavegrpid == y.Id).IsManaged().IsDependent().WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);

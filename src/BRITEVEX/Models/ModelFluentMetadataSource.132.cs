@@ -3,7 +3,7 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 
 #pragma warning disable 1591
-namespace BRITEVEX.Models 
+namespace SM.Models 
 {
     using System.Linq.Expressions;
     using Telerik.OpenAccess.Metadata.Fluent;
@@ -18,7 +18,7 @@ namespace BRITEVEX.Models
         /// own foreign-key column, and each association is navigable from both sides through the
         /// opposite collection.
         /// </summary>
-        private void PrepareEREmproasterAssociationConfigurations(MappingConfiguration<global::EREmproaster> configuration)
+        private void PrepareEREmproasterAssociationConfigurations(MappingConfiguration<global::SM.Models.EREmproaster> configuration)
         {
             // Associations
             configuration.HasAssociation(a => a.ETShifthdr).HasFieldName("_ETShifthdr").WithOpposite(b => b.EREmproasters)
@@ -37,9 +37,9 @@ namespace BRITEVEX.Models
         #endregion
 
         #region ARTranshdr configuration.
-        private MappingConfiguration<global::ARTranshdr> GetARTranshdrMappingConfiguration()
+        private MappingConfiguration<global::SM.Models.ARTranshdr> GetARTranshdrMappingConfiguration()
         {
-            MappingConfiguration<global::ARTranshdr> mappingConfiguration = GetARTranshdrClassConfiguration();
+            MappingConfiguration<global::SM.Models.ARTranshdr> mappingConfiguration = GetARTranshdrClassConfiguration();
             this.PrepareARTranshdrPropertyConfigurations(mappingConfiguration);
             // Associations are added after the property configurations, so the foreign-key columns
             // they reference are already mapped when the associations are attached.
@@ -47,9 +47,9 @@ namespace BRITEVEX.Models
             return mappingConfiguration;
         }
 
-        private MappingConfiguration<global::ARTranshdr> GetARTranshdrClassConfiguration()
+        private MappingConfiguration<global::SM.Models.ARTranshdr> GetARTranshdrClassConfiguration()
         {
-            MappingConfiguration<global::ARTranshdr> result = new MappingConfiguration<global::ARTranshdr>();
+            MappingConfiguration<global::SM.Models.ARTranshdr> result = new MappingConfiguration<global::SM.Models.ARTranshdr>();
             // MapType with an empty anonymous projection maps no members here, so every column
             // mapping must come from the property configuration step that follows.
             result.MapType((x) => new { })

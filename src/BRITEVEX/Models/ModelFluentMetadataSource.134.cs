@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;

@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
-namespace BRITEVEX.Models
+namespace SM.Models
 { 
     // This class is used to configure the OpenAccess metadata:
     //   Persistent classes

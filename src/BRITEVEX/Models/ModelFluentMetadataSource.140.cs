@@ -1,6 +1,6 @@
 using Telerik.OpenAccess;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Metadata container for the Telerik.OpenAccess.metadata.Fluent.API typed metadata model.

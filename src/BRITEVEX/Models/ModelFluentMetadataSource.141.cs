@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
 using BRITEVEX.Models;
 
 
-namespace BRITEVEX.Models 
+namespace SM.Models 
 {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource 
 	{

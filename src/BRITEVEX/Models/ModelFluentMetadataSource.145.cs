@@ -1,7 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource       
     {

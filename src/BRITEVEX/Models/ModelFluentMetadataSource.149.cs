@@ -1,19 +1,19 @@
 #pragma warning disable
-namespace BRITEVEX.Models {
+namespace SM.Models {
     
     
     public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource {
         
-        private void PreparePSProjectgrpAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.PSProjectgrp> configuration) {
+        private void PreparePSProjectgrpAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.PSProjectgrp> configuration) {
             // Links each project group to its lookup row through the projecttypeid column, matched
             // against the lookup's Id. The "_lov" field backs the navigation, and the lookup's
             // PSProjectgrps list is its opposite end. ReadWrite lets the link be both loaded and
             // saved.
-            Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind<Telerik.OpenAccess.Metadata.Fluent.NavigationPropertyConfiguration<BRITEVEX.Models.PSProjectgrp, BRITEVEX.Models.EmployeeLookup>>(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName<Telerik.OpenAccess.Metadata.Fluent.NavigationPropertyConfiguration<BRITEVEX.Models.PSProjectgrp, BRITEVEX.Models.EmployeeLookup>>(configuration.HasAssociation<BRITEVEX.Models.EmployeeLookup>((System.Linq.Expressions.Expression<System.Func<BRITEVEX.Models.PSProjectgrp, BRITEVEX.Models.EmployeeLookup>>)(x => x.lov)), "_lov").WithOpposite((System.Linq.Expressions.Expression<System.Func<BRITEVEX.Models.EmployeeLookup, System.Collections.Generic.IList<BRITEVEX.Models.PSProjectgrp>>>)(x => x.PSProjectgrps)).ToColumn("projecttypeid").HasConstraint((System.Linq.Expressions.Expression<System.Func<BRITEVEX.Models.PSProjectgrp, BRITEVEX.Models.EmployeeLookup, bool>>)((x, y) => (x.projecttypeid == y.Id))), Telerik.OpenAccess.DataAccessKind.ReadWrite);
+            Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind<Telerik.OpenAccess.Metadata.Fluent.NavigationPropertyConfiguration<SM.Models.PSProjectgrp, SM.Models.EmployeeLookup>>(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName<Telerik.OpenAccess.Metadata.Fluent.NavigationPropertyConfiguration<SM.Models.PSProjectgrp, SM.Models.EmployeeLookup>>(configuration.HasAssociation<SM.Models.EmployeeLookup>((System.Linq.Expressions.Expression<System.Func<SM.Models.PSProjectgrp, SM.Models.EmployeeLookup>>)(x => x.lov)), "_lov").WithOpposite((System.Linq.Expressions.Expression<System.Func<SM.Models.EmployeeLookup, System.Collections.Generic.IList<SM.Models.PSProjectgrp>>>)(x => x.PSProjectgrps)).ToColumn("projecttypeid").HasConstraint((System.Linq.Expressions.Expression<System.Func<SM.Models.PSProjectgrp, SM.Models.EmployeeLookup, bool>>)((x, y) => (x.projecttypeid == y.Id))), Telerik.OpenAccess.DataAccessKind.ReadWrite);
         }
         
-        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EPOTratepolicyhdr> GetEPOTratepolicyhdrMappingConfiguration() {
-            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EPOTratepolicyhdr> mappingConfiguration = GetEPOTratepolicyhdrClassConfiguration();
+        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EPOTratepolicyhdr> GetEPOTratepolicyhdrMappingConfiguration() {
+            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EPOTratepolicyhdr> mappingConfiguration = GetEPOTratepolicyhdrClassConfiguration();
             // Property and association steps all fill the single configuration created by the
             // class step.
             PrepareEPOTratepolicyhdrPropertyConfigurations(mappingConfiguration);
@@ -21,8 +21,8 @@ namespace BRITEVEX.Models {
             return mappingConfiguration;
         }
         
-        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EPOTratepolicyhdr> GetEPOTratepolicyhdrClassConfiguration() {
-            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EPOTratepolicyhdr> mappingConfiguration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EPOTratepolicyhdr>();
+        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EPOTratepolicyhdr> GetEPOTratepolicyhdrClassConfiguration() {
+            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EPOTratepolicyhdr> mappingConfiguration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EPOTratepolicyhdr>();
             // With the Changed strategy, updates are checked for concurrency only on the columns
             // this object modified.
             mappingConfiguration.MapType(x => new global::IMItemsharedtlMapType()).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("EPOTratepolicyhdr");

@@ -3,9 +3,9 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName must name the entity's actual backing field. WithDataAccessKind

@@ -1,7 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {    
     public partial class ModelFluentMetadataSource: FluentMetadataSource
     {

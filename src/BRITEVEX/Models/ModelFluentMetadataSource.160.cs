@@ -1,11 +1,11 @@
-namespace BRITEVEX.Models {
+namespace SM.Models {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
-    public class ModelFluentMetadataSource : FluentMetadataSource {
+    public partial class ModelFluentMetadataSource : FluentMetadataSource {
         
         /// <summary>
         /// Maps every column of the SMBatchappstatusdtl table to a property of that class, and

@@ -12,7 +12,7 @@ using BRITEVEX.Model;
 
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{

@@ -9,7 +9,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Models;
 using BRITEVEX.HelperClass;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource:FluentMetadataSource
     {

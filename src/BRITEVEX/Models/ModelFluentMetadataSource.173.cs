@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// This class provides mechanisms to describe the OpenAccess metadata for the classes in your domain model

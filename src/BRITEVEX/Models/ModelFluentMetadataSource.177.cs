@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using ESS.Shared.Entities;
 using System.Collections.Concurrent;
 using System.Linq.Expressions;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

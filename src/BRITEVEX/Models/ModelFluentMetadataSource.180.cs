@@ -1,6 +1,6 @@
 using ESS.Framework.Entity;
 using ESS.Framework.Extensions;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource
     {

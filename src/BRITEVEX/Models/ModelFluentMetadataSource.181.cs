@@ -1,7 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 public partial class ModelFluentMetadataSource : FluentMetadataSource{private void PrepareSPRTComplaintAssociationConfigurations(MappingConfiguration<SPRTComplaint> configuration){configuration.HasAssociation(x => x.lov).HasFieldName("_lov").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.SPRTComplaints).ToColumn("statusid").HasConstraint((x, y) => x.statusid == y.Id);configuration.HasAssociation(x => x.FOComplainttype).HasFieldName("_FOComplainttype").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.SPRTComplaints).ToColumn("complainttypeid").HasConstraint((x, y) => x.complainttypeid == y.id);configuration.HasAssociation(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.SPRTComplaints).ToColumn("entityid").HasConstraint((x, y) => x.entityid == y.Id);}private MappingConfiguration<OrgEntityArea> GetOrgEntityAreaMappingConfiguration(){var cfg=GetOrgEntityAreaClassConfiguration();PrepareOrgEntityAreaPropertyConfigurations(cfg);return cfg;}private MappingConfiguration<OrgEntityArea> GetOrgEntityAreaClassConfiguration(){var cfg=new MappingConfiguration<OrgEntityArea>();cfg.MapType(x=>new {}).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("OrgEntityArea");return cfg;}}
 }

@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
@@ -14,7 +14,7 @@ namespace BRITEVEX.Models
 		/// shows up only when the database is read or written.
 		/// </summary>
 		private void PrepareOrgEntityAreaPropertyConfigurations(
-			MappingConfiguration<BRITEVEX.Models.OrgEntityArea> configuration)
+			MappingConfiguration<SM.Models.OrgEntityArea> configuration)
 		{
 			// Id is an auto-increment identity. The ORM takes the key from the database on insert,
 			// so any value set in code before saving is not used as the key.

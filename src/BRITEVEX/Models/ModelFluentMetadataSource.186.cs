@@ -1,7 +1,7 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// This class contains the fluent metadata configuration.

@@ -2,7 +2,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource {
 		/// <summary>
 		/// Maps each persisted property of emptransfer to its backing field and column. Every

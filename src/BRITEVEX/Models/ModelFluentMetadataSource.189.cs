@@ -8,7 +8,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata.Relational;
 using Telerik.OpenAccess.Metadata.Relational.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// This is the code-only provider for metadata management for the persistent classes of this assembly.

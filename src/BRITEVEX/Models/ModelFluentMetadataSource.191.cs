@@ -1,7 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
 
     /// <summary>
     /// Mapping from defined model class to the database schema.

@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Model;
 using ESS.Shared;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

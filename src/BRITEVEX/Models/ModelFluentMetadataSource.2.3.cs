@@ -1,6 +1,6 @@
 using ESS.Framework.Entity;
 using ESS.Framework.Extensions;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource
     {
@@ -15,7 +15,7 @@ namespace BRITEVEX.Models
         }
         private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<FIMiscsettingdtl> GetFIMiscsettingdtlClassConfiguration()
         {
-            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<FIMiscsettingdtl> configuration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.FIMiscsettingdtl>();
+            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<FIMiscsettingdtl> configuration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.FIMiscsettingdtl>();
             // Changed-field concurrency checks only modified columns against their loaded values,
             // so concurrent edits to different fields of one row do not conflict.
             configuration.MapType(x => new { }).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("FIMiscsettingdtl");

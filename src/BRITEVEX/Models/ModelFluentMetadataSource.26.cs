@@ -4,11 +4,11 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource: Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
-		private void PrepareEREmpExperienceAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EREmpExperience> configuration)
+		private void PrepareEREmpExperienceAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EREmpExperience> configuration)
         {			
              // Read-only association: busnatureid is written through the scalar field, and this
              // reference only navigates to the lookup row, so setting lov does not change the
@@ -27,7 +27,7 @@ namespace BRITEVEX.Models
                           .WithDataAccessKind(DataAccessKind.ReadOnly)
                           .HasConstraint((x, y) => x.employeeid == y.Id);
         }
-		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EREmpeducation> GetEREmpeducationMappingConfiguration()
+		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EREmpeducation> GetEREmpeducationMappingConfiguration()
 		{
             // Table and concurrency settings come first, then properties and associations are
             // added onto the same configuration object.
@@ -37,9 +37,9 @@ namespace BRITEVEX.Models
 			return configuration;
         }
         
-		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EREmpeducation> GetEREmpeducationClassConfiguration()
+		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EREmpeducation> GetEREmpeducationClassConfiguration()
         {
-            var mappingConfiguration =  new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.EREmpeducation>();
+            var mappingConfiguration =  new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.EREmpeducation>();
             // Changed strategy compares only the columns an update modifies against their stored
             // values, so concurrent edits to different columns of one row do not conflict. The
             // empty anonymous type maps no properties here; property mapping is left to the

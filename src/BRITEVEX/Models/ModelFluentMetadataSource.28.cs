@@ -1,8 +1,8 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models {
-	public class ModelFluentMetadataSource : FluentMetadataSource {
+namespace SM.Models {
+	public partial class ModelFluentMetadataSource : FluentMetadataSource {
 		/// <summary>
 		/// Maps each EREmpBank property to its backing field and column. Lengths and types here
 		/// must match the table, since values longer than the declared length cannot be stored in

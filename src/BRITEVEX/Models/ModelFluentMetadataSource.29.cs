@@ -2,7 +2,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Defines the metadata mapping of the persistent classes to the database schema.

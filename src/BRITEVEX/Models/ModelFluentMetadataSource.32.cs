@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Conventions;
 using Telerik.OpenAccess.Metadata.Fluent.ExtensionPersistent;
 using Telerik.OpenAccess.Metadata.Fluent.Modifiers;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// A metadata container that consists of all metadata configurations defined using the Telerik OpenAccess Fluent API.

@@ -1,10 +1,10 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	public  partial  class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
 	{
-		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.OrgDepartment> GetOrgDepartmentMappingConfiguration()
+		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.OrgDepartment> GetOrgDepartmentMappingConfiguration()
 		{
-			Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.OrgDepartment> result = this.GetOrgDepartmentClassConfiguration();
+			Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.OrgDepartment> result = this.GetOrgDepartmentClassConfiguration();
 			// Properties are prepared before associations so the association setup can build on
 			// the mapped columns.
 			this.PrepareOrgDepartmentPropertyConfigurations(result);
@@ -12,9 +12,9 @@ namespace BRITEVEX.Models
 			return result;
 		}
 		
-		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.OrgDepartment> GetOrgDepartmentClassConfiguration()
+		private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.OrgDepartment> GetOrgDepartmentClassConfiguration()
 		{
-			Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.OrgDepartment> config = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.OrgDepartment>();
+			Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.OrgDepartment> config = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.OrgDepartment>();
 			// Changed strategy compares only the fields modified in this transaction against the
 			// stored row, so concurrent edits to different columns of one department both succeed;
 			// overlapping edits raise a conflict on save.

@@ -5,7 +5,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,7 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Fluent mapping source for the ORM: each Prepare...PropertyConfigurations method binds one
@@ -9,7 +9,7 @@ namespace BRITEVEX.Models
     /// and nullability here must match both the database table and the entity's field declarations,
     /// or loading and saving will fail or truncate data.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         private void PrepareFMExpensehdrPropertyConfigurations(MappingConfiguration<FMExpensehdr> configuration)
         {

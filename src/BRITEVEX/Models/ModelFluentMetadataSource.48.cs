@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,7 +1,7 @@
 using System.Data.OleDb;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	using BRITEVEX.Models;
 

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
@@ -11,7 +11,7 @@ namespace BRITEVEX.Models
         /// Binds each Questionnairepriority property to its column. HasFieldName names the private
         /// backing field, so renaming a field means changing the matching string here too.
         /// </summary>
-        private void PrepareQuestionnairepriorityPropertyConfigurations(MappingConfiguration<global::BRITEVEX.Models.Questionnairepriority> configuration)
+        private void PrepareQuestionnairepriorityPropertyConfigurations(MappingConfiguration<global::SM.Models.Questionnairepriority> configuration)
         {
             // Not nullable, so every priority row has to carry a questionnaire id before it is
             // saved.

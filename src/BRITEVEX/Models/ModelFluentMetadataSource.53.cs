@@ -3,7 +3,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Represents the facility to override the OpenIDE metadata definition at run-time by using the Fluent API.

@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 
 
-namespace BRITEVEX.Models {
+namespace SM.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
 
         #region ETCalholidayhdr

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models {
+namespace SM.Models {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata.Fluent;
 

@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BRITEVEX.Model.Data;
 using BRITEVEX.Model.Data.Entities;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Represents a fluent configurable metadata source.

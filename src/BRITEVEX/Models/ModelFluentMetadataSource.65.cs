@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
@@ -10,7 +10,7 @@ namespace BRITEVEX.Models
         /// Every link from a header is ReadWrite, so setting the navigation property also writes
         /// the matching foreign key column.
         /// </summary>
-        private void PrepareEPLoantranshdrAssociationConfigurations(MappingConfiguration<BRITEVEX.Models.EPLoantranshdr> configuration)
+        private void PrepareEPLoantranshdrAssociationConfigurations(MappingConfiguration<SM.Models.EPLoantranshdr> configuration)
         {
             // The six lov associations all point at the same lookup type, each through a different
             // column. Every one needs its own numbered collection on the lookup side so that the
@@ -73,16 +73,16 @@ namespace BRITEVEX.Models
         /// The class settings must exist before the property and association settings are added to
         /// them.
         /// </summary>
-        private MappingConfiguration<BRITEVEX.Models.EPLoantransdtl> GetEPLoantransdtlMappingConfiguration()
+        private MappingConfiguration<SM.Models.EPLoantransdtl> GetEPLoantransdtlMappingConfiguration()
         {
             var configuration = this.GetEPLoantransdtlClassConfiguration();
             this.PrepareEPLoantransdtlPropertyConfigurations(configuration);
             this.PrepareEPLoantransdtlAssociationConfigurations(configuration);
             return configuration;
         }
-        private MappingConfiguration<BRITEVEX.Models.EPLoantransdtl> GetEPLoantransdtlClassConfiguration()
+        private MappingConfiguration<SM.Models.EPLoantransdtl> GetEPLoantransdtlClassConfiguration()
         {
-            var configuration = new MappingConfiguration<BRITEVEX.Models.EPLoantransdtl>();
+            var configuration = new MappingConfiguration<SM.Models.EPLoantransdtl>();
             // With Changed, an update checks only the columns that were modified, so concurrent
             // edits to different columns of one detail line do not conflict.
             configuration.MapType(x => new { })

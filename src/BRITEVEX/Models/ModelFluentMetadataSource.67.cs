@@ -4,7 +4,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Query;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,6 +1,6 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Fluent metadata source for Telerik Data Access; each HasProperty chain binds one entity
@@ -8,7 +8,7 @@ namespace BRITEVEX.Models
     /// nullability written here must match the real table, or reads and writes fail or truncate at
     /// runtime.
     /// </summary>
-    public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+    public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
         /// <summary>
         /// Metodo per l'implementazione del metodo PrepareFIFiscalyearhdrPropertyConfigurations

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using TELVILIO.ServiceCommon.Base;
     using TELVILIO.ServiceCommon.Utility;

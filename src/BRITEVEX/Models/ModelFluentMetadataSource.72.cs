@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// This class provide database mapping information to Telerik OpenAccess ORM in Fluent API style and is a central point of the backend 

@@ -6,7 +6,7 @@ using BRITEVEX.Models;
 
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
@@ -17,7 +17,7 @@ namespace BRITEVEX.Models
 /// </summary>
 private void PrepareEPBenefittypeAssociationConfigurations(MappingConfiguration<EPBenefittype> configuration)
 {
-// BRITEVEX.Models.EPBenefittype.lov
+// SM.Models.EPBenefittype.lov
 configuration.HasAssociation(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.EPBenefittypes).ToColumn("lovcategoryid").HasConstraint((x, y) => x.lovcategoryid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
 }
 private MappingConfiguration<EREmployeeEnroll> GetEREmployeeEnrollMappingConfiguration()

@@ -9,7 +9,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced.Interfaces;
 
 using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

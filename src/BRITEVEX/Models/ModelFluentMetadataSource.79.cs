@@ -1,7 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata.Fluent;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
@@ -26,16 +26,16 @@ namespace BRITEVEX.Models
                 .HasFieldName("_Questranssubdtls").WithOpposite(x => x.Questransdtl)
                 .ToColumn("transdtlid").HasConstraint((y, x) => x.transdtlid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite).IsDependent().IsManaged();
         }
-        private MappingConfiguration<BRITEVEX.Models.SMCoursetopicdtl> GetSMCoursetopicdtlMappingConfiguration()
+        private MappingConfiguration<SM.Models.SMCoursetopicdtl> GetSMCoursetopicdtlMappingConfiguration()
         {
-            MappingConfiguration<BRITEVEX.Models.SMCoursetopicdtl> configuration = this.GetSMCoursetopicdtlClassConfiguration();
+            MappingConfiguration<SM.Models.SMCoursetopicdtl> configuration = this.GetSMCoursetopicdtlClassConfiguration();
             this.PrepareSMCoursetopicdtlPropertyConfigurations(configuration);
             this.PrepareSMCoursetopicdtlAssociationConfigurations(configuration);
             return configuration;
         }
-        private MappingConfiguration<BRITEVEX.Models.SMCoursetopicdtl> GetSMCoursetopicdtlClassConfiguration()
+        private MappingConfiguration<SM.Models.SMCoursetopicdtl> GetSMCoursetopicdtlClassConfiguration()
         {
-            MappingConfiguration<BRITEVEX.Models.SMCoursetopicdtl> mapping = new MappingConfiguration<BRITEVEX.Models.SMCoursetopicdtl>();
+            MappingConfiguration<SM.Models.SMCoursetopicdtl> mapping = new MappingConfiguration<SM.Models.SMCoursetopicdtl>();
             // The empty anonymous projection maps no properties here; the property step adds them.
             // Changed concurrency compares only modified fields on update.
             mapping.MapType(x => new { }).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("SMCoursetopicdtl");

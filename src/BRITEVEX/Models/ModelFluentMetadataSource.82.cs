@@ -3,14 +3,14 @@ using System.Xml.Serialization;
 using Telerik.OpenAccess;
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Represents the fluent metadata source for the <see cref="Model"/> persistent model.
     /// </summary>
     public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
-        private void PrepareSMReasonAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.SMReason> configuration)
+        private void PrepareSMReasonAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.SMReason> configuration)
         {
             // Both sides must name the same column and field, or OpenAccess maps two separate
             // relationships.
@@ -23,7 +23,7 @@ namespace BRITEVEX.Models
 
         #region "SMStudentleave"
 
-        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.SMStudentleave> GetSMStudentleaveMappingConfiguration()
+        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.SMStudentleave> GetSMStudentleaveMappingConfiguration()
         {
             var configuration = GetSMStudentleaveClassConfiguration();
             // Properties are configured before associations, because the associations constrain on
@@ -33,9 +33,9 @@ namespace BRITEVEX.Models
             return configuration;
         }
 
-        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.SMStudentleave> GetSMStudentleaveClassConfiguration()
+        private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.SMStudentleave> GetSMStudentleaveClassConfiguration()
         {
-            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.SMStudentleave> configuration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.SMStudentleave>();
+            Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.SMStudentleave> configuration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.SMStudentleave>();
             // Changed strategy checks only the columns modified in the update, so two users
             // editing different fields of the same leave record both succeed; a conflict is raised
             // only when the same column changed since it was read.

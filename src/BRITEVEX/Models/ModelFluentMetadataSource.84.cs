@@ -7,7 +7,7 @@ using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Query;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;

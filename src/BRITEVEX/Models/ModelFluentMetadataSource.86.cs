@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	/// <summary>
 	/// FluentMetadataSource class, instantiates FluentConfiguration classes and builds up Metadata

@@ -2,7 +2,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     #region openaccess.extentions
     public partial class ModelFluentMetadataSource : FluentMetadataSource

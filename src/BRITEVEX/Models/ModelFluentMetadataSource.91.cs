@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace BRITEVEX.Models {
+namespace SM.Models {
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;

@@ -8,7 +8,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 using Newtonsoft.Json;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -2,13 +2,13 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Fluent mapping source that Telerik Data Access reads to tie persistent classes to their
     /// tables and columns.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
          /**
          * This method prepares the property configurations.

@@ -2,7 +2,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-namespace BRITEVEX.Models {
+namespace SM.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
         private void PrepareFMFiscaldtlAssociationConfigurations(MappingConfiguration<FMFiscaldtl> configuration) {
             // IsManaged keeps both ends in sync, so adding a line to the header's FMFiscaldtls

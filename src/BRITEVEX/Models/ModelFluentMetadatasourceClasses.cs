@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using BRITEVEX;
     using Telerik.OpenAccess.Metadata;

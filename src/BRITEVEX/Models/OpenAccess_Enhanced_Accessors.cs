@@ -1,14 +1,9 @@
-namespace BRITEVEX.Models {using System;
+namespace SM.Models {using System;
 using System.ComponentModel;
 using ESS.ServiceCommon;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Spi;
 using Telerik.OpenAccess.SPI;
 
 public partial class EREmpPosition: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable{
@@ -178,7 +173,7 @@ public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
-public static BRITEVEX.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(EREmpPosition owner)
+public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(EREmpPosition owner)
 {
     // Reference fields check only for a state manager, not the flags, so an attached object always
     // loads a relation on first read.
@@ -190,7 +185,7 @@ public static BRITEVEX.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployee
         // cached backing field is returned directly.
         if (!stateManager.IsLoaded(owner, slot))
         {
-            return (BRITEVEX.Models.EREmployeeinfohdr)stateManager.GetObjectField(owner, slot, owner._EREmployeeinfohdr);
+            return (SM.Models.EREmployeeinfohdr)stateManager.GetObjectField(owner, slot, owner._EREmployeeinfohdr);
         }
     }
 
@@ -198,7 +193,7 @@ public static BRITEVEX.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployee
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
-public static void OpenAccessEnhancedSet_EREmployeeinfohdr(EREmpPosition owner,BRITEVEX.Models.EREmployeeinfohdr value)
+public static void OpenAccessEnhancedSet_EREmployeeinfohdr(EREmpPosition owner,SM.Models.EREmployeeinfohdr value)
 {
       Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
       if (stateManager != null)
@@ -214,7 +209,7 @@ public static void OpenAccessEnhancedSet_EREmployeeinfohdr(EREmpPosition owner,B
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-public static BRITEVEX.Models.OrgDepartment OpenAccessEnhancedGet_OrgDepartment(EREmpPosition owner)
+public static SM.Models.OrgDepartment OpenAccessEnhancedGet_OrgDepartment(EREmpPosition owner)
 {
     Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
     if (stateManager != null)
@@ -222,7 +217,7 @@ public static BRITEVEX.Models.OrgDepartment OpenAccessEnhancedGet_OrgDepartment(
         int slot = OpenAccessEnhancedInheritedFieldCount + EREmpPosition.OpenAccessEnhancedSlots.OrgDepartment;
         if (!stateManager.IsLoaded(owner, slot))
         {
-            return (BRITEVEX.Models.OrgDepartment)stateManager.GetObjectField(owner, slot, owner._OrgDepartment);
+            return (SM.Models.OrgDepartment)stateManager.GetObjectField(owner, slot, owner._OrgDepartment);
         }
     }
 
@@ -230,7 +225,7 @@ public static BRITEVEX.Models.OrgDepartment OpenAccessEnhancedGet_OrgDepartment(
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
-public static void OpenAccessEnhancedSet_OrgDepartment(EREmpPosition owner,BRITEVEX.Models.OrgDepartment value)
+public static void OpenAccessEnhancedSet_OrgDepartment(EREmpPosition owner,SM.Models.OrgDepartment value)
 {
       Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
       if (stateManager != null)
@@ -244,7 +239,7 @@ public static void OpenAccessEnhancedSet_OrgDepartment(EREmpPosition owner,BRITE
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-public static BRITEVEX.Models.OrgDesignation OpenAccessEnhancedGet_OrgDesignation(EREmpPosition owner)
+public static SM.Models.OrgDesignation OpenAccessEnhancedGet_OrgDesignation(EREmpPosition owner)
 {
     Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
     if (stateManager != null)
@@ -252,7 +247,7 @@ public static BRITEVEX.Models.OrgDesignation OpenAccessEnhancedGet_OrgDesignatio
         int slot = OpenAccessEnhancedInheritedFieldCount + EREmpPosition.OpenAccessEnhancedSlots.OrgDesignation;
         if (!stateManager.IsLoaded(owner, slot))
         {
-            return (BRITEVEX.Models.OrgDesignation)stateManager.GetObjectField(owner, slot, owner._OrgDesignation);
+            return (SM.Models.OrgDesignation)stateManager.GetObjectField(owner, slot, owner._OrgDesignation);
         }
     }
 
@@ -260,7 +255,7 @@ public static BRITEVEX.Models.OrgDesignation OpenAccessEnhancedGet_OrgDesignatio
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
-public static void OpenAccessEnhancedSet_OrgDesignation(EREmpPosition owner,BRITEVEX.Models.OrgDesignation value)
+public static void OpenAccessEnhancedSet_OrgDesignation(EREmpPosition owner,SM.Models.OrgDesignation value)
 {
       Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
       if (stateManager != null)
@@ -1439,13 +1434,13 @@ public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
     switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
     {
 		case OpenAccessEnhancedSlots.EREmployeeinfohdr:
-			this._EREmployeeinfohdr = (BRITEVEX.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+			this._EREmployeeinfohdr = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 			break;
 		case OpenAccessEnhancedSlots.OrgDepartment:
-			this._OrgDepartment = (BRITEVEX.Models.OrgDepartment)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+			this._OrgDepartment = (SM.Models.OrgDepartment)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 			break;
 		case OpenAccessEnhancedSlots.OrgDesignation:
-			this._OrgDesignation = (BRITEVEX.Models.OrgDesignation)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+			this._OrgDesignation = (SM.Models.OrgDesignation)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 			break;
 		case OpenAccessEnhancedSlots.code:
             this._code = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -1712,7 +1707,7 @@ public virtual void OpenAccessEnhancedProvideFields(int[] fieldNumbers)
 [EditorBrowsable(EditorBrowsableState.Never)]
 static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
 {
-    return new BRITEVEX.Models.EREmpPosition();
+    return new SM.Models.EREmpPosition();
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1724,42 +1719,42 @@ static EREmpPosition()
     // Each entry binds a slot to its private backing field by name through reflection; renaming a
     // field without updating its string leaves a null FieldInfo in the table.
     Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
-    fields[OpenAccessEnhancedSlots.EREmployeeinfohdr] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_EREmployeeinfohdr", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "EREmployeeinfohdr");
-    fields[OpenAccessEnhancedSlots.OrgDepartment] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_OrgDepartment", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "OrgDepartment");
-    fields[OpenAccessEnhancedSlots.OrgDesignation] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_OrgDesignation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "OrgDesignation");
-	fields[OpenAccessEnhancedSlots.code] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_code", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "code");
-	fields[OpenAccessEnhancedSlots.deptid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_deptid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "deptid");
-	fields[OpenAccessEnhancedSlots.desgid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_desgid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "desgid");
-	fields[OpenAccessEnhancedSlots.employeeid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_employeeid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "employeeid");
-	fields[OpenAccessEnhancedSlots.fromdate] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_fromdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "fromdate");
+    fields[OpenAccessEnhancedSlots.EREmployeeinfohdr] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_EREmployeeinfohdr", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "EREmployeeinfohdr");
+    fields[OpenAccessEnhancedSlots.OrgDepartment] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_OrgDepartment", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "OrgDepartment");
+    fields[OpenAccessEnhancedSlots.OrgDesignation] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_OrgDesignation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "OrgDesignation");
+	fields[OpenAccessEnhancedSlots.code] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_code", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "code");
+	fields[OpenAccessEnhancedSlots.deptid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_deptid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "deptid");
+	fields[OpenAccessEnhancedSlots.desgid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_desgid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "desgid");
+	fields[OpenAccessEnhancedSlots.employeeid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_employeeid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "employeeid");
+	fields[OpenAccessEnhancedSlots.fromdate] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_fromdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "fromdate");
 	// id is the only entry with the first flag true and the second false, which sets it apart as
 	// the key among the column fields.
-	fields[OpenAccessEnhancedSlots.id] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_id", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "id");
-	fields[OpenAccessEnhancedSlots.responsibility] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_responsibility", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "responsibility");
-	fields[OpenAccessEnhancedSlots.tilldate] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_tilldate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "tilldate");
-	fields[OpenAccessEnhancedSlots.utaddappversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utaddappversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddappversion");
-	fields[OpenAccessEnhancedSlots.utadddbversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utadddbversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utadddbversion");
-	fields[OpenAccessEnhancedSlots.utaddid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utaddid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddid");
-	fields[OpenAccessEnhancedSlots.utaddip] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utaddip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddip");
-	fields[OpenAccessEnhancedSlots.utaddsessionid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utaddsessionid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddsessionid");
-	fields[OpenAccessEnhancedSlots.utaddsystem] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utaddsystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddsystem");
-	fields[OpenAccessEnhancedSlots.utaddtime] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utaddtime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddtime");
-	fields[OpenAccessEnhancedSlots.utadduser] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utadduser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utadduser");
-	fields[OpenAccessEnhancedSlots.utblock] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utblock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utblock");
-	fields[OpenAccessEnhancedSlots.utblock1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utblock1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utblock1");
-	fields[OpenAccessEnhancedSlots.utdoctype] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utdoctype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utdoctype");
-	fields[OpenAccessEnhancedSlots.uteditappversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_uteditappversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditappversion");
-	fields[OpenAccessEnhancedSlots.uteditdbversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_uteditdbversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditdbversion");
-	fields[OpenAccessEnhancedSlots.uteditid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_uteditid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditid");
-	fields[OpenAccessEnhancedSlots.uteditip] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_uteditip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditip");
-	fields[OpenAccessEnhancedSlots.uteditsessionid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_uteditsessionid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditsessionid");
-	fields[OpenAccessEnhancedSlots.uteditsystem] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_uteditsystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditsystem");
-	fields[OpenAccessEnhancedSlots.utedittime] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utedittime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utedittime");
-	fields[OpenAccessEnhancedSlots.utedituser] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utedituser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utedituser");
-	fields[OpenAccessEnhancedSlots.utispartial] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utispartial", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utispartial");
-	fields[OpenAccessEnhancedSlots.utrecordversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utrecordversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utrecordversion");
-	fields[OpenAccessEnhancedSlots.utsubdoctype] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utsubdoctype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utsubdoctype");
-	fields[OpenAccessEnhancedSlots.utsysgen] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BRITEVEX.Models.EREmpPosition).GetField("_utsysgen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utsysgen");
+	fields[OpenAccessEnhancedSlots.id] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_id", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "id");
+	fields[OpenAccessEnhancedSlots.responsibility] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_responsibility", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "responsibility");
+	fields[OpenAccessEnhancedSlots.tilldate] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_tilldate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "tilldate");
+	fields[OpenAccessEnhancedSlots.utaddappversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utaddappversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddappversion");
+	fields[OpenAccessEnhancedSlots.utadddbversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utadddbversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utadddbversion");
+	fields[OpenAccessEnhancedSlots.utaddid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utaddid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddid");
+	fields[OpenAccessEnhancedSlots.utaddip] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utaddip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddip");
+	fields[OpenAccessEnhancedSlots.utaddsessionid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utaddsessionid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddsessionid");
+	fields[OpenAccessEnhancedSlots.utaddsystem] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utaddsystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddsystem");
+	fields[OpenAccessEnhancedSlots.utaddtime] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utaddtime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utaddtime");
+	fields[OpenAccessEnhancedSlots.utadduser] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utadduser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utadduser");
+	fields[OpenAccessEnhancedSlots.utblock] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utblock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utblock");
+	fields[OpenAccessEnhancedSlots.utblock1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utblock1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utblock1");
+	fields[OpenAccessEnhancedSlots.utdoctype] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utdoctype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utdoctype");
+	fields[OpenAccessEnhancedSlots.uteditappversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_uteditappversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditappversion");
+	fields[OpenAccessEnhancedSlots.uteditdbversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_uteditdbversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditdbversion");
+	fields[OpenAccessEnhancedSlots.uteditid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_uteditid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditid");
+	fields[OpenAccessEnhancedSlots.uteditip] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_uteditip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditip");
+	fields[OpenAccessEnhancedSlots.uteditsessionid] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_uteditsessionid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditsessionid");
+	fields[OpenAccessEnhancedSlots.uteditsystem] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_uteditsystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "uteditsystem");
+	fields[OpenAccessEnhancedSlots.utedittime] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utedittime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utedittime");
+	fields[OpenAccessEnhancedSlots.utedituser] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utedituser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utedituser");
+	fields[OpenAccessEnhancedSlots.utispartial] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utispartial", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utispartial");
+	fields[OpenAccessEnhancedSlots.utrecordversion] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utrecordversion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utrecordversion");
+	fields[OpenAccessEnhancedSlots.utsubdoctype] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utsubdoctype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utsubdoctype");
+	fields[OpenAccessEnhancedSlots.utsysgen] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SM.Models.EREmpPosition).GetField("_utsysgen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "utsysgen");
    
     System.Type superclass = null;
     // The identity type is an int identity, matching the single int key copied in and out below.
@@ -1768,7 +1763,7 @@ static EREmpPosition()
 	// Registers the type, its key class, field table and factory with the runtime registry once,
 	// when the type is first used.
 	Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(
-		typeof(BRITEVEX.Models.EREmpPosition), 
+		typeof(SM.Models.EREmpPosition), 
 		idClass, 
 		fields, 
 		superclass, 
@@ -1802,7 +1797,7 @@ public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAcce
 [EditorBrowsable(EditorBrowsableState.Never)]
 public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 {
-    return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(BRITEVEX.Models.EREmpPosition), this._id);
+    return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SM.Models.EREmpPosition), this._id);
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1810,7 +1805,7 @@ public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstanc
 {
     // The key is parsed from the string by the identity type; a string that is not an int key
     // fails there.
-    return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(BRITEVEX.Models.EREmpPosition), idString);
+    return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SM.Models.EREmpPosition), idString);
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1818,7 +1813,7 @@ public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessE
 {
     // Order matters: the state manager is attached first, then the flags are taken from it, then
     // the key is set, so the accessors of the returned object already route through the manager.
-    var pc = new BRITEVEX.Models.EREmpPosition();
+    var pc = new SM.Models.EREmpPosition();
     pc.OpenAccessEnhancedReplaceStateManager(stateManager);
     pc.OpenAccessEnhancedReplaceFlags();
     pc.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
@@ -1828,7 +1823,7 @@ public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessE
 [EditorBrowsable(EditorBrowsableState.Never)]
 public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 {
-    var pc = new BRITEVEX.Models.EREmpPosition();
+    var pc = new SM.Models.EREmpPosition();
     pc.OpenAccessEnhancedReplaceStateManager(stateManager);
     pc.OpenAccessEnhancedReplaceFlags();
     return pc;

@@ -2,7 +2,7 @@ using System;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class OrgEntityArea : IModalBase
     {

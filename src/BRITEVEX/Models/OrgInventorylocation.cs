@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Storage location record holding site, area, aisle, rack, shelf, bin, dimensions and

@@ -2,10 +2,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 {
@@ -15,7 +14,7 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// case the write does not go straight to the field.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_Country(BRITEVEX.Models.OrgLegalentity owner, BRITEVEX.Models.Country value) 
+	public static void OpenAccessEnhancedSet_Country(SM.Models.OrgLegalentity owner, SM.Models.Country value) 
 	{
 		// A null state manager means the instance is not attached to the persistence layer. Reads
 		// and writes then touch only the backing field, with no tracking or loading.
@@ -31,7 +30,7 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// _EPLoanrequests directly.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.EPLoanrequest> OpenAccessEnhancedGet_EPLoanrequests(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.EPLoanrequest> OpenAccessEnhancedGet_EPLoanrequests(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -45,7 +44,7 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 			// backing value and returns the loaded list, so the cast must match the declared type
 			// of this slot.
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.EPLoanrequest>) sm.GetObjectField(owner, fieldNo, owner._EPLoanrequests);
+				return (IList<SM.Models.EPLoanrequest>) sm.GetObjectField(owner, fieldNo, owner._EPLoanrequests);
         }
 		// Reached when the object is unmanaged or the slot is already loaded. It returns whatever
 		// the backing field holds, without another fetch.
@@ -56,7 +55,7 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// Setter for slot 17. It must pass the same number as the getter above.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EPLoanrequests(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.EPLoanrequest> value) 
+	public static void OpenAccessEnhancedSet_EPLoanrequests(SM.Models.OrgLegalentity owner, IList<SM.Models.EPLoanrequest> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		// The previous list is passed along with the new one so the change is detected against it.
@@ -67,20 +66,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.EPLoantranshdr> OpenAccessEnhancedGet_EPLoantranshdrs(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.EPLoantranshdr> OpenAccessEnhancedGet_EPLoantranshdrs(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 18 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.EPLoantranshdr>) sm.GetObjectField(owner, fieldNo, owner._EPLoantranshdrs);
+				return (IList<SM.Models.EPLoantranshdr>) sm.GetObjectField(owner, fieldNo, owner._EPLoantranshdrs);
         }
 		return owner._EPLoantranshdrs;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EPLoantranshdrs(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.EPLoantranshdr> value) 
+	public static void OpenAccessEnhancedSet_EPLoantranshdrs(SM.Models.OrgLegalentity owner, IList<SM.Models.EPLoantranshdr> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -90,20 +89,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.EREmpAuthority> OpenAccessEnhancedGet_EREmpAuthorities(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.EREmpAuthority> OpenAccessEnhancedGet_EREmpAuthorities(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 19 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.EREmpAuthority>) sm.GetObjectField(owner, fieldNo, owner._EREmpAuthorities);
+				return (IList<SM.Models.EREmpAuthority>) sm.GetObjectField(owner, fieldNo, owner._EREmpAuthorities);
         }
 		return owner._EREmpAuthorities;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EREmpAuthorities(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.EREmpAuthority> value) 
+	public static void OpenAccessEnhancedSet_EREmpAuthorities(SM.Models.OrgLegalentity owner, IList<SM.Models.EREmpAuthority> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -113,81 +112,81 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	/// <summary>
-	/// The property named EREmployeeinfohdr reads and writes the employeeInfo field in slot 20, not
-	/// a field of the same name. Keep that pairing when renaming either side.
+	/// The property named EREmployeeinfohdr reads and writes the _EREmployeeinfohdr field in slot 20.
+	/// Keep that pairing when renaming either side.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static EmployeeInfoHeader OpenAccessEnhancedGet_EREmployeeinfohdr(BRITEVEX.Models.OrgLegalentity owner) 
+	public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 20 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (BRITEVEX.Models.EmployeeInfoHeader) sm.GetObjectField(owner, fieldNo, owner.employeeInfo);
+				return (SM.Models.EREmployeeinfohdr) sm.GetObjectField(owner, fieldNo, owner._EREmployeeinfohdr);
         }
-		return owner.employeeInfo;
+		return owner._EREmployeeinfohdr;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EREmployeeinfohdr(BRITEVEX.Models.OrgLegalentity owner, BRITEVEX.Models.EmployeeInfoHeader value) 
+	public static void OpenAccessEnhancedSet_EREmployeeinfohdr(SM.Models.OrgLegalentity owner, SM.Models.EREmployeeinfohdr value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-		// Passing owner.employeeInfo as the old value lets the state manager compare it with the
+		// Passing owner._EREmployeeinfohdr as the old value lets the state manager compare it with the
 		// new header before storing.
 		if (sm != null)
-			sm.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner.employeeInfo, value);
+			sm.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr, value);
 		else
-			owner.employeeInfo = value;
+			owner._EREmployeeinfohdr = value;
     }
 	
 	/// <summary>
-	/// EREmployeeinfohdr1 is backed by secondaryEmployeeInfo in slot 21. Slots 20 and 21 hold the
+	/// EREmployeeinfohdr1 is backed by _EREmployeeinfohdr1 in slot 21. Slots 20 and 21 hold the
 	/// same type, so swapping their numbers would still compile but would exchange the two
 	/// references.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static EmployeeInfoHeader OpenAccessEnhancedGet_EREmployeeinfohdr1(BRITEVEX.Models.OrgLegalentity owner) 
+	public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr1(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 21 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (BRITEVEX.Models.EmployeeInfoHeader) sm.GetObjectField(owner, fieldNo, owner.secondaryEmployeeInfo);
+				return (SM.Models.EREmployeeinfohdr) sm.GetObjectField(owner, fieldNo, owner._EREmployeeinfohdr1);
         }
-		return owner.secondaryEmployeeInfo;
+		return owner._EREmployeeinfohdr1;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EREmployeeinfohdr1(BRITEVEX.Models.OrgLegalentity owner, BRITEVEX.Models.EmployeeInfoHeader value) 
+	public static void OpenAccessEnhancedSet_EREmployeeinfohdr1(SM.Models.OrgLegalentity owner, SM.Models.EREmployeeinfohdr value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
-			sm.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner.secondaryEmployeeInfo, value);
+			sm.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr1, value);
 		else
-			owner.secondaryEmployeeInfo = value;
+			owner._EREmployeeinfohdr1 = value;
     }
 	
 	/// <summary>
-	/// Slots 22 and 23 both hold lists of EmployeeInfoHeader, backed by _EREmployeeinfohdrs and
+	/// Slots 22 and 23 both hold lists of EREmployeeinfohdr, backed by _EREmployeeinfohdrs and
 	/// _EREmployeeinfohdrs1. The types give no protection against mixing them up.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.EmployeeInfoHeader> OpenAccessEnhancedGet_EREmployeeinfohdrs(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.EREmployeeinfohdr> OpenAccessEnhancedGet_EREmployeeinfohdrs(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 22 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.EmployeeInfoHeader>) sm.GetObjectField(owner, fieldNo, owner._EREmployeeinfohdrs);
+				return (IList<SM.Models.EREmployeeinfohdr>) sm.GetObjectField(owner, fieldNo, owner._EREmployeeinfohdrs);
         }
 		return owner._EREmployeeinfohdrs;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EREmployeeinfohdrs(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.EmployeeInfoHeader> value) 
+	public static void OpenAccessEnhancedSet_EREmployeeinfohdrs(SM.Models.OrgLegalentity owner, IList<SM.Models.EREmployeeinfohdr> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -197,24 +196,24 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	/// <summary>
-	/// Second EmployeeInfoHeader list, slot 23. Keep it distinct from slot 22 in both getter and
+	/// Second EREmployeeinfohdr list, slot 23. Keep it distinct from slot 22 in both getter and
 	/// setter.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.EmployeeInfoHeader> OpenAccessEnhancedGet_EREmployeeinfohdrs1(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.EREmployeeinfohdr> OpenAccessEnhancedGet_EREmployeeinfohdrs1(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 23 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.EmployeeInfoHeader>) sm.GetObjectField(owner, fieldNo, owner._EREmployeeinfohdrs1);
+				return (IList<SM.Models.EREmployeeinfohdr>) sm.GetObjectField(owner, fieldNo, owner._EREmployeeinfohdrs1);
         }
 		return owner._EREmployeeinfohdrs1;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EREmployeeinfohdrs1(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.EmployeeInfoHeader> value) 
+	public static void OpenAccessEnhancedSet_EREmployeeinfohdrs1(SM.Models.OrgLegalentity owner, IList<SM.Models.EREmployeeinfohdr> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -228,20 +227,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// written out by hand in both accessors.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.EREmployment> OpenAccessEnhancedGet_EREmployments(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.EREmployment> OpenAccessEnhancedGet_EREmployments(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 24 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.EREmployment>) sm.GetObjectField(owner, fieldNo, owner._EREmployments);
+				return (IList<SM.Models.EREmployment>) sm.GetObjectField(owner, fieldNo, owner._EREmployments);
         }
 		return owner._EREmployments;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_EREmployments(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.EREmployment> value) 
+	public static void OpenAccessEnhancedSet_EREmployments(SM.Models.OrgLegalentity owner, IList<SM.Models.EREmployment> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -254,20 +253,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// Facility types, slot 25. Position types follow in slot 26.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ERFacilitytype> OpenAccessEnhancedGet_ERFacilitytypes(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ERFacilitytype> OpenAccessEnhancedGet_ERFacilitytypes(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 25 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ERFacilitytype>) sm.GetObjectField(owner, fieldNo, owner._ERFacilitytypes);
+				return (IList<SM.Models.ERFacilitytype>) sm.GetObjectField(owner, fieldNo, owner._ERFacilitytypes);
         }
 		return owner._ERFacilitytypes;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ERFacilitytypes(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ERFacilitytype> value) 
+	public static void OpenAccessEnhancedSet_ERFacilitytypes(SM.Models.OrgLegalentity owner, IList<SM.Models.ERFacilitytype> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -277,20 +276,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ERPositiontype> OpenAccessEnhancedGet_ERPositiontypes(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ERPositiontype> OpenAccessEnhancedGet_ERPositiontypes(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 26 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ERPositiontype>) sm.GetObjectField(owner, fieldNo, owner._ERPositiontypes);
+				return (IList<SM.Models.ERPositiontype>) sm.GetObjectField(owner, fieldNo, owner._ERPositiontypes);
         }
 		return owner._ERPositiontypes;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ERPositiontypes(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ERPositiontype> value) 
+	public static void OpenAccessEnhancedSet_ERPositiontypes(SM.Models.OrgLegalentity owner, IList<SM.Models.ERPositiontype> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -304,20 +303,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// types.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ERQualification> OpenAccessEnhancedGet_ERQualifications(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ERQualification> OpenAccessEnhancedGet_ERQualifications(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 27 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ERQualification>) sm.GetObjectField(owner, fieldNo, owner._ERQualifications);
+				return (IList<SM.Models.ERQualification>) sm.GetObjectField(owner, fieldNo, owner._ERQualifications);
         }
 		return owner._ERQualifications;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ERQualifications(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ERQualification> value) 
+	public static void OpenAccessEnhancedSet_ERQualifications(SM.Models.OrgLegalentity owner, IList<SM.Models.ERQualification> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -327,20 +326,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ERQualificationtype> OpenAccessEnhancedGet_ERQualificationtypes(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ERQualificationtype> OpenAccessEnhancedGet_ERQualificationtypes(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 28 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ERQualificationtype>) sm.GetObjectField(owner, fieldNo, owner._ERQualificationtypes);
+				return (IList<SM.Models.ERQualificationtype>) sm.GetObjectField(owner, fieldNo, owner._ERQualificationtypes);
         }
 		return owner._ERQualificationtypes;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ERQualificationtypes(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ERQualificationtype> value) 
+	public static void OpenAccessEnhancedSet_ERQualificationtypes(SM.Models.OrgLegalentity owner, IList<SM.Models.ERQualificationtype> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -353,20 +352,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// Skills in slot 29 and skill types in slot 30 follow the same getter and setter pattern.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ERSkill> OpenAccessEnhancedGet_ERSkills(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ERSkill> OpenAccessEnhancedGet_ERSkills(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 29 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ERSkill>) sm.GetObjectField(owner, fieldNo, owner._ERSkills);
+				return (IList<SM.Models.ERSkill>) sm.GetObjectField(owner, fieldNo, owner._ERSkills);
         }
 		return owner._ERSkills;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ERSkills(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ERSkill> value) 
+	public static void OpenAccessEnhancedSet_ERSkills(SM.Models.OrgLegalentity owner, IList<SM.Models.ERSkill> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -376,20 +375,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ERSkilltype> OpenAccessEnhancedGet_ERSkilltypes(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ERSkilltype> OpenAccessEnhancedGet_ERSkilltypes(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 30 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ERSkilltype>) sm.GetObjectField(owner, fieldNo, owner._ERSkilltypes);
+				return (IList<SM.Models.ERSkilltype>) sm.GetObjectField(owner, fieldNo, owner._ERSkilltypes);
         }
 		return owner._ERSkilltypes;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ERSkilltypes(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ERSkilltype> value) 
+	public static void OpenAccessEnhancedSet_ERSkilltypes(SM.Models.OrgLegalentity owner, IList<SM.Models.ERSkilltype> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -402,20 +401,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// Holiday calendar headers, slot 31. The shared holiday detail list follows in slot 32.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ETCalholidayhdr> OpenAccessEnhancedGet_ETCalholidayhdrs(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ETCalholidayhdr> OpenAccessEnhancedGet_ETCalholidayhdrs(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 31 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ETCalholidayhdr>) sm.GetObjectField(owner, fieldNo, owner._ETCalholidayhdrs);
+				return (IList<SM.Models.ETCalholidayhdr>) sm.GetObjectField(owner, fieldNo, owner._ETCalholidayhdrs);
         }
 		return owner._ETCalholidayhdrs;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ETCalholidayhdrs(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ETCalholidayhdr> value) 
+	public static void OpenAccessEnhancedSet_ETCalholidayhdrs(SM.Models.OrgLegalentity owner, IList<SM.Models.ETCalholidayhdr> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -425,20 +424,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ETCalholidayshareddtl> OpenAccessEnhancedGet_ETCalholidayshareddtls(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ETCalholidayshareddtl> OpenAccessEnhancedGet_ETCalholidayshareddtls(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 32 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ETCalholidayshareddtl>) sm.GetObjectField(owner, fieldNo, owner._ETCalholidayshareddtls);
+				return (IList<SM.Models.ETCalholidayshareddtl>) sm.GetObjectField(owner, fieldNo, owner._ETCalholidayshareddtls);
         }
 		return owner._ETCalholidayshareddtls;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ETCalholidayshareddtls(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ETCalholidayshareddtl> value) 
+	public static void OpenAccessEnhancedSet_ETCalholidayshareddtls(SM.Models.OrgLegalentity owner, IList<SM.Models.ETCalholidayshareddtl> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -451,20 +450,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// Leave requests, slot 33.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ETLeaveRequest> OpenAccessEnhancedGet_ETLeaveRequests(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ETLeaveRequest> OpenAccessEnhancedGet_ETLeaveRequests(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 33 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ETLeaveRequest>) sm.GetObjectField(owner, fieldNo, owner._ETLeaveRequests);
+				return (IList<SM.Models.ETLeaveRequest>) sm.GetObjectField(owner, fieldNo, owner._ETLeaveRequests);
         }
 		return owner._ETLeaveRequests;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ETLeaveRequests(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ETLeaveRequest> value) 
+	public static void OpenAccessEnhancedSet_ETLeaveRequests(SM.Models.OrgLegalentity owner, IList<SM.Models.ETLeaveRequest> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
@@ -477,20 +476,20 @@ public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceC
 	/// Leave group headers, slot 34, the highest slot used here.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static IList<BRITEVEX.Models.ETLeavegrouphdr> OpenAccessEnhancedGet_ETLeavegrouphdrs(BRITEVEX.Models.OrgLegalentity owner) 
+	public static IList<SM.Models.ETLeavegrouphdr> OpenAccessEnhancedGet_ETLeavegrouphdrs(SM.Models.OrgLegalentity owner) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)
         {
 			int fieldNo = 34 + OpenAccessEnhancedInheritedFieldCount;
 			if (!sm.IsLoaded(owner, fieldNo))
-				return (IList<BRITEVEX.Models.ETLeavegrouphdr>) sm.GetObjectField(owner, fieldNo, owner._ETLeavegrouphdrs);
+				return (IList<SM.Models.ETLeavegrouphdr>) sm.GetObjectField(owner, fieldNo, owner._ETLeavegrouphdrs);
         }
 		return owner._ETLeavegrouphdrs;
     }
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_ETLeavegrouphdrs(BRITEVEX.Models.OrgLegalentity owner, IList<BRITEVEX.Models.ETLeavegrouphdr> value) 
+	public static void OpenAccessEnhancedSet_ETLeavegrouphdrs(SM.Models.OrgLegalentity owner, IList<SM.Models.ETLeavegrouphdr> value) 
 	{
 		Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 		if (sm != null)

@@ -4,7 +4,7 @@ using System.Linq;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class PMCreditNoteCashouthdr : IModalBase, IStaticModalBase
     {

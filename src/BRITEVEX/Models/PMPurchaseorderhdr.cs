@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
-namespace BRITEVEX.Models {
+namespace SM.Models {
 	/// <summary>
 	/// Purchase order header whose order lines are synchronised by primary key when mapped onto
 	/// another instance.

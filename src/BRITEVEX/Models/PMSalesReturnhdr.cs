@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class PMSalesReturnhdr : IModalBase, IStaticModalBase, IClientEntity
     {

@@ -3,7 +3,7 @@ using System.Linq;
 using ESS.ServiceCommon;
 using Telerik.OpenAccess;
 using Newtonsoft.Json;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class PMSaleshdr : IModalBase, IStaticModalBase, IClientEntity
     {

@@ -1,15 +1,12 @@
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using BRITEVEX.Models;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
 	[Telerik.OpenAccess.PersistentAttribute()]
 	[DatabaseTable(Name="pmsaleshdr")]
@@ -64,7 +61,7 @@ namespace BRITEVEX.Models
 			fields[11] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PMSaleshdr).GetField("_grandtot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "grandtot");
 			fields[12] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PMSaleshdr).GetField("_invoicedate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "invoicedate");
 			fields[13] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PMSaleshdr).GetField("_invoiceno", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "invoiceno");
-			// lov and lov1 both hold a BRITEVEX.Models.lov, so the two slots differ only by name.
+			// lov and lov1 both hold a SM.Models.lov, so the two slots differ only by name.
 			fields[14] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PMSaleshdr).GetField("_lov", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "lov");
 			fields[15] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PMSaleshdr).GetField("_lov1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "lov1");
 			fields[16] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PMSaleshdr).GetField("_paymodeid", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "paymodeid");
@@ -295,29 +292,29 @@ namespace BRITEVEX.Models
 					{
 						// Reference slots come back as object and are cast. A value of the wrong
 						// type would throw InvalidCastException here.
-						this._OrgLegalentity = ((BRITEVEX.Models.OrgLegalentity)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._OrgLegalentity = ((SM.Models.OrgLegalentity)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 2:
 					{
-						this._OrgWarehouse = ((BRITEVEX.Models.OrgWarehouse)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._OrgWarehouse = ((SM.Models.OrgWarehouse)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 3:
 					{
 						// Collection slots replace the whole list instance, so references to the
 						// old list held elsewhere no longer reflect the object.
-						this._PMSalesReturnhdrs = ((global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesReturnhdr>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._PMSalesReturnhdrs = ((global::System.Collections.Generic.IList<SM.Models.PMSalesReturnhdr>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 4:
 					{
-						this._PMSalesdtls = ((global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesdtl>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._PMSalesdtls = ((global::System.Collections.Generic.IList<SM.Models.PMSalesdtl>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 5:
 					{
-						this._PMSalesrecs = ((global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesrec>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._PMSalesrecs = ((global::System.Collections.Generic.IList<SM.Models.PMSalesrec>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 6:
@@ -365,12 +362,12 @@ namespace BRITEVEX.Models
 					}
 					case 14:
 					{
-						this._lov = ((BRITEVEX.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._lov = ((SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 15:
 					{
-						this._lov1 = ((BRITEVEX.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+						this._lov1 = ((SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
 						break;
 					}
 					case 16:
@@ -911,7 +908,7 @@ namespace BRITEVEX.Models
 		/// value.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity(PMSaleshdr owner)
+		public static SM.Models.OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -919,7 +916,7 @@ namespace BRITEVEX.Models
 				int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((BRITEVEX.Models.OrgLegalentity)(sm.GetObjectField(owner, fieldIndex, owner._OrgLegalentity)));
+					return ((SM.Models.OrgLegalentity)(sm.GetObjectField(owner, fieldIndex, owner._OrgLegalentity)));
 				}
 			}
 			// Loaded slots and detached objects return the backing value, which may be null.
@@ -930,7 +927,7 @@ namespace BRITEVEX.Models
 		/// Reference setters go through the manager whenever it exists, regardless of the flags.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_OrgLegalentity(PMSaleshdr owner, BRITEVEX.Models.OrgLegalentity value)
+		public static void OpenAccessEnhancedSet_OrgLegalentity(PMSaleshdr owner, SM.Models.OrgLegalentity value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -946,7 +943,7 @@ namespace BRITEVEX.Models
 		#region Property: OrgWarehouse
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.OrgWarehouse OpenAccessEnhancedGet_OrgWarehouse(PMSaleshdr owner)
+		public static SM.Models.OrgWarehouse OpenAccessEnhancedGet_OrgWarehouse(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -954,14 +951,14 @@ namespace BRITEVEX.Models
 				int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((BRITEVEX.Models.OrgWarehouse)(sm.GetObjectField(owner, fieldIndex, owner._OrgWarehouse)));
+					return ((SM.Models.OrgWarehouse)(sm.GetObjectField(owner, fieldIndex, owner._OrgWarehouse)));
 				}
 			}
 			return owner._OrgWarehouse;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_OrgWarehouse(PMSaleshdr owner, BRITEVEX.Models.OrgWarehouse value)
+		public static void OpenAccessEnhancedSet_OrgWarehouse(PMSaleshdr owner, SM.Models.OrgWarehouse value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -981,7 +978,7 @@ namespace BRITEVEX.Models
 		/// setter, so the list is changed in place.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesReturnhdr> OpenAccessEnhancedGet_PMSalesReturnhdrs(PMSaleshdr owner)
+		public static global::System.Collections.Generic.IList<SM.Models.PMSalesReturnhdr> OpenAccessEnhancedGet_PMSalesReturnhdrs(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -989,14 +986,14 @@ namespace BRITEVEX.Models
 				int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesReturnhdr>)(sm.GetObjectField(owner, fieldIndex, owner._PMSalesReturnhdrs)));
+					return ((global::System.Collections.Generic.IList<SM.Models.PMSalesReturnhdr>)(sm.GetObjectField(owner, fieldIndex, owner._PMSalesReturnhdrs)));
 				}
 			}
 			return owner._PMSalesReturnhdrs;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_PMSalesReturnhdrs(PMSaleshdr owner, global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesReturnhdr> value)
+		public static void OpenAccessEnhancedSet_PMSalesReturnhdrs(PMSaleshdr owner, global::System.Collections.Generic.IList<SM.Models.PMSalesReturnhdr> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1016,7 +1013,7 @@ namespace BRITEVEX.Models
 		/// PMSalesdtls may go to the database.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesdtl> OpenAccessEnhancedGet_PMSalesdtls(PMSaleshdr owner)
+		public static global::System.Collections.Generic.IList<SM.Models.PMSalesdtl> OpenAccessEnhancedGet_PMSalesdtls(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1024,7 +1021,7 @@ namespace BRITEVEX.Models
 				int fieldIndex = 4 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesdtl>)(sm.GetObjectField(owner, fieldIndex, owner._PMSalesdtls)));
+					return ((global::System.Collections.Generic.IList<SM.Models.PMSalesdtl>)(sm.GetObjectField(owner, fieldIndex, owner._PMSalesdtls)));
 				}
 			}
 			return owner._PMSalesdtls;
@@ -1034,7 +1031,7 @@ namespace BRITEVEX.Models
 		/// Nothing in this file calls this setter, because PMSalesdtls exposes no set accessor.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_PMSalesdtls(PMSaleshdr owner, global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesdtl> value)
+		public static void OpenAccessEnhancedSet_PMSalesdtls(PMSaleshdr owner, global::System.Collections.Generic.IList<SM.Models.PMSalesdtl> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1050,7 +1047,7 @@ namespace BRITEVEX.Models
 		#region Property: PMSalesrecs
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesrec> OpenAccessEnhancedGet_PMSalesrecs(PMSaleshdr owner)
+		public static global::System.Collections.Generic.IList<SM.Models.PMSalesrec> OpenAccessEnhancedGet_PMSalesrecs(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1058,14 +1055,14 @@ namespace BRITEVEX.Models
 				int fieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesrec>)(sm.GetObjectField(owner, fieldIndex, owner._PMSalesrecs)));
+					return ((global::System.Collections.Generic.IList<SM.Models.PMSalesrec>)(sm.GetObjectField(owner, fieldIndex, owner._PMSalesrecs)));
 				}
 			}
 			return owner._PMSalesrecs;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_PMSalesrecs(PMSaleshdr owner, global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesrec> value)
+		public static void OpenAccessEnhancedSet_PMSalesrecs(PMSaleshdr owner, global::System.Collections.Generic.IList<SM.Models.PMSalesrec> value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1396,7 +1393,7 @@ namespace BRITEVEX.Models
 		/// Like the other references, lov is read without a flag check.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.lov OpenAccessEnhancedGet_lov(PMSaleshdr owner)
+		public static SM.Models.lov OpenAccessEnhancedGet_lov(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1404,14 +1401,14 @@ namespace BRITEVEX.Models
 				int fieldIndex = 14 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((BRITEVEX.Models.lov)(sm.GetObjectField(owner, fieldIndex, owner._lov)));
+					return ((SM.Models.lov)(sm.GetObjectField(owner, fieldIndex, owner._lov)));
 				}
 			}
 			return owner._lov;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov(PMSaleshdr owner, BRITEVEX.Models.lov value)
+		public static void OpenAccessEnhancedSet_lov(PMSaleshdr owner, SM.Models.lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1427,7 +1424,7 @@ namespace BRITEVEX.Models
 		#region Property: lov1
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static BRITEVEX.Models.lov OpenAccessEnhancedGet_lov1(PMSaleshdr owner)
+		public static SM.Models.lov OpenAccessEnhancedGet_lov1(PMSaleshdr owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -1435,14 +1432,14 @@ namespace BRITEVEX.Models
 				int fieldIndex = 15 + OpenAccessEnhancedInheritedFieldCount;
 				if ((sm.IsLoaded(owner, fieldIndex) == false))
 				{
-					return ((BRITEVEX.Models.lov)(sm.GetObjectField(owner, fieldIndex, owner._lov1)));
+					return ((SM.Models.lov)(sm.GetObjectField(owner, fieldIndex, owner._lov1)));
 				}
 			}
 			return owner._lov1;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov1(PMSaleshdr owner, BRITEVEX.Models.lov value)
+		public static void OpenAccessEnhancedSet_lov1(PMSaleshdr owner, SM.Models.lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if ((sm != null))
@@ -2633,25 +2630,25 @@ namespace BRITEVEX.Models
 		/// <summary>
 		/// References are serialized by default, unlike the ut columns.
 		/// </summary>
-		public BRITEVEX.Models.OrgLegalentity OrgLegalentity
+		public SM.Models.OrgLegalentity OrgLegalentity
 		{
 			get { return OpenAccessEnhancedGet_OrgLegalentity(this); }
 			set { OpenAccessEnhancedSet_OrgLegalentity(this, value); }
 		}
 		
-		public BRITEVEX.Models.lov lov
+		public SM.Models.lov lov
 		{
 			get { return OpenAccessEnhancedGet_lov(this); }
 			set { OpenAccessEnhancedSet_lov(this, value); }
 		}
 		
-		public BRITEVEX.Models.lov lov1
+		public SM.Models.lov lov1
 		{
 			get { return OpenAccessEnhancedGet_lov1(this); }
 			set { OpenAccessEnhancedSet_lov1(this, value); }
 		}
 		
-		public BRITEVEX.Models.OrgWarehouse OrgWarehouse
+		public SM.Models.OrgWarehouse OrgWarehouse
 		{
 			get { return OpenAccessEnhancedGet_OrgWarehouse(this); }
 			set { OpenAccessEnhancedSet_OrgWarehouse(this, value); }
@@ -2661,12 +2658,12 @@ namespace BRITEVEX.Models
 		/// Internal and read-only, so code outside the assembly cannot reach the return headers
 		/// through this class.
 		/// </summary>
-		internal global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesReturnhdr> PMSalesReturnhdrs
+		internal global::System.Collections.Generic.IList<SM.Models.PMSalesReturnhdr> PMSalesReturnhdrs
 		{
 			get { return OpenAccessEnhancedGet_PMSalesReturnhdrs(this); }
 		}
 		
-		internal global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesrec> PMSalesrecs
+		internal global::System.Collections.Generic.IList<SM.Models.PMSalesrec> PMSalesrecs
 		{
 			get { return OpenAccessEnhancedGet_PMSalesrecs(this); }
 		}
@@ -2675,7 +2672,7 @@ namespace BRITEVEX.Models
 		/// Read-only, so callers and Map add or flag lines in the existing list and never swap in a
 		/// new one.
 		/// </summary>
-		public global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesdtl> PMSalesdtls
+		public global::System.Collections.Generic.IList<SM.Models.PMSalesdtl> PMSalesdtls
 		{
 			get { return OpenAccessEnhancedGet_PMSalesdtls(this); }
 		}
@@ -2689,22 +2686,22 @@ namespace BRITEVEX.Models
 		/// </summary>
 		private long _Id;
 		
-		private BRITEVEX.Models.OrgLegalentity _OrgLegalentity;
+		private SM.Models.OrgLegalentity _OrgLegalentity;
 		
-		private BRITEVEX.Models.OrgWarehouse _OrgWarehouse;
+		private SM.Models.OrgWarehouse _OrgWarehouse;
 		
 		/// <summary>
 		/// The collections start as empty lists, so a detached header never returns a null list,
 		/// and Map can add lines to a new target.
 		/// </summary>
-		private global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesReturnhdr> _PMSalesReturnhdrs = new global::System.Collections.Generic.List<BRITEVEX.Models.PMSalesReturnhdr>();
+		private global::System.Collections.Generic.IList<SM.Models.PMSalesReturnhdr> _PMSalesReturnhdrs = new global::System.Collections.Generic.List<SM.Models.PMSalesReturnhdr>();
 		
 		/// <summary>
 		/// Map and the get helper both use this list, so it must stay a mutable IList.
 		/// </summary>
-		private global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesdtl> _PMSalesdtls = new global::System.Collections.Generic.List<BRITEVEX.Models.PMSalesdtl>();
+		private global::System.Collections.Generic.IList<SM.Models.PMSalesdtl> _PMSalesdtls = new global::System.Collections.Generic.List<SM.Models.PMSalesdtl>();
 		
-		private global::System.Collections.Generic.IList<BRITEVEX.Models.PMSalesrec> _PMSalesrecs = new global::System.Collections.Generic.List<BRITEVEX.Models.PMSalesrec>();
+		private global::System.Collections.Generic.IList<SM.Models.PMSalesrec> _PMSalesrecs = new global::System.Collections.Generic.List<SM.Models.PMSalesrec>();
 		
 		private int? _buyerid;
 		
@@ -2722,9 +2719,9 @@ namespace BRITEVEX.Models
 		
 		private string _invoiceno;
 		
-		private BRITEVEX.Models.lov _lov;
+		private SM.Models.lov _lov;
 		
-		private BRITEVEX.Models.lov _lov1;
+		private SM.Models.lov _lov1;
 		
 		private int? _paymodeid;
 		

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class Questionnairehdr:global::ESS.ServiceCommon.IModalBase,global::ESS.ServiceCommon.IStaticModalBase,global::ESS.ServiceCommon.IClientEntity,global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

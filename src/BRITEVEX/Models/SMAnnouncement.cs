@@ -2,7 +2,7 @@ using System;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public class SMAnnouncement : IModalBase, IStaticModalBase, IClientEntity
     {       

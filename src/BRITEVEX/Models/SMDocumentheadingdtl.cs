@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /// <summary>
     /// Persistent line of a document heading. All 36 stored fields go through static accessors that
@@ -46,12 +46,12 @@ namespace BRITEVEX.Models
         /// The collections start as empty lists, so a new detached instance never returns null for
         /// them. A managed instance gets its lists from the state manager.
         /// </summary>
-        private IList<BRITEVEX.Models.SMCoursetopicdtl> _SMCoursetopicdtls = new List<BRITEVEX.Models.SMCoursetopicdtl>();
-        private IList<BRITEVEX.Models.Questionnairehdr> _Questionnairehdrs = new List<BRITEVEX.Models.Questionnairehdr>();
-        private IList<BRITEVEX.Models.Question> _Questions = new List<BRITEVEX.Models.Question>();
-        private BRITEVEX.Models.SMDocumentheading _SMDocumentheading;
-        private BRITEVEX.Models.OrgLanguage _OrgLanguage;
-        private IList<BRITEVEX.Models.SMTopicheadingLog> _SMTopicheadingLogs = new List<BRITEVEX.Models.SMTopicheadingLog>();
+        private IList<SM.Models.SMCoursetopicdtl> _SMCoursetopicdtls = new List<SM.Models.SMCoursetopicdtl>();
+        private IList<SM.Models.Questionnairehdr> _Questionnairehdrs = new List<SM.Models.Questionnairehdr>();
+        private IList<SM.Models.Question> _Questions = new List<SM.Models.Question>();
+        private SM.Models.SMDocumentheading _SMDocumentheading;
+        private SM.Models.OrgLanguage _OrgLanguage;
+        private IList<SM.Models.SMTopicheadingLog> _SMTopicheadingLogs = new List<SM.Models.SMTopicheadingLog>();
 
         public SMDocumentheadingdtl()
         {
@@ -447,7 +447,7 @@ namespace BRITEVEX.Models
         /// Collections are internal and have no setter, so callers outside the assembly never see
         /// them, and inside it they can change the contents but not replace the list.
         /// </summary>
-        internal System.Collections.Generic.IList<BRITEVEX.Models.SMCoursetopicdtl> SMCoursetopicdtls
+        internal System.Collections.Generic.IList<SM.Models.SMCoursetopicdtl> SMCoursetopicdtls
         {
             get
             {
@@ -455,7 +455,7 @@ namespace BRITEVEX.Models
             }
         }
 
-        internal System.Collections.Generic.IList<BRITEVEX.Models.Questionnairehdr> Questionnairehdrs
+        internal System.Collections.Generic.IList<SM.Models.Questionnairehdr> Questionnairehdrs
         {
             get
             {
@@ -463,7 +463,7 @@ namespace BRITEVEX.Models
             }
         }
 
-        internal System.Collections.Generic.IList<BRITEVEX.Models.Question> Questions
+        internal System.Collections.Generic.IList<SM.Models.Question> Questions
         {
             get
             {
@@ -471,7 +471,7 @@ namespace BRITEVEX.Models
             }
         }
 
-        public BRITEVEX.Models.SMDocumentheading SMDocumentheading
+        public SM.Models.SMDocumentheading SMDocumentheading
         {
             get
             {
@@ -483,7 +483,7 @@ namespace BRITEVEX.Models
             }
         }
 
-        public BRITEVEX.Models.OrgLanguage OrgLanguage
+        public SM.Models.OrgLanguage OrgLanguage
         {
             get
             {
@@ -495,7 +495,7 @@ namespace BRITEVEX.Models
             }
         }
 
-        internal System.Collections.Generic.IList<BRITEVEX.Models.SMTopicheadingLog> SMTopicheadingLogs
+        internal System.Collections.Generic.IList<SM.Models.SMTopicheadingLog> SMTopicheadingLogs
         {
             get
             {
@@ -715,7 +715,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field Id
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static int OpenAccessEnhancedGet_Id(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static int OpenAccessEnhancedGet_Id(global::SM.Models.SMDocumentheadingdtl owner) {
         return owner._Id;
     }
 
@@ -723,7 +723,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field Id
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_Id(global::BRITEVEX.Models.SMDocumentheadingdtl owner, int value) {
+    public static void OpenAccessEnhancedSet_Id(global::SM.Models.SMDocumentheadingdtl owner, int value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         // Id has no flags check, so every write to Id on a managed instance goes to the state
         // manager regardless of the flags.
@@ -736,12 +736,12 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field OrgLanguage
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static BRITEVEX.Models.OrgLanguage OpenAccessEnhancedGet_OrgLanguage(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static SM.Models.OrgLanguage OpenAccessEnhancedGet_OrgLanguage(global::SM.Models.SMDocumentheadingdtl owner) {
         var sm = owner.OpenAccessEnhancedStateManager;
         // Reference and collection getters skip the flags check, so a managed instance whose field
         // is not yet loaded always asks the state manager to fetch it.
         if (sm != null && !sm.IsLoaded(owner, 1 + OpenAccessEnhancedInheritedFieldCount))
-            return (global::BRITEVEX.Models.OrgLanguage)sm.GetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLanguage);
+            return (global::SM.Models.OrgLanguage)sm.GetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLanguage);
         return owner._OrgLanguage;
     }
 
@@ -749,7 +749,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field OrgLanguage
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_OrgLanguage(global::BRITEVEX.Models.SMDocumentheadingdtl owner, BRITEVEX.Models.OrgLanguage value) {
+    public static void OpenAccessEnhancedSet_OrgLanguage(global::SM.Models.SMDocumentheadingdtl owner, SM.Models.OrgLanguage value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null) sm.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLanguage, value);
         else 
@@ -760,10 +760,10 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field Questionnairehdrs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Collections.Generic.IList<BRITEVEX.Models.Questionnairehdr> OpenAccessEnhancedGet_Questionnairehdrs(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Collections.Generic.IList<SM.Models.Questionnairehdr> OpenAccessEnhancedGet_Questionnairehdrs(global::SM.Models.SMDocumentheadingdtl owner) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null && !sm.IsLoaded(owner, 2 + OpenAccessEnhancedInheritedFieldCount))
-            return (global::System.Collections.Generic.IList<BRITEVEX.Models.Questionnairehdr>)sm.GetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairehdrs);
+            return (global::System.Collections.Generic.IList<SM.Models.Questionnairehdr>)sm.GetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairehdrs);
         return owner._Questionnairehdrs;
     }
 
@@ -771,7 +771,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field Questionnairehdrs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_Questionnairehdrs(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<BRITEVEX.Models.Questionnairehdr> value) {
+    public static void OpenAccessEnhancedSet_Questionnairehdrs(global::SM.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<SM.Models.Questionnairehdr> value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null) sm.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairehdrs, value);
         else 
@@ -782,10 +782,10 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field Questions
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Collections.Generic.IList<BRITEVEX.Models.Question> OpenAccessEnhancedGet_Questions(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Collections.Generic.IList<SM.Models.Question> OpenAccessEnhancedGet_Questions(global::SM.Models.SMDocumentheadingdtl owner) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null && !sm.IsLoaded(owner, 3 + OpenAccessEnhancedInheritedFieldCount))
-            return (global::System.Collections.Generic.IList<BRITEVEX.Models.Question>)sm.GetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._Questions);
+            return (global::System.Collections.Generic.IList<SM.Models.Question>)sm.GetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._Questions);
         return owner._Questions;
     }
 
@@ -793,7 +793,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field Questions
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_Questions(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<BRITEVEX.Models.Question> value) {
+    public static void OpenAccessEnhancedSet_Questions(global::SM.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<SM.Models.Question> value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null) sm.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._Questions, value);
         else 
@@ -804,10 +804,10 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field SMCoursetopicdtls
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Collections.Generic.IList<BRITEVEX.Models.SMCoursetopicdtl> OpenAccessEnhancedGet_SMCoursetopicdtls(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Collections.Generic.IList<SM.Models.SMCoursetopicdtl> OpenAccessEnhancedGet_SMCoursetopicdtls(global::SM.Models.SMDocumentheadingdtl owner) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null && !sm.IsLoaded(owner, 4 + OpenAccessEnhancedInheritedFieldCount))
-            return (global::System.Collections.Generic.IList<BRITEVEX.Models.SMCoursetopicdtl>)sm.GetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._SMCoursetopicdtls);
+            return (global::System.Collections.Generic.IList<SM.Models.SMCoursetopicdtl>)sm.GetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._SMCoursetopicdtls);
         return owner._SMCoursetopicdtls;
     }
 
@@ -815,7 +815,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field SMCoursetopicdtls
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_SMCoursetopicdtls(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<BRITEVEX.Models.SMCoursetopicdtl> value) {
+    public static void OpenAccessEnhancedSet_SMCoursetopicdtls(global::SM.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<SM.Models.SMCoursetopicdtl> value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null) sm.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._SMCoursetopicdtls, value);
         else 
@@ -826,10 +826,10 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field SMDocumentheading
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static BRITEVEX.Models.SMDocumentheading OpenAccessEnhancedGet_SMDocumentheading(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static SM.Models.SMDocumentheading OpenAccessEnhancedGet_SMDocumentheading(global::SM.Models.SMDocumentheadingdtl owner) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null && !sm.IsLoaded(owner, 5 + OpenAccessEnhancedInheritedFieldCount))
-            return (global::BRITEVEX.Models.SMDocumentheading)sm.GetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._SMDocumentheading);
+            return (global::SM.Models.SMDocumentheading)sm.GetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._SMDocumentheading);
         return owner._SMDocumentheading;
     }
 
@@ -837,7 +837,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field SMDocumentheading
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_SMDocumentheading(global::BRITEVEX.Models.SMDocumentheadingdtl owner, BRITEVEX.Models.SMDocumentheading value) {
+    public static void OpenAccessEnhancedSet_SMDocumentheading(global::SM.Models.SMDocumentheadingdtl owner, SM.Models.SMDocumentheading value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null) sm.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._SMDocumentheading, value);
         else 
@@ -848,10 +848,10 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field SMTopicheadingLogs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Collections.Generic.IList<BRITEVEX.Models.SMTopicheadingLog> OpenAccessEnhancedGet_SMTopicheadingLogs(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Collections.Generic.IList<SM.Models.SMTopicheadingLog> OpenAccessEnhancedGet_SMTopicheadingLogs(global::SM.Models.SMDocumentheadingdtl owner) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null && !sm.IsLoaded(owner, 6 + OpenAccessEnhancedInheritedFieldCount))
-            return (global::System.Collections.Generic.IList<BRITEVEX.Models.SMTopicheadingLog>)sm.GetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._SMTopicheadingLogs);
+            return (global::System.Collections.Generic.IList<SM.Models.SMTopicheadingLog>)sm.GetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._SMTopicheadingLogs);
         return owner._SMTopicheadingLogs;
     }
 
@@ -859,7 +859,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field SMTopicheadingLogs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_SMTopicheadingLogs(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<BRITEVEX.Models.SMTopicheadingLog> value) {
+    public static void OpenAccessEnhancedSet_SMTopicheadingLogs(global::SM.Models.SMDocumentheadingdtl owner, System.Collections.Generic.IList<SM.Models.SMTopicheadingLog> value) {
         var sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null) sm.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._SMTopicheadingLogs, value);
         else 
@@ -870,7 +870,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field clientid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_clientid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_clientid(global::SM.Models.SMDocumentheadingdtl owner) {
         // The state manager is consulted only when the flags are positive, so an instance whose
         // flags are zero reads the plain field even when a state manager is attached.
         if (owner.OpenAccessEnhancedFlags > 0)
@@ -886,7 +886,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field clientid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_clientid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_clientid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         // The setter tests for non-zero, while the getter tests for positive. A negative flag
         // value therefore routes writes through the state manager but lets reads bypass it.
         if (owner.OpenAccessEnhancedFlags != 0)
@@ -906,7 +906,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field duration
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<double> OpenAccessEnhancedGet_duration(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<double> OpenAccessEnhancedGet_duration(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -920,7 +920,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field duration
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_duration(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<double> value) {
+    public static void OpenAccessEnhancedSet_duration(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<double> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -936,7 +936,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field headingid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_headingid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_headingid(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -950,7 +950,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field headingid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_headingid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_headingid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -966,7 +966,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field languageid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_languageid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_languageid(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -980,7 +980,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field languageid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_languageid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_languageid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -996,7 +996,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field lineindex
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_lineindex(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_lineindex(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1010,7 +1010,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field lineindex
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_lineindex(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_lineindex(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1026,7 +1026,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field sequance
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_sequance(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_sequance(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1040,7 +1040,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field sequance
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_sequance(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_sequance(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1056,7 +1056,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field stxt
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_stxt(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_stxt(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1070,7 +1070,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field stxt
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_stxt(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_stxt(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1086,7 +1086,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utaddappversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_utaddappversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_utaddappversion(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1100,7 +1100,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utaddappversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utaddappversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_utaddappversion(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1116,7 +1116,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utadddbversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_utadddbversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_utadddbversion(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1130,7 +1130,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utadddbversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utadddbversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_utadddbversion(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1146,7 +1146,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utaddid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<long> OpenAccessEnhancedGet_utaddid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<long> OpenAccessEnhancedGet_utaddid(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1160,7 +1160,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utaddid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utaddid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<long> value) {
+    public static void OpenAccessEnhancedSet_utaddid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<long> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1176,7 +1176,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utaddip
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_utaddip(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_utaddip(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1190,7 +1190,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utaddip
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utaddip(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_utaddip(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1206,7 +1206,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utaddsessionid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_utaddsessionid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_utaddsessionid(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1220,7 +1220,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utaddsessionid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utaddsessionid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_utaddsessionid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1236,7 +1236,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utaddsystem
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_utaddsystem(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_utaddsystem(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1250,7 +1250,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utaddsystem
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utaddsystem(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_utaddsystem(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1266,7 +1266,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utaddtime
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utaddtime(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utaddtime(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1280,7 +1280,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utaddtime
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utaddtime(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<System.DateTime> value) {
+    public static void OpenAccessEnhancedSet_utaddtime(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<System.DateTime> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1296,7 +1296,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utadduser
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_utadduser(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_utadduser(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1310,7 +1310,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utadduser
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utadduser(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_utadduser(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1326,7 +1326,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utblock
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static bool OpenAccessEnhancedGet_utblock(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static bool OpenAccessEnhancedGet_utblock(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1340,7 +1340,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utblock
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utblock(global::BRITEVEX.Models.SMDocumentheadingdtl owner, bool value) {
+    public static void OpenAccessEnhancedSet_utblock(global::SM.Models.SMDocumentheadingdtl owner, bool value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1356,7 +1356,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utdoctype
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_utdoctype(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_utdoctype(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1370,7 +1370,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utdoctype
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utdoctype(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_utdoctype(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1386,7 +1386,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field uteditappversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_uteditappversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_uteditappversion(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1400,7 +1400,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field uteditappversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_uteditappversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_uteditappversion(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1416,7 +1416,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field uteditdbversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_uteditdbversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_uteditdbversion(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1430,7 +1430,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field uteditdbversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_uteditdbversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_uteditdbversion(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1446,7 +1446,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field uteditid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<long> OpenAccessEnhancedGet_uteditid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<long> OpenAccessEnhancedGet_uteditid(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1460,7 +1460,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field uteditid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_uteditid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<long> value) {
+    public static void OpenAccessEnhancedSet_uteditid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<long> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1476,7 +1476,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field uteditip
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_uteditip(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_uteditip(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1490,7 +1490,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field uteditip
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_uteditip(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_uteditip(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1506,7 +1506,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field uteditsessionid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_uteditsessionid(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_uteditsessionid(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1520,7 +1520,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field uteditsessionid
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_uteditsessionid(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_uteditsessionid(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1536,7 +1536,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field uteditsystem
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_uteditsystem(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_uteditsystem(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1550,7 +1550,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field uteditsystem
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_uteditsystem(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_uteditsystem(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1566,7 +1566,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utedittime
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utedittime(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utedittime(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1580,7 +1580,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utedittime
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utedittime(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<System.DateTime> value) {
+    public static void OpenAccessEnhancedSet_utedittime(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<System.DateTime> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1596,7 +1596,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utedituser
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.String OpenAccessEnhancedGet_utedituser(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.String OpenAccessEnhancedGet_utedituser(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1610,7 +1610,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utedituser
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utedituser(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.String value) {
+    public static void OpenAccessEnhancedSet_utedituser(global::SM.Models.SMDocumentheadingdtl owner, System.String value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1626,7 +1626,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utispartial
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static bool OpenAccessEnhancedGet_utispartial(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static bool OpenAccessEnhancedGet_utispartial(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1640,7 +1640,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utispartial
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utispartial(global::BRITEVEX.Models.SMDocumentheadingdtl owner, bool value) {
+    public static void OpenAccessEnhancedSet_utispartial(global::SM.Models.SMDocumentheadingdtl owner, bool value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1656,7 +1656,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utrecordversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static int OpenAccessEnhancedGet_utrecordversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static int OpenAccessEnhancedGet_utrecordversion(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1670,7 +1670,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utrecordversion
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utrecordversion(global::BRITEVEX.Models.SMDocumentheadingdtl owner, int value) {
+    public static void OpenAccessEnhancedSet_utrecordversion(global::SM.Models.SMDocumentheadingdtl owner, int value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1686,7 +1686,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utsubdoctype
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Nullable<int> OpenAccessEnhancedGet_utsubdoctype(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static System.Nullable<int> OpenAccessEnhancedGet_utsubdoctype(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1700,7 +1700,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utsubdoctype
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utsubdoctype(global::BRITEVEX.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
+    public static void OpenAccessEnhancedSet_utsubdoctype(global::SM.Models.SMDocumentheadingdtl owner, System.Nullable<int> value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1716,7 +1716,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to get the value of field utsysgen
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static bool OpenAccessEnhancedGet_utsysgen(global::BRITEVEX.Models.SMDocumentheadingdtl owner) {
+    public static bool OpenAccessEnhancedGet_utsysgen(global::SM.Models.SMDocumentheadingdtl owner) {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1730,7 +1730,7 @@ namespace BRITEVEX.Models
     /// An OpenAccess internal method, used to set the value of field utsysgen
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_utsysgen(global::BRITEVEX.Models.SMDocumentheadingdtl owner, bool value) {
+    public static void OpenAccessEnhancedSet_utsysgen(global::SM.Models.SMDocumentheadingdtl owner, bool value) {
         if (owner.OpenAccessEnhancedFlags != 0)
         {
             var sm = owner.OpenAccessEnhancedStateManager;
@@ -1770,22 +1770,22 @@ namespace BRITEVEX.Models
             _Id = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
             break;
         case 1:
-            _OrgLanguage = (global::BRITEVEX.Models.OrgLanguage)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+            _OrgLanguage = (global::SM.Models.OrgLanguage)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
             break;
         case 2:
-            _Questionnairehdrs = (global::System.Collections.Generic.IList<BRITEVEX.Models.Questionnairehdr>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+            _Questionnairehdrs = (global::System.Collections.Generic.IList<SM.Models.Questionnairehdr>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
             break;
         case 3:
-            _Questions = (global::System.Collections.Generic.IList<BRITEVEX.Models.Question>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+            _Questions = (global::System.Collections.Generic.IList<SM.Models.Question>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
             break;
         case 4:
-            _SMCoursetopicdtls = (global::System.Collections.Generic.IList<BRITEVEX.Models.SMCoursetopicdtl>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+            _SMCoursetopicdtls = (global::System.Collections.Generic.IList<SM.Models.SMCoursetopicdtl>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
             break;
         case 5:
-            _SMDocumentheading = (global::BRITEVEX.Models.SMDocumentheading)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+            _SMDocumentheading = (global::SM.Models.SMDocumentheading)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
             break;
         case 6:
-            _SMTopicheadingLogs = (global::System.Collections.Generic.IList<BRITEVEX.Models.SMTopicheadingLog>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+            _SMTopicheadingLogs = (global::System.Collections.Generic.IList<SM.Models.SMTopicheadingLog>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
             break;
         case 7:
             _clientid = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
@@ -2056,7 +2056,7 @@ namespace BRITEVEX.Models
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     private static global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
     {
-        return new global::BRITEVEX.Models.SMDocumentheadingdtl();
+        return new global::SM.Models.SMDocumentheadingdtl();
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -2072,44 +2072,44 @@ namespace BRITEVEX.Models
         Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] rt = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[36];
         // Only the Id entry has true as its first flag, and it is the one field read back from the
         // IntIdentity object id, so it is the key.
-        rt[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_Id", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), true, false, false, "Id");
-        rt[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_OrgLanguage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "OrgLanguage");
-        rt[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_Questionnairehdrs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Questionnairehdrs");
-        rt[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_Questions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Questions");
-        rt[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_SMCoursetopicdtls", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SMCoursetopicdtls");
-        rt[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_SMDocumentheading", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SMDocumentheading");
-        rt[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_SMTopicheadingLogs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SMTopicheadingLogs");
+        rt[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_Id", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), true, false, false, "Id");
+        rt[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_OrgLanguage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "OrgLanguage");
+        rt[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_Questionnairehdrs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Questionnairehdrs");
+        rt[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_Questions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Questions");
+        rt[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_SMCoursetopicdtls", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SMCoursetopicdtls");
+        rt[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_SMDocumentheading", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SMDocumentheading");
+        rt[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_SMTopicheadingLogs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "SMTopicheadingLogs");
         // From index 7 onward the second flag is true and the field is a scalar column. Indexes 1
         // to 6 leave it false and hold references or collections.
-        rt[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_clientid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "clientid");
-        rt[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_duration", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "duration");
-        rt[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_headingid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "headingid");
-        rt[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_languageid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "languageid");
-        rt[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_lineindex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "lineindex");
-        rt[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_sequance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "sequance");
-        rt[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_stxt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "stxt");
-        rt[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utaddappversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddappversion");
-        rt[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utadddbversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utadddbversion");
-        rt[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utaddid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddid");
-        rt[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utaddip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddip");
-        rt[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utaddsessionid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddsessionid");
-        rt[19] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utaddsystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddsystem");
-        rt[20] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utaddtime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddtime");
-        rt[21] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utadduser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utadduser");
-        rt[22] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utblock", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utblock");
-        rt[23] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utdoctype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utdoctype");
-        rt[24] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_uteditappversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditappversion");
-        rt[25] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_uteditdbversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditdbversion");
-        rt[26] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_uteditid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditid");
-        rt[27] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_uteditip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditip");
-        rt[28] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_uteditsessionid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditsessionid");
-        rt[29] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_uteditsystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditsystem");
-        rt[30] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utedittime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utedittime");
-        rt[31] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utedituser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utedituser");
-        rt[32] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utispartial", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utispartial");
-        rt[33] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utrecordversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utrecordversion");
-        rt[34] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utsubdoctype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utsubdoctype");
-        rt[35] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl).GetField("_utsysgen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utsysgen");
+        rt[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_clientid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "clientid");
+        rt[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_duration", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "duration");
+        rt[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_headingid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "headingid");
+        rt[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_languageid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "languageid");
+        rt[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_lineindex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "lineindex");
+        rt[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_sequance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "sequance");
+        rt[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_stxt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "stxt");
+        rt[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utaddappversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddappversion");
+        rt[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utadddbversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utadddbversion");
+        rt[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utaddid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddid");
+        rt[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utaddip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddip");
+        rt[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utaddsessionid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddsessionid");
+        rt[19] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utaddsystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddsystem");
+        rt[20] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utaddtime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utaddtime");
+        rt[21] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utadduser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utadduser");
+        rt[22] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utblock", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utblock");
+        rt[23] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utdoctype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utdoctype");
+        rt[24] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_uteditappversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditappversion");
+        rt[25] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_uteditdbversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditdbversion");
+        rt[26] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_uteditid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditid");
+        rt[27] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_uteditip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditip");
+        rt[28] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_uteditsessionid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditsessionid");
+        rt[29] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_uteditsystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "uteditsystem");
+        rt[30] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utedittime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utedittime");
+        rt[31] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utedituser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utedituser");
+        rt[32] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utispartial", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utispartial");
+        rt[33] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utrecordversion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utrecordversion");
+        rt[34] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utsubdoctype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utsubdoctype");
+        rt[35] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::SM.Models.SMDocumentheadingdtl).GetField("_utsysgen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "utsysgen");
         // A null base type makes this a root persistent class, so
         // OpenAccessEnhancedInheritedFieldCount stays at its default of zero and every field
         // number equals its local index.
@@ -2119,7 +2119,7 @@ namespace BRITEVEX.Models
         global::System.Type objectIdType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
         // Registration hands the runtime the factory below, so the runtime can create instances
         // without a state manager and then attach one.
-        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl), objectIdType, rt, baseType, OpenAccessEnhancedCreateInstance);
+        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::SM.Models.SMDocumentheadingdtl), objectIdType, rt, baseType, OpenAccessEnhancedCreateInstance);
     }
 
     /// <summary>
@@ -2161,7 +2161,7 @@ namespace BRITEVEX.Models
     /// <returns>A new <see cref="Telerik.OpenAccess.IObjectId" /> instance for this instance.</returns>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance() {
-        return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl), this._Id);
+        return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::SM.Models.SMDocumentheadingdtl), this._Id);
     }
 
     /// <summary>
@@ -2173,7 +2173,7 @@ namespace BRITEVEX.Models
     public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString) {
         // The key is parsed from text by IntIdentity itself. What happens on a non-numeric string
         // depends on that type.
-        return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::BRITEVEX.Models.SMDocumentheadingdtl), idString);
+        return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::SM.Models.SMDocumentheadingdtl), idString);
     }
 
     /// <summary>
@@ -2186,7 +2186,7 @@ namespace BRITEVEX.Models
     public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, global::Telerik.OpenAccess.IObjectId id) {
         // Construction runs with no state manager, so the field initialisers set empty lists
         // before the state manager and flags are attached.
-        global::BRITEVEX.Models.SMDocumentheadingdtl instance = new global::BRITEVEX.Models.SMDocumentheadingdtl();
+        global::SM.Models.SMDocumentheadingdtl instance = new global::SM.Models.SMDocumentheadingdtl();
         instance.OpenAccessEnhancedReplaceStateManager(stateManager);
         // Flags are refreshed right after the state manager is attached. Until then the scalar
         // accessors still see zero flags and bypass it.
@@ -2204,7 +2204,7 @@ namespace BRITEVEX.Models
     /// <returns>A new <see cref="global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable" /> instance which is managed.</returns>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager) {
-        global::BRITEVEX.Models.SMDocumentheadingdtl instance = new global::BRITEVEX.Models.SMDocumentheadingdtl();
+        global::SM.Models.SMDocumentheadingdtl instance = new global::SM.Models.SMDocumentheadingdtl();
         instance.OpenAccessEnhancedReplaceStateManager(stateManager);
         instance.OpenAccessEnhancedReplaceFlags();
         return instance;

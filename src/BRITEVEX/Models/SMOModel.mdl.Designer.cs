@@ -1,10 +1,10 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     /* C#-based Fluent OpenAccess Metadata Source for the required persistent type(s). */
 
     public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
-        void PrepareFMBankhdrPropertyConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<BRITEVEX.Models.FMBankhdr> configuration)
+        void PrepareFMBankhdrPropertyConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.FMBankhdr> configuration)
         {
             configuration.HasProperty(x => x.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite).ToColumn("Id").HasColumnType("int").IsNotNullable().HasPrecision(0).HasScale(0).HasFieldName("_Id").IsIdentity(Telerik.OpenAccess.Metadata.KeyGenerator.Autoinc);
             configuration.HasProperty(x => x.code).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite).ToColumn("code").HasColumnType("nvarchar").IsNullable().HasLength(50).HasFieldName("_code");

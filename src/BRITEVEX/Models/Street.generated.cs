@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class Street
     {

@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using System.Data.Common;
     using System.Linq.Expressions;
@@ -20,7 +20,7 @@ namespace BRITEVEX.Models
 		/// access goes through that field. Renaming a field without updating its string breaks the
 		/// mapping.
 		/// </summary>
-		private void PrepareFIPostkeyconfigdtlPropertyConfigurations(MappingConfiguration<BRITEVEX.Models.FIPostkeyconfigdtl> configuration)
+		private void PrepareFIPostkeyconfigdtlPropertyConfigurations(MappingConfiguration<SM.Models.FIPostkeyconfigdtl> configuration)
 		{
 			// Autoinc leaves the key to the database's identity column, so the value is assigned
 			// on insert and not by the caller. It is the only key column and cannot be null.

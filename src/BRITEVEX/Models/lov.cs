@@ -1,4 +1,4 @@
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -7,7 +7,6 @@ namespace BRITEVEX.Models
     using ESS.ServiceCommon;
     using Newtonsoft.Json;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.SPI;
     
     public partial class lov :IStaticModalBase, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

@@ -1,9 +1,8 @@
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.Infr.Web;
 using Newtonsoft.Json;
 #pragma warning disable 1591
 
-namespace BRITEVEX.Models
+namespace SM.Models
 {
     public partial class Street : IModalBase
     {

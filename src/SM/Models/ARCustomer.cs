@@ -8,7 +8,7 @@ namespace SM.Models
     /// Receivables customer record, mapped as a persisted entity, with the audit ("ut") stamps kept
     /// out of JSON output.
     /// </summary>
-    public class ARCustomer : TELVILIO.ServiceCommon.IModalBase, TELVILIO.ServiceCommon.IStaticModalBase, TELVILIO.ServiceCommon.IClientEntity
+    public class ARCustomer : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity
     {
         private int _Id;
         private string _code;
@@ -181,7 +181,7 @@ namespace SM.Models
           /// references and the related collections are never copied, so the target keeps its own
           /// links.
           /// </summary>
-          public void Map(TELVILIO.ServiceCommon.IStaticModalBase model,bool mapUtFields = false)
+          public void Map(ESS.ServiceCommon.IStaticModalBase model,bool mapUtFields = false)
         {
             // The cast requires model to be an ARCustomer; any other IStaticModalBase throws
             // InvalidCastException here, before any field is copied.

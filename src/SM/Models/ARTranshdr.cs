@@ -3,12 +3,8 @@ namespace SM.Models {
     using System.Collections.Generic;
     using System.Linq;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.RT;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.DataExtensions;
     using Newtonsoft.Json;
     
     public partial class ARTranshdr : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

@@ -8,7 +8,6 @@ using System.Data.Common;
 
 using Telerik.OpenAccess.Metadata;
 
-using Telerik.OpenAccess.Data.Common;
 
 
 
@@ -19,11 +18,7 @@ namespace SM.Models
 	using System.ComponentModel;
 	using System.Transactions;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Exceptions;
-	using Telerik.OpenAccess.FetchOptimization;
-	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Descriptor;
 	using Telerik.OpenAccess.SPI;
 	using Telerik.OpenAccess.RT;
 

@@ -1,5 +1,3 @@
-using ESS.Utilities;
-using SM.Core;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

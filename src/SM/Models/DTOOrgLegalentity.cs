@@ -1,18 +1,6 @@
-using ESystem;
-using ESystem.Asp;
-using ESystem.Config;
-using ESystem.Data;
-using ESystem.DB;
-using ESystem.DB.Query;
-using ESystem.EntitySQL;
-using ESystem.Logging;
-using ESystem.Miscellaneous;
-using ESystem.Utilities;
 using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Driver;
 
 namespace SM.Models
 {

@@ -1,4 +1,3 @@
-using ESS = ES.ServiceCommon;
 #region SM SERVICE
 namespace SM.Models
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static SM.Models.Enums;
-using ESS = ES.ServiceCommon;
 
 
 #region SM SERVICE

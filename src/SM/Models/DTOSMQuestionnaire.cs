@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ESS = ES.ServiceCommon;
 
 #region SM SERVICE
 

@@ -179,11 +179,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_Id(this);
+				return OpenAccessEnhancedGet_Id(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_Id(this, value);
+				OpenAccessEnhancedSet_Id(this, value);
 			}
 		}
 
@@ -196,11 +196,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_earngrpid(this);
+				return OpenAccessEnhancedGet_earngrpid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_earngrpid(this, value);
+				OpenAccessEnhancedSet_earngrpid(this, value);
 			}
 		}
 
@@ -213,11 +213,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_lineindex(this);
+				return OpenAccessEnhancedGet_lineindex(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lineindex(this, value);
+				OpenAccessEnhancedSet_lineindex(this, value);
 			}
 		}
 
@@ -230,11 +230,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_earntypeid(this);
+				return OpenAccessEnhancedGet_earntypeid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_earntypeid(this, value);
+				OpenAccessEnhancedSet_earntypeid(this, value);
 			}
 		}
 
@@ -247,11 +247,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_ratebasisid(this);
+				return OpenAccessEnhancedGet_ratebasisid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_ratebasisid(this, value);
+				OpenAccessEnhancedSet_ratebasisid(this, value);
 			}
 		}
 
@@ -264,11 +264,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_basisearntypeid(this);
+				return OpenAccessEnhancedGet_basisearntypeid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_basisearntypeid(this, value);
+				OpenAccessEnhancedSet_basisearntypeid(this, value);
 			}
 		}
 
@@ -281,11 +281,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_value(this);
+				return OpenAccessEnhancedGet_value(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_value(this, value);
+				OpenAccessEnhancedSet_value(this, value);
 			}
 		}
 
@@ -298,11 +298,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_absnoteffective(this);
+				return OpenAccessEnhancedGet_absnoteffective(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_absnoteffective(this, value);
+				OpenAccessEnhancedSet_absnoteffective(this, value);
 			}
 		}
 
@@ -315,11 +315,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_levnoteffective(this);
+				return OpenAccessEnhancedGet_levnoteffective(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_levnoteffective(this, value);
+				OpenAccessEnhancedSet_levnoteffective(this, value);
 			}
 		}
 
@@ -332,11 +332,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_isotpart(this);
+				return OpenAccessEnhancedGet_isotpart(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_isotpart(this, value);
+				OpenAccessEnhancedSet_isotpart(this, value);
 			}
 		}
 
@@ -349,11 +349,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_payslipindex(this);
+				return OpenAccessEnhancedGet_payslipindex(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_payslipindex(this, value);
+				OpenAccessEnhancedSet_payslipindex(this, value);
 			}
 		}
 
@@ -366,11 +366,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_paysliptxt(this);
+				return OpenAccessEnhancedGet_paysliptxt(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_paysliptxt(this, value);
+				OpenAccessEnhancedSet_paysliptxt(this, value);
 			}
 		}
 
@@ -383,11 +383,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_statusid(this);
+				return OpenAccessEnhancedGet_statusid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_statusid(this, value);
+				OpenAccessEnhancedSet_statusid(this, value);
 			}
 		}
 
@@ -401,11 +401,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utdoctype(this);
+				return OpenAccessEnhancedGet_utdoctype(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utdoctype(this, value);
+				OpenAccessEnhancedSet_utdoctype(this, value);
 			}
 		}
 
@@ -419,11 +419,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utsubdoctype(this);
+				return OpenAccessEnhancedGet_utsubdoctype(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utsubdoctype(this, value);
+				OpenAccessEnhancedSet_utsubdoctype(this, value);
 			}
 		}
 
@@ -437,11 +437,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utsysgen(this);
+				return OpenAccessEnhancedGet_utsysgen(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utsysgen(this, value);
+				OpenAccessEnhancedSet_utsysgen(this, value);
 			}
 		}
 
@@ -455,11 +455,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utblock(this);
+				return OpenAccessEnhancedGet_utblock(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utblock(this, value);
+				OpenAccessEnhancedSet_utblock(this, value);
 			}
 		}
 
@@ -473,11 +473,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utispartial(this);
+				return OpenAccessEnhancedGet_utispartial(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utispartial(this, value);
+				OpenAccessEnhancedSet_utispartial(this, value);
 			}
 		}
 
@@ -491,11 +491,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddtime(this);
+				return OpenAccessEnhancedGet_utaddtime(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddtime(this, value);
+				OpenAccessEnhancedSet_utaddtime(this, value);
 			}
 		}
 
@@ -509,11 +509,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utadduser(this);
+				return OpenAccessEnhancedGet_utadduser(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utadduser(this, value);
+				OpenAccessEnhancedSet_utadduser(this, value);
 			}
 		}
 
@@ -527,11 +527,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddsystem(this);
+				return OpenAccessEnhancedGet_utaddsystem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddsystem(this, value);
+				OpenAccessEnhancedSet_utaddsystem(this, value);
 			}
 		}
 
@@ -545,11 +545,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddip(this);
+				return OpenAccessEnhancedGet_utaddip(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddip(this, value);
+				OpenAccessEnhancedSet_utaddip(this, value);
 			}
 		}
 
@@ -563,11 +563,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddappversion(this);
+				return OpenAccessEnhancedGet_utaddappversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddappversion(this, value);
+				OpenAccessEnhancedSet_utaddappversion(this, value);
 			}
 		}
 
@@ -581,11 +581,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utadddbversion(this);
+				return OpenAccessEnhancedGet_utadddbversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utadddbversion(this, value);
+				OpenAccessEnhancedSet_utadddbversion(this, value);
 			}
 		}
 
@@ -599,11 +599,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddid(this);
+				return OpenAccessEnhancedGet_utaddid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddid(this, value);
+				OpenAccessEnhancedSet_utaddid(this, value);
 			}
 		}
 
@@ -617,11 +617,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddsessionid(this);
+				return OpenAccessEnhancedGet_utaddsessionid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddsessionid(this, value);
+				OpenAccessEnhancedSet_utaddsessionid(this, value);
 			}
 		}
 
@@ -635,11 +635,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utedittime(this);
+				return OpenAccessEnhancedGet_utedittime(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utedittime(this, value);
+				OpenAccessEnhancedSet_utedittime(this, value);
 			}
 		}
 
@@ -653,11 +653,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utedituser(this);
+				return OpenAccessEnhancedGet_utedituser(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utedituser(this, value);
+				OpenAccessEnhancedSet_utedituser(this, value);
 			}
 		}
 
@@ -671,11 +671,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditsystem(this);
+				return OpenAccessEnhancedGet_uteditsystem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditsystem(this, value);
+				OpenAccessEnhancedSet_uteditsystem(this, value);
 			}
 		}
 
@@ -689,11 +689,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditip(this);
+				return OpenAccessEnhancedGet_uteditip(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditip(this, value);
+				OpenAccessEnhancedSet_uteditip(this, value);
 			}
 		}
 
@@ -707,11 +707,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditappversion(this);
+				return OpenAccessEnhancedGet_uteditappversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditappversion(this, value);
+				OpenAccessEnhancedSet_uteditappversion(this, value);
 			}
 		}
 
@@ -725,11 +725,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditdbversion(this);
+				return OpenAccessEnhancedGet_uteditdbversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditdbversion(this, value);
+				OpenAccessEnhancedSet_uteditdbversion(this, value);
 			}
 		}
 
@@ -743,11 +743,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditid(this);
+				return OpenAccessEnhancedGet_uteditid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditid(this, value);
+				OpenAccessEnhancedSet_uteditid(this, value);
 			}
 		}
 
@@ -761,11 +761,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditsessionid(this);
+				return OpenAccessEnhancedGet_uteditsessionid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditsessionid(this, value);
+				OpenAccessEnhancedSet_uteditsessionid(this, value);
 			}
 		}
 
@@ -779,11 +779,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_utrecordversion(this);
+				return OpenAccessEnhancedGet_utrecordversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utrecordversion(this, value);
+				OpenAccessEnhancedSet_utrecordversion(this, value);
 			}
 		}
 
@@ -796,11 +796,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_lov(this);
+				return OpenAccessEnhancedGet_lov(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lov(this, value);
+				OpenAccessEnhancedSet_lov(this, value);
 			}
 		}
 
@@ -813,11 +813,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_lov1(this);
+				return OpenAccessEnhancedGet_lov1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lov1(this, value);
+				OpenAccessEnhancedSet_lov1(this, value);
 			}
 		}
 
@@ -830,11 +830,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_EPEarningtype(this);
+				return OpenAccessEnhancedGet_EPEarningtype(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_EPEarningtype(this, value);
+				OpenAccessEnhancedSet_EPEarningtype(this, value);
 			}
 		}
 
@@ -847,11 +847,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_EPEarningtype1(this);
+				return OpenAccessEnhancedGet_EPEarningtype1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_EPEarningtype1(this, value);
+				OpenAccessEnhancedSet_EPEarningtype1(this, value);
 			}
 		}
 
@@ -864,11 +864,11 @@ namespace SM.Models
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return this.OpenAccessEnhancedGet_EPEarninggrphdr(this);
+				return OpenAccessEnhancedGet_EPEarninggrphdr(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_EPEarninggrphdr(this, value);
+				OpenAccessEnhancedSet_EPEarninggrphdr(this, value);
 			}
 		}
 

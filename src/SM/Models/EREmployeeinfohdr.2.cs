@@ -8,446 +8,446 @@ namespace SM.Models
     public partial class EREmployeeinfohdr : IModalBase, IStaticModalBase, IClientEntity
     {
         /// <summary>
-        /// The collections below are filled from the ORM's enhanced getters, so reading one may
-        /// load related rows from the database. They are internal and so not part of the record's
+        /// The collections below return their backing fields as they are, with no load through the
+        /// ORM. They are internal and so not part of the record's
         /// public shape.
         /// </summary>
         internal IList<SMApplicationschddtl> SMApplicationschddtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMApplicationschddtls(this);
+                return this._SMApplicationschddtls;
             }
         }
         internal IList<SMTopicextendtl> SMTopicextendtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMTopicextendtls(this);
+                return this._SMTopicextendtls;
             }
         }
         internal IList<SMAdmapproval> SMAdmapprovals
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAdmapprovals(this);
+                return this._SMAdmapprovals;
             }
         }
         internal IList<SMStudentwithdrawal> SMStudentwithdrawals
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudentwithdrawals(this);
+                return this._SMStudentwithdrawals;
             }
         }
         /// <summary>
         /// Names ending in a digit are further relations to the same entity type as the unsuffixed
-        /// one. Each reads its own getter and is kept separate from the others.
+        /// one. Each reads its own field and is kept separate from the others.
         /// </summary>
         internal IList<SMCourseSection> SMCourseSections1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMCourseSections1(this);
+                return this._SMCourseSections1;
             }
         }
         internal IList<SMSubject> SMSubjects
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSubjects(this);
+                return this._SMSubjects;
             }
         }
         internal IList<SMSubject> SMSubjects1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSubjects1(this);
+                return this._SMSubjects1;
             }
         }
         internal IList<SMComplaint> SMComplaints1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMComplaints1(this);
+                return this._SMComplaints1;
             }
         }
         internal IList<FOComplainttypedtl> FOComplainttypedtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FOComplainttypedtls(this);
+                return this._FOComplainttypedtls;
             }
         }
         internal IList<FOComplainttypedtl> FOComplainttypedtls1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FOComplainttypedtls1(this);
+                return this._FOComplainttypedtls1;
             }
         }
         internal IList<SMStudentleave> SMStudentleaves
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudentleaves(this);
+                return this._SMStudentleaves;
             }
         }
         internal IList<SMStudentleave> SMStudentleaves1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudentleaves1(this);
+                return this._SMStudentleaves1;
             }
         }
         internal IList<ETShiftshareddtl> ETShiftshareddtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ETShiftshareddtls(this);
+                return this._ETShiftshareddtls;
             }
         }
         internal IList<OrgLegalentitydtl> OrgLegalentitydtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_OrgLegalentitydtls(this);
+                return this._OrgLegalentitydtls;
             }
         }
         internal IList<ETLeaveRequest> ETLeaveRequests
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ETLeaveRequests(this);
+                return this._ETLeaveRequests;
             }
         }
         internal IList<ETLeaveRequest> ETLeaveRequests1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ETLeaveRequests1(this);
+                return this._ETLeaveRequests1;
             }
         }
         internal IList<SMCertificatetype> SMCertificatetypes
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMCertificatetypes(this);
+                return this._SMCertificatetypes;
             }
         }
         internal IList<SMMarksregisterdtl> SMMarksregisterdtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMMarksregisterdtls(this);
+                return this._SMMarksregisterdtls;
             }
         }
         internal IList<FITransdtl> FITransdtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FITransdtls(this);
+                return this._FITransdtls;
             }
         }
         internal IList<SMLessonplanhdr> SMLessonplanhdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMLessonplanhdrs(this);
+                return this._SMLessonplanhdrs;
             }
         }
         internal IList<smstdsubjectallocation> smstdsubjectallocations
         {
             get
             {
-                return this.OpenAccessEnhancedGet_smstdsubjectallocations(this);
+                return this._smstdsubjectallocations;
             }
         }
         internal IList<SMTopiclog> SMTopiclogs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMTopiclogs(this);
+                return this._SMTopiclogs;
             }
         }
         internal IList<SMQuestranshdr> SMQuestranshdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMQuestranshdrs(this);
+                return this._SMQuestranshdrs;
             }
         }
         internal IList<EREmpsalarydtl> EREmpsalarydtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmpsalarydtls(this);
+                return this._EREmpsalarydtls;
             }
         }
         internal IList<EREmployment> EREmployments
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmployments(this);
+                return this._EREmployments;
             }
         }
         internal IList<EREmppayroll> EREmppayrolls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmppayrolls(this);
+                return this._EREmppayrolls;
             }
         }
         internal IList<SMCertificatrequesthdr> SMCertificatrequesthdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMCertificatrequesthdrs(this);
+                return this._SMCertificatrequesthdrs;
             }
         }
         internal IList<EREmproaster> EREmproasters
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmproasters(this);
+                return this._EREmproasters;
             }
         }
         internal IList<SMStudenttransfer> SMStudenttransfers
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudenttransfers(this);
+                return this._SMStudenttransfers;
             }
         }
         internal IList<EREmpDocument> EREmpDocuments
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmpDocuments(this);
+                return this._EREmpDocuments;
             }
         }
         internal IList<OrgWarehouse> OrgWarehouses
         {
             get
             {
-                return this.OpenAccessEnhancedGet_OrgWarehouses(this);
+                return this._OrgWarehouses;
             }
         }
         internal IList<IMItemreqhdr> IMItemreqhdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_IMItemreqhdrs(this);
+                return this._IMItemreqhdrs;
             }
         }
         internal IList<PMPurchasereqhdr> PMPurchasereqhdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_PMPurchasereqhdrs(this);
+                return this._PMPurchasereqhdrs;
             }
         }
         internal IList<PSResource> PSResources
         {
             get
             {
-                return this.OpenAccessEnhancedGet_PSResources(this);
+                return this._PSResources;
             }
         }
         internal IList<SMStudentportfolio> SMStudentportfolios
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudentportfolios(this);
+                return this._SMStudentportfolios;
             }
         }
         internal IList<FMExpensedtl> FMExpensedtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FMExpensedtls(this);
+                return this._FMExpensedtls;
             }
         }
         internal IList<SMStudentdiscount> SMStudentdiscounts
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudentdiscounts(this);
+                return this._SMStudentdiscounts;
             }
         }
         internal IList<FIPCRequesthdr> FIPCRequesthdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FIPCRequesthdrs(this);
+                return this._FIPCRequesthdrs;
             }
         }
         internal IList<Questionnairetemplatehdr> Questionnairetemplatehdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs(this);
+                return this._Questionnairetemplatehdrs;
             }
         }
         internal IList<Questionnairetemplatehdr> Questionnairetemplatehdrs1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs1(this);
+                return this._Questionnairetemplatehdrs1;
             }
         }
         internal IList<HRAtnintout> HRAtnintouts
         {
             get
             {
-                return this.OpenAccessEnhancedGet_HRAtnintouts(this);
+                return this._HRAtnintouts;
             }
         }
         internal IList<EREmployeesubjectskill> EREmployeesubjectskills
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmployeesubjectskills(this);
+                return this._EREmployeesubjectskills;
             }
         }
         internal IList<HRdailyattendance> HRdailyattendances
         {
             get
             {
-                return this.OpenAccessEnhancedGet_HRdailyattendances(this);
+                return this._HRdailyattendances;
             }
         }
         internal IList<HRMonthlyAttendance> HRMonthlyAttendances
         {
             get
             {
-                return this.OpenAccessEnhancedGet_HRMonthlyAttendances(this);
+                return this._HRMonthlyAttendances;
             }
         }
         internal IList<SMSchedulemeetinghdr> SMSchedulemeetinghdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs(this);
+                return this._SMSchedulemeetinghdrs;
             }
         }
         internal IList<SMSchedulemeetinghost> SMSchedulemeetinghosts
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetinghosts(this);
+                return this._SMSchedulemeetinghosts;
             }
         }
         internal IList<SMTopicheadingLog> SMTopicheadingLogs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMTopicheadingLogs(this);
+                return this._SMTopicheadingLogs;
             }
         }
         internal IList<SMmeetinghostinfo> SMmeetinghostinfos
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMmeetinghostinfos(this);
+                return this._SMmeetinghostinfos;
             }
         }
         internal IList<SMSchedulemeetinghdr> SMSchedulemeetinghdrs1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs1(this);
+                return this._SMSchedulemeetinghdrs1;
             }
         }
         internal IList<SMSchedulemeetingdtl> SMSchedulemeetingdtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetingdtls(this);
+                return this._SMSchedulemeetingdtls;
             }
         }
         internal IList<SMSchedulemeetingdtl> SMSchedulemeetingdtls1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetingdtls1(this);
+                return this._SMSchedulemeetingdtls1;
             }
         }
         internal IList<SMSchedulemeetinghdr> SMSchedulemeetinghdrs2
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs2(this);
+                return this._SMSchedulemeetinghdrs2;
             }
         }
         internal IList<SMSchedulemeetinghdr> SMSchedulemeetinghdrs3
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs3(this);
+                return this._SMSchedulemeetinghdrs3;
             }
         }
         internal IList<ETLeavequotadtl> ETLeavequotadtls
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ETLeavequotadtls(this);
+                return this._ETLeavequotadtls;
             }
         }
         internal IList<ETLeaveledger> ETLeaveledgers
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ETLeaveledgers(this);
+                return this._ETLeaveledgers;
             }
         }
         internal IList<HRpayrollprocess> HRpayrollprocesses
         {
             get
             {
-                return this.OpenAccessEnhancedGet_HRpayrollprocesses(this);
+                return this._HRpayrollprocesses;
             }
         }
         internal IList<FIPettycash> FIPettycashes
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FIPettycashes(this);
+                return this._FIPettycashes;
             }
         }
         internal IList<FIPettycashreq> FIPettycashreqs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_FIPettycashreqs(this);
+                return this._FIPettycashreqs;
             }
         }
         internal IList<emptransfer> emptransfers
         {
             get
             {
-                return this.OpenAccessEnhancedGet_emptransfers(this);
+                return this._emptransfers;
             }
         }
         internal IList<ETLeavetran> ETLeavetrans1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ETLeavetrans1(this);
+                return this._ETLeavetrans1;
             }
         }
         internal IList<orgSubcordinate> orgSubcordinates
         {
             get
             {
-                return this.OpenAccessEnhancedGet_orgSubcordinates(this);
+                return this._orgSubcordinates;
             }
         }
         internal IList<IMItemTransfer> IMItemTransfers
         {
             get
             {
-                return this.OpenAccessEnhancedGet_IMItemTransfers(this);
+                return this._IMItemTransfers;
             }
         }
         /// <summary>

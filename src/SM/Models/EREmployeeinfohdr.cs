@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Collections;
 using ESS.ServiceCommon;
 

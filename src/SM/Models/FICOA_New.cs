@@ -1,5 +1,4 @@
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -195,7 +195,7 @@ namespace SM.Models
 
         public FICharthdr FICharthdr { get; set; }
 
-        public EmployeeInfoHeader EREmployeeinfohdr { get; set; }
+        public EREmployeeinfohdr EREmployeeinfohdr { get; set; }
 
         public SMStudentinfo SMStudentinfo { get; set; }
 
@@ -205,7 +205,7 @@ namespace SM.Models
 
         public OrgLegalentity OrgLegalentity { get; set; }
 
-        public EmployeeLookup ValueListLink { get; set; }
+        public lov lov { get; set; }
 
         #endregion
         #region IModalBase Members

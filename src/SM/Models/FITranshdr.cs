@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using TELVILIO.ServiceCommon;
+using ESS.ServiceCommon;
 using System.Linq;
 
 namespace SM.Models
@@ -12,7 +12,7 @@ namespace SM.Models
         /// Each property below reads and writes its own backing field with no checks. Null, empty
         /// and out-of-range values are all stored as given.
         /// </summary>
-        private long transactionId;
+        private long _Id;
         private string _transno;
         private DateTime? _transdate;
         private DateTime? _postdate;
@@ -77,7 +77,7 @@ namespace SM.Models
         private int? _uteditsessionid;
         private int _utrecordversion;
         private int? _glacctid;
-        private EmployeeLookup listOfValues;
+        private lov _lov;
         private OrgLegalentity _OrgLegalentity;
         private FITranshdr _FITranshdr1;
         private FILedgerregister _FILedgerregister;
@@ -90,8 +90,8 @@ namespace SM.Models
 
         public long Id
         {
-            get { return transactionId; }
-            set { transactionId = value; }
+            get { return _Id; }
+            set { _Id = value; }
         }
 
         public string transno
@@ -510,10 +510,10 @@ namespace SM.Models
             set { _glacctid = value; }
         }
 
-        public EmployeeLookup ListOfValues
+        public lov lov
         {
-            get { return listOfValues; }
-            set { listOfValues = value; }
+            get { return _lov; }
+            set { _lov = value; }
         }
 
         public OrgLegalentity OrgLegalentity
@@ -620,7 +620,7 @@ namespace SM.Models
         /// <summary>
         /// Copies this header's values and detail lines onto model, which must be a FITranshdr. Any
         /// other type throws InvalidCastException at the cast, and a null model throws at the first
-        /// assignment. The target's navigation references, ListOfValues and the FITranshdrs list
+        /// assignment. The target's navigation references, lov and the FITranshdrs list
         /// are never touched.
         /// </summary>
         public void Map(IStaticModalBase model, bool mapUtFields = false)

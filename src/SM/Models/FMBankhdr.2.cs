@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FetchOptimization;
 using Newtonsoft.Json;
 
 namespace SM.Models

@@ -16,6 +16,8 @@ namespace SM.Models
         {
 			InitializeProperties();
         }
+
+		partial void InitializeProperties();
 		
 		/// <summary>
 		/// All three collections start as empty lists, so callers can enumerate or add without a

@@ -1,5 +1,5 @@
 using System;
-using TELVILIO.ServiceCommon;
+using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
 

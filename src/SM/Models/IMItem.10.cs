@@ -12,14 +12,7 @@ using System;
 using System.ComponentModel;
 using System.Security;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.SPI.data;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.SPI.util;
-using Telerik.OpenAccess.SPI.query;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.RT.PersistenceByReachability;
-using Telerik.OpenAccess.ObjectScope;
 using ESS.ServiceCommon;
 
 namespace SM.Models

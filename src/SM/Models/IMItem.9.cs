@@ -4,12 +4,8 @@ namespace SM.Models
     using System.ComponentModel;
     using System.Reflection;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.RT;
     using Telerik.OpenAccess.RT.OID;
     using Telerik.OpenAccess.SPI.dataobjects;

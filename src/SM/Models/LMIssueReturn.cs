@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using ESS.ServiceCommon;
-using ESS.Utilities;
-using ESS.Repository;
 using Newtonsoft.Json;
 
 namespace SM.Models

@@ -10,7 +10,7 @@ namespace SM.Models
 	/// <summary>
 	/// Supplies the OpenAccess fluent mapping metadata for the model's entities.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 	
 

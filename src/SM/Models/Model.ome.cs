@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Util;
 using System.Collections;
 using System.ComponentModel;
 namespace SM.Models
@@ -44,7 +43,6 @@ namespace SM.Models
 		/// removing or reordering a field shifts the slot of every field after it. The getter and
 		/// setter of one field must use the same number, and no two fields may share one.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssesmentpolicyhdr> _SMAssesmentpolicyhdrs1;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_SMAssesmentpolicyhdrs1(lov owner, System.Collections.Generic.IList<SMAssesmentpolicyhdr> value)
 		{
@@ -66,7 +64,6 @@ namespace SM.Models
 		/// Slot 277. The numbered suffixes separate several collections of the same element type,
 		/// each on its own slot, so a list assigned to one of them never shows up in a sibling.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssesmentpolicyhdr> _SMAssesmentpolicyhdrs2;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssesmentpolicyhdr> OpenAccessEnhancedGet_SMAssesmentpolicyhdrs2(lov owner)
 		{
@@ -94,7 +91,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 278 holds the assessment policy term collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssesmentpolicyterm> _SMAssesmentpolicyterms;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssesmentpolicyterm> OpenAccessEnhancedGet_SMAssesmentpolicyterms(lov owner)
 		{
@@ -115,7 +111,6 @@ namespace SM.Models
 		/// Slot 279. This field and the next one, at slot 280, share the element type
 		/// SMAssigmentsubmit but are separate slots.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssigmentsubmit> _SMAssigmentsubmits;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssigmentsubmit> OpenAccessEnhancedGet_SMAssigmentsubmits(lov owner)
 		{
@@ -135,7 +130,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 280 is the second SMAssigmentsubmit collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssigmentsubmit> _SMAssigmentsubmits1;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssigmentsubmit> OpenAccessEnhancedGet_SMAssigmentsubmits1(lov owner)
 		{
@@ -155,7 +149,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 281 holds the assignment mark collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignmentMark> _SMAssignmentMarks;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignmentMark> OpenAccessEnhancedGet_SMAssignmentMarks(lov owner)
 		{
@@ -176,7 +169,6 @@ namespace SM.Models
 		/// Slots 282 to 286 are five separate SMAssignmentTemplate collections, one slot for each
 		/// suffix, in this order: none, 1, 2, 3, 4.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignmentTemplate> _SMAssignmentTemplates;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignmentTemplate> OpenAccessEnhancedGet_SMAssignmentTemplates(lov owner)
 		{
@@ -196,7 +188,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 283 is the SMAssignmentTemplates1 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignmentTemplate> _SMAssignmentTemplates1;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignmentTemplate> OpenAccessEnhancedGet_SMAssignmentTemplates1(lov owner)
 		{
@@ -215,7 +206,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 284 is the SMAssignmentTemplates2 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignmentTemplate> _SMAssignmentTemplates2;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignmentTemplate> OpenAccessEnhancedGet_SMAssignmentTemplates2(lov owner)
 		{
@@ -234,7 +224,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 285 is the SMAssignmentTemplates3 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignmentTemplate> _SMAssignmentTemplates3;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignmentTemplate> OpenAccessEnhancedGet_SMAssignmentTemplates3(lov owner)
 		{
@@ -253,7 +242,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 286 is the SMAssignmentTemplates4 collection and the last template slot.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignmentTemplate> _SMAssignmentTemplates4;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignmentTemplate> OpenAccessEnhancedGet_SMAssignmentTemplates4(lov owner)
 		{
@@ -273,7 +261,6 @@ namespace SM.Models
 		/// Slots 287 to 293 are seven separate SMAssignment collections, one slot for each suffix,
 		/// in this order: none, 1, 2, 3, 4, 5, 6. For example, SMAssignments3 is 287 + 3 = 290.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments(lov owner)
 		{
@@ -293,7 +280,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 288 is the SMAssignments1 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments1;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments1(lov owner)
 		{
@@ -312,7 +298,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 289 is the SMAssignments2 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments2;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments2(lov owner)
 		{
@@ -331,7 +316,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 290 is the SMAssignments3 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments3;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments3(lov owner)
 		{
@@ -350,7 +334,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 291 is the SMAssignments4 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments4;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments4(lov owner)
 		{
@@ -369,7 +352,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 292 is the SMAssignments5 collection.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments5;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments5(lov owner)
 		{
@@ -388,7 +370,6 @@ namespace SM.Models
 		/// <summary>
 		/// Slot 293 is the SMAssignments6 collection and the last assignment slot.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAssignment> _SMAssignments6;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAssignment> OpenAccessEnhancedGet_SMAssignments6(lov owner)
 		{
@@ -408,7 +389,6 @@ namespace SM.Models
 		/// Slot 294 is the attachment policy collection and the highest slot in this class. A field
 		/// added after it would take 295.
 		/// </summary>
-		private System.Collections.Generic.IList<SMAttachmentPolicy> _SMAttachmentPolicies;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Collections.Generic.IList<SMAttachmentPolicy> OpenAccessEnhancedGet_SMAttachmentPolicies(lov owner)
 		{

@@ -1,6 +1,6 @@
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : global::Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+    public partial class ModelFluentMetadataSource : global::Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
         private void PrepareETLeavetranPropertyConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<ETLeavetran> configuration)
         {

@@ -10,7 +10,7 @@ namespace SM.Models
     /// Partial fluent mapping source; each Prepare method fixes how one entity's properties bind to
     /// backing fields and columns, so a rename on either side must be mirrored here.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps every persisted SMFeegrphdr property to its column; the names given to HasFieldName

@@ -10,7 +10,7 @@ namespace SM.Models
     /// <summary>
     /// Metadata source class with the metadata accumulated from all loaded Fluent Mapping classes.
     /// </summary>
-    public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+    public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
         /// <summary>
         /// Each property is bound to a private backing field named "_" plus the property name, so

@@ -8,7 +8,7 @@ namespace SM.Models
 /// Supplies the Telerik Data Access fluent mappings. This method configures every persisted column
 /// of SMCertificatetype.
 /// </summary>
-public class ModelFluentMetadataSource : FluentMetadataSource
+public partial class ModelFluentMetadataSource : FluentMetadataSource
 {
 	/// <summary>
 	/// Backing fields are named as strings. Renaming a field such as _code without changing its

@@ -8,7 +8,7 @@ namespace SM.Models
     /// Supplies the fluent mapping for the model; this method holds only the property-to-column
     /// mapping for SMCourseSection, one HasProperty call per persisted column.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 
 		// Class SMCourseSection --------------------------- 

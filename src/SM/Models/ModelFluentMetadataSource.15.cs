@@ -9,7 +9,7 @@ namespace SM.Models
 	/// Fluent metadata source for the data layer; each Prepare method configures one entity's
 	/// mapping.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 	    /// <summary>
 	    /// Maps every OrgBusinessunit column to its field, SQL type, length and nullability; the

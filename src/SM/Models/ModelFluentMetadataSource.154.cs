@@ -8,7 +8,7 @@ namespace SM.Models
     /// <summary>
     /// This part of the fluent metadata source holds only the LMBookcategory mapping.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         #region LMBookcategory Configuration
 

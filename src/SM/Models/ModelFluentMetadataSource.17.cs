@@ -8,7 +8,7 @@ namespace SM.Models
     /// <summary>
     /// Fluent mapping source that supplies the ORM's model metadata for the SM data layer.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {	
 		/// <summary>
 		/// Maps each Country property to the column with the same name. Each HasFieldName must

@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName must match the backing field of the entity's property exactly, and

@@ -10,7 +10,7 @@ namespace SM.Models
     /// Fluent mapping source for the data model; the ORM reads these configurations in place of
     /// attributes on the classes.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps every persisted column of SMPTMrequest. A property left out of this method is not

@@ -12,7 +12,7 @@ namespace SM.Models
     /// class's properties to columns, backing fields and SQL types, so names here must match the
     /// entity's fields and the table exactly.
     /// </summary>
-    public class ModelFluentMetadataSource:FluentMetadataSource
+    public partial class ModelFluentMetadataSource:FluentMetadataSource
     {
         /// <summary>
         /// Maps every SMStudentdiscount property; a property left out here is not read or written

@@ -12,7 +12,7 @@ namespace SM.Models
     /// Fluent mapping source for the model; this part holds the column setup for the voucher fine
     /// table.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps every persisted property of a fine line on a fee voucher to its column, giving the

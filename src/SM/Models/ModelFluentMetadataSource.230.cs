@@ -9,7 +9,7 @@ namespace SM.Models
     /// Fluent mapping source for the model; this part holds the column mapping for
     /// SMFeecollectiondiscount.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Every HasFieldName value must match a backing field on SMFeecollectiondiscount, and

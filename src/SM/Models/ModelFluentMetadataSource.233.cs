@@ -9,7 +9,7 @@ namespace SM.Models
     /// Fluent metadata source for the ORM model; this part holds the column mapping for the
     /// applicant interview table.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         
         /// <summary>

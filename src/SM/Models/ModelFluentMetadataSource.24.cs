@@ -7,7 +7,7 @@ namespace SM.Models
 	/// Supplies the ORM with mappings written in code. Column names, SQL types, lengths and
 	/// nullability here must match the real table.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		           
         /// <summary>

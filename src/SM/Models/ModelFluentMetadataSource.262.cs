@@ -14,7 +14,7 @@ namespace SM.Models{
     /// must match the entity's backing field name exactly, or the property cannot be bound to its
     /// column.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {     
 
     private void PrepareQuestionlangPropertyConfigurations(MappingConfiguration<Questionlang> configuration)

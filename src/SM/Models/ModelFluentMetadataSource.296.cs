@@ -11,7 +11,7 @@ namespace SM.Models
     /// nullability here describe the existing table, so they must be changed together with the
     /// schema or reads and writes will fail or truncate.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		
 		/// <summary>

@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
-	public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+	public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
 	{
 		private void PrepareSMAnnouncementPropertyConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SMAnnouncement> configuration)
 		{

@@ -4,7 +4,7 @@ using SM.BO;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		/// <summary>
 		/// Maps each TMVehicle property to its backing field and column. The field names must match

@@ -9,7 +9,7 @@ namespace SM.Models
     /// column's name, SQL type, nullability and length, or the mapped values will not line up with
     /// the table.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps each persisted FMTranstype member to its column through a backing field. Each

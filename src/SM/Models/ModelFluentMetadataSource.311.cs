@@ -7,7 +7,7 @@ namespace SM.Models
     /// <summary>
     /// This fluent metadata source supplies the mapping for SMSPolicydtl columns to the ORM.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName binds a property to its backing field by its string name. Renaming a

@@ -32,7 +32,7 @@ namespace SM.Models
                 .HasConstraint((x, y) => x.referencetypeid == y.Id);
         }
 
-        MappingConfiguration<Contracts.SM.SMNotificatiohdr> GetSMNotificatiohdrMappingConfiguration() 
+        MappingConfiguration<SM.Models.SMNotificatiohdr> GetSMNotificatiohdrMappingConfiguration() 
 		{
 			var classConfiguration = GetSMNotificatiohdrClassConfiguration();
 				            // Properties are mapped before associations, which refer to the same
@@ -43,9 +43,9 @@ namespace SM.Models
 			return classConfiguration;
 		}
 
-		MappingConfiguration<Contracts.SM.SMNotificatiohdr> GetSMNotificatiohdrClassConfiguration() 
+		MappingConfiguration<SM.Models.SMNotificatiohdr> GetSMNotificatiohdrClassConfiguration() 
 		{
-			var fluentMapping = new MappingConfiguration<Contracts.SM.SMNotificatiohdr>();
+			var fluentMapping = new MappingConfiguration<SM.Models.SMNotificatiohdr>();
 			// With the Changed strategy, updates are checked only against the fields that were
 			// modified, so edits to other columns do not conflict.
 			fluentMapping.MapType(x => new {})

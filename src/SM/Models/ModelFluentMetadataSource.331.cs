@@ -11,7 +11,7 @@ namespace SM.Models
     /// column, SQL type and nullability, and these must agree with the live table, or reads and
     /// writes fail at runtime.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource 
+    public partial class ModelFluentMetadataSource : FluentMetadataSource 
     {
         /// <summary>
         /// Column names here match the table's lowercase names exactly. Renaming a property still

@@ -8,7 +8,7 @@ namespace SM.Models
     /// <summary>
     /// Fluent metadata source that defines how entity properties map to table columns for the ORM.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		#region TMVehroutehdr
 

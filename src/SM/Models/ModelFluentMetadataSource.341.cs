@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 namespace SM.Models
 {
 
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Every column is mapped through its backing field (HasFieldName), so the entity's private

@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+    public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName must match the backing field on SMPerson and each ToColumn the table

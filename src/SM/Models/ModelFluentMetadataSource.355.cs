@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         #region FICharthdr Class Configuration
         /// <summary>

@@ -12,7 +12,7 @@ namespace SM.Models
     /// Supplies the OpenAccess fluent mappings for the model; the settings on each property must
     /// match the existing table columns.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		/// <summary>
 		/// Each property is bound to a backing field named with a leading underscore, and is read

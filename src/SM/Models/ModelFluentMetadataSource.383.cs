@@ -4,7 +4,7 @@ namespace SM.Models {
     using Telerik.OpenAccess.Metadata.Fluent;   
    
     
-    public class ModelFluentMetadataSource : FluentMetadataSource {
+    public partial class ModelFluentMetadataSource : FluentMetadataSource {
 
         /// <summary>
         /// Maps each FICurrency property to its backing field and column. Every HasFieldName value

@@ -5,7 +5,7 @@ using Telerik.OpenAccess;
 using SM.Models;
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName must match a backing field on Questioncategorydtl; renaming a field

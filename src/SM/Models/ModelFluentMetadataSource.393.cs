@@ -2,7 +2,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps each SMSubjectextend property to its backing field and table column with its type,

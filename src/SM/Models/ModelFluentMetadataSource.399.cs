@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models {
-public class ModelFluentMetadataSource : FluentMetadataSource
+public partial class ModelFluentMetadataSource : FluentMetadataSource
 {
         /// <summary>
         /// Each property is bound to a backing field (the name prefixed with an underscore) and a

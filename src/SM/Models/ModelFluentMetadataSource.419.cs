@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// This method is private and configures only the properties of SMAttachmentPolicy. It has

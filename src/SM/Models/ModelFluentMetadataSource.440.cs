@@ -19,7 +19,7 @@ using System.Runtime.CompilerServices;
 using System.Data.SqlTypes;
 namespace SM.Models
 {
-   public class ModelFluentMetadataSource:FluentMetadataSource 
+   public partial class ModelFluentMetadataSource:FluentMetadataSource 
    {
    
     /// <summary>

@@ -3,7 +3,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each property of FOComplainttypedtl is tied to a column and to a backing field by name

@@ -6,7 +6,7 @@ namespace SM.Models
     /// Fluent mapping for the model. Every property here uses Field access, so the ORM reads and
     /// writes the named backing field directly rather than going through the property accessor.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps each column of the student-document table. Each HasFieldName string must exactly

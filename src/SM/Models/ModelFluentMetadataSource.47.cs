@@ -9,7 +9,7 @@ namespace SM.Models
     /// Fluent mapping source for the stored-image model; column names, SQL types and lengths here
     /// must match the database table.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps every persisted GNImage property to its column. HasFieldName must name the backing

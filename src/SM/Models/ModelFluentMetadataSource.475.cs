@@ -4,7 +4,7 @@ namespace SM.Models
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		/// <summary>
 		/// Each property maps through the backing field named in HasFieldName, always the property

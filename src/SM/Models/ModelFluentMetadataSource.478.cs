@@ -9,7 +9,7 @@ namespace SM.Models{
 /// Supplies Telerik OpenAccess fluent mapping metadata; each Prepare method binds one entity's
 /// properties to columns of its table.
 /// </summary>
-public class ModelFluentMetadataSource : FluentMetadataSource
+public partial class ModelFluentMetadataSource : FluentMetadataSource
 {
    /// <summary>
    /// Every property uses BackingFieldOnly, so OpenAccess reads and writes the named private field

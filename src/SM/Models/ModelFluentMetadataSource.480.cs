@@ -10,7 +10,7 @@ namespace SM.Models
 	/// Fluent mapping source for the model; each Prepare method configures one persistent type's
 	/// columns.
 	/// </summary>
-	public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource 
+	public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource 
 	{
             /// <summary>
             /// Every property here uses DataAccessKind.ReadOnly, so SMResultRegister rows can be

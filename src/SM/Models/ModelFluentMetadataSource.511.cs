@@ -8,7 +8,7 @@ namespace SM.Models
 	/// <summary>
 	/// This class provides FluentMetadataSource implementation.
 	/// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		/// <summary>
 		/// Maps each persistent field of FICOAPostkey to its column. Each HasFieldName string must

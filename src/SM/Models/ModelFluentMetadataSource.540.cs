@@ -6,7 +6,7 @@ namespace SM.Models
     /// <summary>
     /// OpenAccess fluent metadata source for the 'Model' context.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each call ties a property to its private backing field by name and to a column. The

@@ -9,7 +9,7 @@ namespace SM.Models
     /// Fluent mapping source for the model. Each Prepare...Configurations method binds one entity's
     /// properties to its table columns.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each IMSize property maps to the column of the same name through the backing field given

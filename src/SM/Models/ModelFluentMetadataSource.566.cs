@@ -9,7 +9,7 @@ namespace SM.Models
 	/// Fluent mapping source for the model. This part configures the columns of
 	/// IMItemdimensioncombination.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		/// <summary>
 		/// Every HasFieldName string must match a backing field in IMItemdimensioncombination.

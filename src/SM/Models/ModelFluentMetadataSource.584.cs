@@ -9,7 +9,7 @@ namespace SM.Models
 	/// <summary>
 	/// Fluent mapping source that tells Telerik Data Access how the model classes map to tables.
 	/// </summary>
-	public class ModelFluentMetadataSource: FluentMetadataSource
+	public partial class ModelFluentMetadataSource: FluentMetadataSource
 	{
 		/// <summary>
 		/// Maps every ERSkillratinghdr property to its column in one place. A column added to the

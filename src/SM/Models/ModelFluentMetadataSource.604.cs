@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource: FluentMetadataSource 
+    public partial class ModelFluentMetadataSource: FluentMetadataSource 
     {
         /// <summary>
         /// Maps each SMDocumenttypesharedtl property to its column through a named backing field,

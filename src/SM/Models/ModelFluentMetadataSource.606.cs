@@ -11,7 +11,7 @@ namespace SM.Models
     /// Prepare…PropertyConfigurations method; the partial shown here holds only the attendance log
     /// mapping.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource    {
+    public partial class ModelFluentMetadataSource : FluentMetadataSource    {
         /// <summary>
         /// Every property maps to a backing field named with a leading underscore (HasFieldName),
         /// so renaming a field in the entity class without updating the matching string breaks the

@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Conventions;
 
 namespace SM.Models
 {
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{		
 		/// <summary>
 		/// Each HasFieldName value must match a backing field on ARRoyaltyagreementhdr, since

@@ -8,7 +8,7 @@ namespace SM.Models {
     /// This class supplies fluent OpenAccess mapping metadata. Column names, types and lengths here
     /// must agree with the live table schema.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource {
+    public partial class ModelFluentMetadataSource : FluentMetadataSource {
         /// <summary>
         /// Each HasFieldName value must name an existing backing field on EREmproaster. Renaming a
         /// field without updating the string here breaks the mapping, because the compiler cannot

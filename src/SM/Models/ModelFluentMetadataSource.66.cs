@@ -6,7 +6,7 @@ namespace SM.Models
 	/// Fluent mapping source for the ORM; the column types, lengths and nullability set here must
 	/// match the live table, or reads and writes fail or truncate at runtime.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		/// <summary>
 		/// Maps every persisted SMCourse member to its column through its backing field ("_" plus

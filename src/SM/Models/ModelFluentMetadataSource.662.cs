@@ -6,7 +6,7 @@ namespace SM.Models
     /// <summary>
     /// A default Fluent Metadata Source. Use the Fluent API to override the default configurations of this Metadata Source. Check http://www.telerik.com/help/openaccess-classic/editfluent-api-walkthrough-creating-and-using-a-metadata-source.html on how to create your own Metadata Source.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
         /// <summary>
         /// Maps every SMDevicetype property to a column of the same name, read and written through

@@ -11,7 +11,7 @@ namespace SM.Models
 	/// entity property to its backing field and to one table column, with that column's type,
 	/// length and nullability.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		/// <summary>
 		/// Maps every persisted property of IMItemreqdtl. A property left out here is not read from

@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
 
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Binds each PSProjectgrp property to a private backing field by name and to a column.

@@ -11,7 +11,7 @@ namespace SM.Models
     /// Fluent OpenAccess mapping source; the Prepare methods describe how each persistent class
     /// maps onto its table, so column names and types here must match the database schema.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps Questionnairetemplateshrddtl column by column. Every property is read and written

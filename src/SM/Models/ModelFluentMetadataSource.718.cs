@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		/// <summary>
 		/// Maps each Questionnairetemplatehdr property to its column. Every property is bound

@@ -8,7 +8,7 @@ namespace SM.Models
 	/// <summary>
 	/// This class holds the fluent metadata mapping for the types in your model.
 	/// </summary>
-	public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+	public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
 	{
 		
 		#region SMSubject Configurations

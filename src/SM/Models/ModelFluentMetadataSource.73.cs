@@ -6,7 +6,7 @@ namespace SM.Models
     /// property to its backing field and column. The column name, type, length and nullability set
     /// here must match the real table, because the ORM reads and writes through these settings.
     /// </summary>
-    public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+    public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
     {
         #region Property Configurations
         /// <summary>

@@ -4,7 +4,7 @@ namespace SM.Models {
     /// to its backing field and table column, so a renamed field or column must be changed here
     /// too.
     /// </summary>
-    public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource {
+    public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource {
         /// <summary>
         /// Maps every persisted property of SMSchedulemeetinghdr. Column names, SQL types and
         /// lengths must match the table exactly, or loads and saves will fail or truncate.

@@ -11,7 +11,7 @@ namespace SM.Models
     /// Partial class of the fluent mapping source; this part maps SMUnblockactivity properties to
     /// columns of the same names, each through a backing field named with a leading underscore.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 	    /// <summary>
 	    /// Every property is read and written directly, so the mapping must list each persisted

@@ -16,7 +16,7 @@ namespace SM.Models {
 	/// without changing the matching string here breaks the mapping, even though the lambda still
 	/// compiles.
 	/// </summary>
-	public class ModelFluentMetadataSource: FluentMetadataSource  {
+	public partial class ModelFluentMetadataSource: FluentMetadataSource  {
 	
 		/* HRpayrollprocessdtl - HRpayrollprocessdtl - 
 		*/

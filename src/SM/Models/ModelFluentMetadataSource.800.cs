@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each property is bound by name to a table column and to a backing field. Renaming the

@@ -8,7 +8,7 @@ namespace SM.Models
 	/// Fluent mapping source from which the ORM builds its metadata for the model's persistent
 	/// types.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
     /// <summary>
     /// Maps each property of SMDonordiscounthdr to its column, backing field, type and nullability.

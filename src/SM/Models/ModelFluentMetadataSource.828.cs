@@ -9,7 +9,7 @@ namespace SM.Models
 	/// Fluent metadata source for Telerik Data Access. This region holds the column setup for
 	/// OrgDonor.
 	/// </summary>
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		#region Class mappings
 	

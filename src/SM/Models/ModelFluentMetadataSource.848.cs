@@ -5,7 +5,7 @@ namespace SM.Models
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName names the private backing field that the ORM reads and writes

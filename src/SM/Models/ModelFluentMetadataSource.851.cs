@@ -11,7 +11,7 @@ namespace SM.Models
     /// <summary>
     /// Supplies the fluent mapping metadata that Telerik Data Access uses to map the model classes.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Maps every PMSalesdtl property to its backing field and column, with HasFieldName naming

@@ -7,9 +7,9 @@ namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
-        #region global::SM.PMCreditNoteCashouthdr
+        #region global::SM.Models.PMCreditNoteCashouthdr
         
-        private void PreparePMCreditNoteCashouthdrAssociationConfigurations(MappingConfiguration<global::SM.PMCreditNoteCashouthdr> configuration)
+        private void PreparePMCreditNoteCashouthdrAssociationConfigurations(MappingConfiguration<global::SM.Models.PMCreditNoteCashouthdr> configuration)
         {
             // IsRequired makes the credit note and the legal entity mandatory on every header,
             // while the status and adjustment type links that follow have no IsRequired call.
@@ -25,21 +25,21 @@ namespace SM.Models
             configuration.HasAssociation(x => x.PMCreditNoteCashoutdtls).HasFieldName("_PMCreditNoteCashoutdtls").WithOpposite(x => x.PMCreditNoteCashouthdr).ToColumn("CashoutId").HasConstraint((y,x) => x.CashoutId == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
         }
         #endregion
-        #region global::SM.PMCreditNoteCashoutdtl
+        #region global::SM.Models.PMCreditNoteCashoutdtl
         
-        private MappingConfiguration<global::SM.PMCreditNoteCashoutdtl> GetPMCreditNoteCashoutdtlMappingConfiguration()
+        private MappingConfiguration<global::SM.Models.PMCreditNoteCashoutdtl> GetPMCreditNoteCashoutdtlMappingConfiguration()
         {
             // The class configuration must exist before the property and association steps add to
             // it.
-            MappingConfiguration<global::SM.PMCreditNoteCashoutdtl> configuration = this.GetPMCreditNoteCashoutdtlClassConfiguration();
+            MappingConfiguration<global::SM.Models.PMCreditNoteCashoutdtl> configuration = this.GetPMCreditNoteCashoutdtlClassConfiguration();
             this.PreparePMCreditNoteCashoutdtlPropertyConfigurations(configuration);
             this.PreparePMCreditNoteCashoutdtlAssociationConfigurations(configuration);
             return configuration;
         }
         
-        private MappingConfiguration<global::SM.PMCreditNoteCashoutdtl> GetPMCreditNoteCashoutdtlClassConfiguration()
+        private MappingConfiguration<global::SM.Models.PMCreditNoteCashoutdtl> GetPMCreditNoteCashoutdtlClassConfiguration()
         {
-            MappingConfiguration<global::SM.PMCreditNoteCashoutdtl> configuration = new MappingConfiguration<global::SM.PMCreditNoteCashoutdtl>();
+            MappingConfiguration<global::SM.Models.PMCreditNoteCashoutdtl> configuration = new MappingConfiguration<global::SM.Models.PMCreditNoteCashoutdtl>();
             // Changed concurrency compares only the modified fields at update time, so no version
             // column is needed.
             configuration.MapType(x => new { }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("PMCreditNoteCashoutdtl");

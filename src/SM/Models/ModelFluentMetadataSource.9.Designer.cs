@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         #region Region OrgRegion Fluent Metadata
     

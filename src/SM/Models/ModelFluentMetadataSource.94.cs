@@ -8,7 +8,7 @@ namespace SM.Models
     /// Fluent mapping source for the model; this part holds the column-by-column mapping of
     /// OrgDesignation.
     /// </summary>
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>
         /// Each HasFieldName must name an existing backing field on OrgDesignation, and each

@@ -3,10 +3,7 @@ using System.Web;
 using System.Security.Cryptography;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query;
 using System.Linq.Expressions;
 
 namespace SM.Models
@@ -78,6 +75,8 @@ public partial class ModelFluentMetadataSource : FluentMetadataSource
 
 #region Classes
 
+// Repeat of the class in SMSSubject.cs, which is built instead.
+#if false
 public partial class SMSSubject {
 
   private  int _id;
@@ -172,6 +171,7 @@ public partial class SMSSubject {
   public   bool utblock { get { return this._utblock; } set { this._utblock = value; } }
 
 }
+#endif
 
 
 #endregion

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using ESS.ServiceCommon;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 
 namespace SM.Models
 {

@@ -5,7 +5,7 @@ namespace SM.Models
     using ESS.ServiceCommon;
     using Telerik.OpenAccess.SPI.dataobjects;
 
-    public partial class OrgLegalentity : IModalBase<SM.SM_Context>,IStaticModalBase<SM.SM_Context>, IClientEntity
+    public partial class OrgLegalentity : IModalBase, IStaticModalBase, IClientEntity
     {
 		/// <summary>
 		/// Reads the video integration list for an owner. When a state manager is attached and the

@@ -9,12 +9,6 @@ namespace SM.Models
         #endregion
 
 
-        public override String ToString()
-        {
-            // The label shows the value of web as the Id, not a member named Id.
-            return String.Format("法务实体[Id:{0}]", web);
-        }
-
         #region IStaticModalBase Members
 
         public string Type

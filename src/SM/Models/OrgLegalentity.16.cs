@@ -1,12 +1,6 @@
-using OpenAccessContext;
-using OpenAccessContext.Metadata;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query.Sql;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Extensions;
 namespace SM.Models
 {
     public partial class OrgLegalentity : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using ESS.ServiceCommon;
 using SM.Models;

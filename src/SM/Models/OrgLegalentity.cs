@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
     
@@ -187,23 +185,6 @@ using Newtonsoft.Json;
         /// </summary>
         public void SetEntityNumber()
         {
-        }
-        
-        /// <summary>
-        /// Delete is excluded from JSON output and, unlike the mapped properties, reads and writes
-        /// its backing field directly rather than going through the persistence accessors.
-        /// </summary>
-        [JsonIgnore]
-        public bool Delete
-        { 
-            get 
-            {
-                return this._Delete;
-            }
-            set
-            {
-                this._Delete = value;
-            }
         }
         
         #endregion

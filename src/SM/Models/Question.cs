@@ -4,10 +4,7 @@ using System.Linq;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
-using ESS.ServiceCommon.Log;
-using ESS.ServiceCommon.Storage;
 using Newtonsoft.Json.Converters;
-using ESS.ServiceCommon.Utils;
 
 namespace SM.Models
 

@@ -4,16 +4,686 @@ using System.Reflection;
 using System.ComponentModel.Design;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Exceptions;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 namespace SM.Models
 {
     public partial class Questionnairehdr : IModalBase, IStaticModalBase, IClientEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 0 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (EREmployeeinfohdr)sm.GetObjectField(owner, fc, owner._EREmployeeinfohdr);
+            }
+            return owner._EREmployeeinfohdr;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_EREmployeeinfohdr(Questionnairehdr owner, EREmployeeinfohdr value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr, value);
+                return;
+            }
+            owner._EREmployeeinfohdr = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr1(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 1 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (EREmployeeinfohdr)sm.GetObjectField(owner, fc, owner._EREmployeeinfohdr1);
+            }
+            return owner._EREmployeeinfohdr1;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_EREmployeeinfohdr1(Questionnairehdr owner, EREmployeeinfohdr value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr1, value);
+                return;
+            }
+            owner._EREmployeeinfohdr1 = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGet_Id(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 2 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<int>(owner, fc, owner._Id);
+                }
+            }
+            return owner._Id;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Id(Questionnairehdr owner, int value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<int>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
+                    return;
+                }
+            }
+            owner._Id = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static OrgLanguage OpenAccessEnhancedGet_OrgLanguage(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 3 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (OrgLanguage)sm.GetObjectField(owner, fc, owner._OrgLanguage);
+            }
+            return owner._OrgLanguage;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_OrgLanguage(Questionnairehdr owner, OrgLanguage value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLanguage, value);
+                return;
+            }
+            owner._OrgLanguage = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 4 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (OrgLegalentity)sm.GetObjectField(owner, fc, owner._OrgLegalentity);
+            }
+            return owner._OrgLegalentity;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_OrgLegalentity(Questionnairehdr owner, OrgLegalentity value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
+                return;
+            }
+            owner._OrgLegalentity = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<Questionnairedtl> OpenAccessEnhancedGet_Questionnairedtls(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 5 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<Questionnairedtl>)sm.GetObjectField(owner, fc, owner._Questionnairedtls);
+            }
+            return owner._Questionnairedtls;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairedtls(Questionnairehdr owner, System.Collections.Generic.IList<Questionnairedtl> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairedtls, value);
+                return;
+            }
+            owner._Questionnairedtls = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<Questionnairepriority> OpenAccessEnhancedGet_Questionnairepriorities(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 6 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<Questionnairepriority>)sm.GetObjectField(owner, fc, owner._Questionnairepriorities);
+            }
+            return owner._Questionnairepriorities;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairepriorities(Questionnairehdr owner, System.Collections.Generic.IList<Questionnairepriority> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairepriorities, value);
+                return;
+            }
+            owner._Questionnairepriorities = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<Questionnairerslt> OpenAccessEnhancedGet_Questionnairerslts(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 7 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<Questionnairerslt>)sm.GetObjectField(owner, fc, owner._Questionnairerslts);
+            }
+            return owner._Questionnairerslts;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairerslts(Questionnairehdr owner, System.Collections.Generic.IList<Questionnairerslt> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairerslts, value);
+                return;
+            }
+            owner._Questionnairerslts = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<Questionnaireshrddtl> OpenAccessEnhancedGet_Questionnaireshrddtls(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 8 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<Questionnaireshrddtl>)sm.GetObjectField(owner, fc, owner._Questionnaireshrddtls);
+            }
+            return owner._Questionnaireshrddtls;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnaireshrddtls(Questionnairehdr owner, System.Collections.Generic.IList<Questionnaireshrddtl> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnaireshrddtls, value);
+                return;
+            }
+            owner._Questionnaireshrddtls = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Questionnairetype OpenAccessEnhancedGet_Questionnairetype(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 9 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (Questionnairetype)sm.GetObjectField(owner, fc, owner._Questionnairetype);
+            }
+            return owner._Questionnairetype;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairetype(Questionnairehdr owner, Questionnairetype value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetype, value);
+                return;
+            }
+            owner._Questionnairetype = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<Questranshdr> OpenAccessEnhancedGet_Questranshdrs(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 10 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<Questranshdr>)sm.GetObjectField(owner, fc, owner._Questranshdrs);
+            }
+            return owner._Questranshdrs;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questranshdrs(Questionnairehdr owner, System.Collections.Generic.IList<Questranshdr> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._Questranshdrs, value);
+                return;
+            }
+            owner._Questranshdrs = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMAcademicYear OpenAccessEnhancedGet_SMAcademicYear(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 11 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (SMAcademicYear)sm.GetObjectField(owner, fc, owner._SMAcademicYear);
+            }
+            return owner._SMAcademicYear;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMAcademicYear(Questionnairehdr owner, SMAcademicYear value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._SMAcademicYear, value);
+                return;
+            }
+            owner._SMAcademicYear = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMApplicationschddtl> OpenAccessEnhancedGet_SMApplicationschddtls(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 12 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMApplicationschddtl>)sm.GetObjectField(owner, fc, owner._SMApplicationschddtls);
+            }
+            return owner._SMApplicationschddtls;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMApplicationschddtls(Questionnairehdr owner, System.Collections.Generic.IList<SMApplicationschddtl> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._SMApplicationschddtls, value);
+                return;
+            }
+            owner._SMApplicationschddtls = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMAssesmentpolicyhdr> OpenAccessEnhancedGet_SMAssesmentpolicyhdrs(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 13 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMAssesmentpolicyhdr>)sm.GetObjectField(owner, fc, owner._SMAssesmentpolicyhdrs);
+            }
+            return owner._SMAssesmentpolicyhdrs;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMAssesmentpolicyhdrs(Questionnairehdr owner, System.Collections.Generic.IList<SMAssesmentpolicyhdr> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._SMAssesmentpolicyhdrs, value);
+                return;
+            }
+            owner._SMAssesmentpolicyhdrs = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMCourse OpenAccessEnhancedGet_SMCourse(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 14 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (SMCourse)sm.GetObjectField(owner, fc, owner._SMCourse);
+            }
+            return owner._SMCourse;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMCourse(Questionnairehdr owner, SMCourse value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourse, value);
+                return;
+            }
+            owner._SMCourse = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMCoursedtl> OpenAccessEnhancedGet_SMCoursedtls(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 15 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMCoursedtl>)sm.GetObjectField(owner, fc, owner._SMCoursedtls);
+            }
+            return owner._SMCoursedtls;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMCoursedtls(Questionnairehdr owner, System.Collections.Generic.IList<SMCoursedtl> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._SMCoursedtls, value);
+                return;
+            }
+            owner._SMCoursedtls = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMCourseoutlinedtl OpenAccessEnhancedGet_SMCourseoutlinedtl(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 16 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (SMCourseoutlinedtl)sm.GetObjectField(owner, fc, owner._SMCourseoutlinedtl);
+            }
+            return owner._SMCourseoutlinedtl;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMCourseoutlinedtl(Questionnairehdr owner, SMCourseoutlinedtl value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourseoutlinedtl, value);
+                return;
+            }
+            owner._SMCourseoutlinedtl = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMCourse> OpenAccessEnhancedGet_SMCourses(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 17 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMCourse>)sm.GetObjectField(owner, fc, owner._SMCourses);
+            }
+            return owner._SMCourses;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMCourses(Questionnairehdr owner, System.Collections.Generic.IList<SMCourse> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourses, value);
+                return;
+            }
+            owner._SMCourses = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMDocumentheadingdtl OpenAccessEnhancedGet_SMDocumentheadingdtl(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 18 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (SMDocumentheadingdtl)sm.GetObjectField(owner, fc, owner._SMDocumentheadingdtl);
+            }
+            return owner._SMDocumentheadingdtl;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMDocumentheadingdtl(Questionnairehdr owner, SMDocumentheadingdtl value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._SMDocumentheadingdtl, value);
+                return;
+            }
+            owner._SMDocumentheadingdtl = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMExamSchedulehdr OpenAccessEnhancedGet_SMExamSchedulehdr(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 19 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (SMExamSchedulehdr)sm.GetObjectField(owner, fc, owner._SMExamSchedulehdr);
+            }
+            return owner._SMExamSchedulehdr;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMExamSchedulehdr(Questionnairehdr owner, SMExamSchedulehdr value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._SMExamSchedulehdr, value);
+                return;
+            }
+            owner._SMExamSchedulehdr = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMQuestranshdr> OpenAccessEnhancedGet_SMQuestranshdrs(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 20 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMQuestranshdr>)sm.GetObjectField(owner, fc, owner._SMQuestranshdrs);
+            }
+            return owner._SMQuestranshdrs;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMQuestranshdrs(Questionnairehdr owner, System.Collections.Generic.IList<SMQuestranshdr> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._SMQuestranshdrs, value);
+                return;
+            }
+            owner._SMQuestranshdrs = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMSubject OpenAccessEnhancedGet_SMSubject(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 21 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (SMSubject)sm.GetObjectField(owner, fc, owner._SMSubject);
+            }
+            return owner._SMSubject;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMSubject(Questionnairehdr owner, SMSubject value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._SMSubject, value);
+                return;
+            }
+            owner._SMSubject = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMSubject> OpenAccessEnhancedGet_SMSubjects(Questionnairehdr owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 22 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMSubject>)sm.GetObjectField(owner, fc, owner._SMSubjects);
+            }
+            return owner._SMSubjects;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMSubjects(Questionnairehdr owner, System.Collections.Generic.IList<SMSubject> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._SMSubjects, value);
+                return;
+            }
+            owner._SMSubjects = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_acadyrid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 23 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._acadyrid);
+                }
+            }
+            return owner._acadyrid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_acadyrid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._acadyrid, value);
+                    return;
+                }
+            }
+            owner._acadyrid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_answrchange(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 24 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._answrchange);
+                }
+            }
+            return owner._answrchange;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_answrchange(Questionnairehdr owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._answrchange, value);
+                    return;
+                }
+            }
+            owner._answrchange = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_approvedby(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 25 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._approvedby);
+                }
+            }
+            return owner._approvedby;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_approvedby(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._approvedby, value);
+                    return;
+                }
+            }
+            owner._approvedby = value;
+        }
+        
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.Nullable<global::System.Int32> OpenAccessEnhancedGet_assessmenttypeid(Questionnairehdr owner)
         {
@@ -462,26 +1132,23 @@ namespace SM.Models
         /// are zero or negative.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov(Questionnairehdr owner)
         {
-            // If no state manager is attached, the reference held in categoryValue is returned,
-            // and it may be null.
+            // If no state manager is attached, the reference held in _lov is returned, and it may
+            // be null.
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 38 plus the inherited count. The lov accessor reads and writes
-                // categoryValue, so the numbered lov names map to fields named differently: lov1
-                // to statusValue, lov2 to levelValue, lov3 to gradeValue, lov4 to sectionValue,
-                // lov5 to kindValue and lov6 to scoreValue.
+                // Slot 38 plus the inherited count.
                 int index = (38 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    // The object returned by the state manager is cast to EmployeeLookup. An
-                    // object of another type would throw InvalidCastException at this point.
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.categoryValue)));
+                    // The object returned by the state manager is cast to lov. An object of
+                    // another type would throw InvalidCastException at this point.
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov)));
                 }
             }
-            return owner.categoryValue;
+            return owner._lov;
         }
         
         /// <summary>
@@ -490,187 +1157,187 @@ namespace SM.Models
         /// go straight to the field.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
                 // The previous reference is passed along so the state manager can see which lookup
                 // entry was replaced.
-                sm.SetObjectField(owner, (38 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.categoryValue, value);
+                sm.SetObjectField(owner, (38 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov, value);
                 return;
             }
             // Without a state manager, the reference is simply stored and nothing is tracked.
-            owner.categoryValue = value;
+            owner._lov = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov1(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov1(Questionnairehdr owner)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 39 plus the inherited count, backed by statusValue.
+                // Slot 39 plus the inherited count, backed by _lov1.
                 int index = (39 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.statusValue)));
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov1)));
                 }
             }
-            return owner.statusValue;
+            return owner._lov1;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov1(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov1(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                sm.SetObjectField(owner, (39 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.statusValue, value);
+                sm.SetObjectField(owner, (39 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov1, value);
                 return;
             }
-            owner.statusValue = value;
+            owner._lov1 = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov2(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov2(Questionnairehdr owner)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 40 plus the inherited count, backed by levelValue.
+                // Slot 40 plus the inherited count, backed by _lov2.
                 int index = (40 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.levelValue)));
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov2)));
                 }
             }
-            return owner.levelValue;
+            return owner._lov2;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov2(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov2(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                sm.SetObjectField(owner, (40 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.levelValue, value);
+                sm.SetObjectField(owner, (40 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov2, value);
                 return;
             }
-            owner.levelValue = value;
+            owner._lov2 = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov3(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov3(Questionnairehdr owner)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 41 plus the inherited count, backed by gradeValue.
+                // Slot 41 plus the inherited count, backed by _lov3.
                 int index = (41 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.gradeValue)));
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov3)));
                 }
             }
-            return owner.gradeValue;
+            return owner._lov3;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov3(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov3(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                sm.SetObjectField(owner, (41 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.gradeValue, value);
+                sm.SetObjectField(owner, (41 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov3, value);
                 return;
             }
-            owner.gradeValue = value;
+            owner._lov3 = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov4(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov4(Questionnairehdr owner)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 42 plus the inherited count, backed by sectionValue.
+                // Slot 42 plus the inherited count, backed by _lov4.
                 int index = (42 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.sectionValue)));
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov4)));
                 }
             }
-            return owner.sectionValue;
+            return owner._lov4;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov4(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov4(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                sm.SetObjectField(owner, (42 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.sectionValue, value);
+                sm.SetObjectField(owner, (42 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov4, value);
                 return;
             }
-            owner.sectionValue = value;
+            owner._lov4 = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov5(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov5(Questionnairehdr owner)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 43 plus the inherited count, backed by kindValue.
+                // Slot 43 plus the inherited count, backed by _lov5.
                 int index = (43 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.kindValue)));
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov5)));
                 }
             }
-            return owner.kindValue;
+            return owner._lov5;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov5(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov5(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                sm.SetObjectField(owner, (43 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.kindValue, value);
+                sm.SetObjectField(owner, (43 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov5, value);
                 return;
             }
-            owner.kindValue = value;
+            owner._lov5 = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static SM.Models.EmployeeLookup OpenAccessEnhancedGet_lov6(Questionnairehdr owner)
+        public static SM.Models.lov OpenAccessEnhancedGet_lov6(Questionnairehdr owner)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                // Slot 44 plus the inherited count, backed by scoreValue. This is the last
+                // Slot 44 plus the inherited count, backed by _lov6. This is the last
                 // reference slot before ltxt.
                 int index = (44 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount);
                 if ((sm.IsLoaded(owner, index) == false))
                 {
-                    return ((SM.Models.EmployeeLookup)(sm.GetObjectField(owner, index, owner.scoreValue)));
+                    return ((SM.Models.lov)(sm.GetObjectField(owner, index, owner._lov6)));
                 }
             }
-            return owner.scoreValue;
+            return owner._lov6;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov6(Questionnairehdr owner, SM.Models.EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov6(Questionnairehdr owner, SM.Models.lov value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null))
             {
-                sm.SetObjectField(owner, (44 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner.scoreValue, value);
+                sm.SetObjectField(owner, (44 + Questionnairehdr.OpenAccessEnhancedInheritedFieldCount), owner._lov6, value);
                 return;
             }
-            owner.scoreValue = value;
+            owner._lov6 = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -707,6 +1374,1184 @@ namespace SM.Models
                 }
             }
             owner._ltxt = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_noofquestion(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 46 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._noofquestion);
+                }
+            }
+            return owner._noofquestion;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_noofquestion(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._noofquestion, value);
+                    return;
+                }
+            }
+            owner._noofquestion = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_noteenable(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 47 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._noteenable);
+                }
+            }
+            return owner._noteenable;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_noteenable(Questionnairehdr owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._noteenable, value);
+                    return;
+                }
+            }
+            owner._noteenable = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_overviewenable(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 48 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._overviewenable);
+                }
+            }
+            return owner._overviewenable;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_overviewenable(Questionnairehdr owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 48 + OpenAccessEnhancedInheritedFieldCount, owner._overviewenable, value);
+                    return;
+                }
+            }
+            owner._overviewenable = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<double> OpenAccessEnhancedGet_points(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 49 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<double>(owner, fc, owner._points);
+                }
+            }
+            return owner._points;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_points(Questionnairehdr owner, Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner._points, value);
+                    return;
+                }
+            }
+            owner._points = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_preparedby(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 50 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._preparedby);
+                }
+            }
+            return owner._preparedby;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_preparedby(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 50 + OpenAccessEnhancedInheritedFieldCount, owner._preparedby, value);
+                    return;
+                }
+            }
+            owner._preparedby = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_quesbaseid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 51 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._quesbaseid);
+                }
+            }
+            return owner._quesbaseid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_quesbaseid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 51 + OpenAccessEnhancedInheritedFieldCount, owner._quesbaseid, value);
+                    return;
+                }
+            }
+            owner._quesbaseid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_quesseqid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 52 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._quesseqid);
+                }
+            }
+            return owner._quesseqid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_quesseqid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 52 + OpenAccessEnhancedInheritedFieldCount, owner._quesseqid, value);
+                    return;
+                }
+            }
+            owner._quesseqid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_questionnairetypeid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 53 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._questionnairetypeid);
+                }
+            }
+            return owner._questionnairetypeid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_questionnairetypeid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 53 + OpenAccessEnhancedInheritedFieldCount, owner._questionnairetypeid, value);
+                    return;
+                }
+            }
+            owner._questionnairetypeid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_quesviewid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 54 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._quesviewid);
+                }
+            }
+            return owner._quesviewid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_quesviewid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 54 + OpenAccessEnhancedInheritedFieldCount, owner._quesviewid, value);
+                    return;
+                }
+            }
+            owner._quesviewid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_referenceid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 55 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._referenceid);
+                }
+            }
+            return owner._referenceid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_referenceid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 55 + OpenAccessEnhancedInheritedFieldCount, owner._referenceid, value);
+                    return;
+                }
+            }
+            owner._referenceid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_scheduletypeid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 56 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._scheduletypeid);
+                }
+            }
+            return owner._scheduletypeid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_scheduletypeid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner._scheduletypeid, value);
+                    return;
+                }
+            }
+            owner._scheduletypeid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_sharedwith(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 57 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._sharedwith);
+                }
+            }
+            return owner._sharedwith;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_sharedwith(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner._sharedwith, value);
+                    return;
+                }
+            }
+            owner._sharedwith = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<System.DateTime> OpenAccessEnhancedGet_starttime(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 58 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._starttime);
+                }
+            }
+            return owner._starttime;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_starttime(Questionnairehdr owner, Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner._starttime, value);
+                    return;
+                }
+            }
+            owner._starttime = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_statusid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 59 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._statusid);
+                }
+            }
+            return owner._statusid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_statusid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner._statusid, value);
+                    return;
+                }
+            }
+            owner._statusid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_stxt(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 60 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._stxt);
+                }
+            }
+            return owner._stxt;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_stxt(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 60 + OpenAccessEnhancedInheritedFieldCount, owner._stxt, value);
+                    return;
+                }
+            }
+            owner._stxt = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_subjectid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 61 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._subjectid);
+                }
+            }
+            return owner._subjectid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_subjectid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner._subjectid, value);
+                    return;
+                }
+            }
+            owner._subjectid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<System.DateTime> OpenAccessEnhancedGet_submissiondate(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 62 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._submissiondate);
+                }
+            }
+            return owner._submissiondate;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_submissiondate(Questionnairehdr owner, Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 62 + OpenAccessEnhancedInheritedFieldCount, owner._submissiondate, value);
+                    return;
+                }
+            }
+            owner._submissiondate = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_templateid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 63 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._templateid);
+                }
+            }
+            return owner._templateid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_templateid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 63 + OpenAccessEnhancedInheritedFieldCount, owner._templateid, value);
+                    return;
+                }
+            }
+            owner._templateid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<System.DateTime> OpenAccessEnhancedGet_tilldate(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 64 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._tilldate);
+                }
+            }
+            return owner._tilldate;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_tilldate(Questionnairehdr owner, Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 64 + OpenAccessEnhancedInheritedFieldCount, owner._tilldate, value);
+                    return;
+                }
+            }
+            owner._tilldate = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_topicdtlid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 65 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._topicdtlid);
+                }
+            }
+            return owner._topicdtlid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_topicdtlid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 65 + OpenAccessEnhancedInheritedFieldCount, owner._topicdtlid, value);
+                    return;
+                }
+            }
+            owner._topicdtlid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<System.DateTime> OpenAccessEnhancedGet_transdate(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 66 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._transdate);
+                }
+            }
+            return owner._transdate;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_transdate(Questionnairehdr owner, Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner._transdate, value);
+                    return;
+                }
+            }
+            owner._transdate = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utaddappversion(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 67 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utaddappversion);
+                }
+            }
+            return owner._utaddappversion;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddappversion(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
+                    return;
+                }
+            }
+            owner._utaddappversion = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utadddbversion(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 68 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utadddbversion);
+                }
+            }
+            return owner._utadddbversion;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utadddbversion(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 68 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
+                    return;
+                }
+            }
+            owner._utadddbversion = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<long> OpenAccessEnhancedGet_utaddid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 69 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<long>(owner, fc, owner._utaddid);
+                }
+            }
+            return owner._utaddid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddid(Questionnairehdr owner, Nullable<long> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<long>(owner, 69 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
+                    return;
+                }
+            }
+            owner._utaddid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utaddip(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 70 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utaddip);
+                }
+            }
+            return owner._utaddip;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddip(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 70 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
+                    return;
+                }
+            }
+            owner._utaddip = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_utaddsessionid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 71 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._utaddsessionid);
+                }
+            }
+            return owner._utaddsessionid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddsessionid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 71 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
+                    return;
+                }
+            }
+            owner._utaddsessionid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utaddsystem(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 72 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utaddsystem);
+                }
+            }
+            return owner._utaddsystem;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddsystem(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
+                    return;
+                }
+            }
+            owner._utaddsystem = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<System.DateTime> OpenAccessEnhancedGet_utaddtime(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 73 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._utaddtime);
+                }
+            }
+            return owner._utaddtime;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddtime(Questionnairehdr owner, Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 73 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
+                    return;
+                }
+            }
+            owner._utaddtime = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utadduser(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 74 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utadduser);
+                }
+            }
+            return owner._utadduser;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utadduser(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 74 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
+                    return;
+                }
+            }
+            owner._utadduser = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_utblock(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 75 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._utblock);
+                }
+            }
+            return owner._utblock;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utblock(Questionnairehdr owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 75 + OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
+                    return;
+                }
+            }
+            owner._utblock = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_utdoctype(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 76 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._utdoctype);
+                }
+            }
+            return owner._utdoctype;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utdoctype(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 76 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
+                    return;
+                }
+            }
+            owner._utdoctype = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditappversion(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 77 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditappversion);
+                }
+            }
+            return owner._uteditappversion;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditappversion(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 77 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
+                    return;
+                }
+            }
+            owner._uteditappversion = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditdbversion(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 78 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditdbversion);
+                }
+            }
+            return owner._uteditdbversion;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditdbversion(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 78 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
+                    return;
+                }
+            }
+            owner._uteditdbversion = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<long> OpenAccessEnhancedGet_uteditid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 79 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<long>(owner, fc, owner._uteditid);
+                }
+            }
+            return owner._uteditid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditid(Questionnairehdr owner, Nullable<long> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<long>(owner, 79 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
+                    return;
+                }
+            }
+            owner._uteditid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditip(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 80 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditip);
+                }
+            }
+            return owner._uteditip;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditip(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 80 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
+                    return;
+                }
+            }
+            owner._uteditip = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_uteditsessionid(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 81 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._uteditsessionid);
+                }
+            }
+            return owner._uteditsessionid;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditsessionid(Questionnairehdr owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 81 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
+                    return;
+                }
+            }
+            owner._uteditsessionid = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditsystem(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 82 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditsystem);
+                }
+            }
+            return owner._uteditsystem;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditsystem(Questionnairehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 82 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
+                    return;
+                }
+            }
+            owner._uteditsystem = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<System.DateTime> OpenAccessEnhancedGet_utedittime(Questionnairehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 83 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._utedittime);
+                }
+            }
+            return owner._utedittime;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utedittime(Questionnairehdr owner, Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 83 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
+                    return;
+                }
+            }
+            owner._utedittime = value;
         }
     }
 }

@@ -1,10 +1,7 @@
 using System;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 using System.ComponentModel;
 using ESS.ServiceCommon;

@@ -290,27 +290,26 @@ namespace SM.Models
 					this._headingid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
 					break;
 				case 38:
-					// Slots 38 to 44 all hold SM.Models.EmployeeLookup references, in the order
-					// category, status, level, grade, section, kind, score.
-					this.categoryValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					// Slots 38 to 44 all hold SM.Models.lov references, _lov to _lov6 in order.
+					this._lov = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 39:
-					this.statusValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					this._lov1 = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 40:
-					this.levelValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					this._lov2 = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 41:
-					this.gradeValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					this._lov3 = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 42:
-					this.sectionValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					this._lov4 = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 43:
-					this.kindValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					this._lov5 = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 44:
-					this.scoreValue = (SM.Models.EmployeeLookup)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
+					this._lov6 = (SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber));
 					break;
 				case 45:
 					this._ltxt = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -523,6 +522,397 @@ namespace SM.Models
 				default:
 					throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
 			}
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private static readonly int OpenAccessEnhancedInheritedFieldCount;
+
+		[System.NonSerialized()]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
+
+		[System.NonSerialized()]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		protected short OpenAccessEnhancedFlags;
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private static readonly int OpenAccessEnhancedSlotCount;
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsPersistent()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return false;
+			return this.OpenAccessEnhancedStateManager.IsPersistent(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsTransactional()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return false;
+			return this.OpenAccessEnhancedStateManager.IsTransactional(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsNew()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return false;
+			return this.OpenAccessEnhancedStateManager.IsNew(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsDirty(string fieldName)
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return false;
+			return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsDeleted()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return false;
+			return this.OpenAccessEnhancedStateManager.IsDeleted(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public void OpenAccessEnhancedMakeDirty(string fieldName)
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return;
+			this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return null;
+			return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return null;
+			return this.OpenAccessEnhancedStateManager.GetObjectId(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedReplaceFlags()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return;
+			this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedReplaceFields(int[] fieldNumbers)
+		{
+			foreach (int fieldNumber in fieldNumbers)
+				this.OpenAccessEnhancedReplaceField(fieldNumber);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedProvideField(int fieldNumber)
+		{
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
+			{
+				case 0:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr);
+					break;
+				case 1:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr1);
+					break;
+				case 2:
+					this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._Id);
+					break;
+				case 3:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._OrgLanguage);
+					break;
+				case 4:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._OrgLegalentity);
+					break;
+				case 5:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairedtls);
+					break;
+				case 6:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairepriorities);
+					break;
+				case 7:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairerslts);
+					break;
+				case 8:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnaireshrddtls);
+					break;
+				case 9:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairetype);
+					break;
+				case 10:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questranshdrs);
+					break;
+				case 11:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMAcademicYear);
+					break;
+				case 12:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMApplicationschddtls);
+					break;
+				case 13:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMAssesmentpolicyhdrs);
+					break;
+				case 14:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourse);
+					break;
+				case 15:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCoursedtls);
+					break;
+				case 16:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourseoutlinedtl);
+					break;
+				case 17:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourses);
+					break;
+				case 18:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMDocumentheadingdtl);
+					break;
+				case 19:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMExamSchedulehdr);
+					break;
+				case 20:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMQuestranshdrs);
+					break;
+				case 21:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubject);
+					break;
+				case 22:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubjects);
+					break;
+				case 23:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._acadyrid);
+					break;
+				case 24:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._answrchange);
+					break;
+				case 25:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._approvedby);
+					break;
+				case 26:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._assessmenttypeid);
+					break;
+				case 27:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._backenable);
+					break;
+				case 28:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._clientid);
+					break;
+				case 29:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._code);
+					break;
+				case 30:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._courseid);
+					break;
+				case 31:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._defaultlangid);
+					break;
+				case 32:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._duration);
+					break;
+				case 33:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._endtime);
+					break;
+				case 34:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._entityid);
+					break;
+				case 35:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._examid);
+					break;
+				case 36:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._fromdate);
+					break;
+				case 37:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._headingid);
+					break;
+				case 38:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov);
+					break;
+				case 39:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov1);
+					break;
+				case 40:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov2);
+					break;
+				case 41:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov3);
+					break;
+				case 42:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov4);
+					break;
+				case 43:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov5);
+					break;
+				case 44:
+					this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov6);
+					break;
+				case 45:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._ltxt);
+					break;
+				case 46:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._noofquestion);
+					break;
+				case 47:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._noteenable);
+					break;
+				case 48:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._overviewenable);
+					break;
+				case 49:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this._points);
+					break;
+				case 50:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._preparedby);
+					break;
+				case 51:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._quesbaseid);
+					break;
+				case 52:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._quesseqid);
+					break;
+				case 53:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._questionnairetypeid);
+					break;
+				case 54:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._quesviewid);
+					break;
+				case 55:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._referenceid);
+					break;
+				case 56:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._scheduletypeid);
+					break;
+				case 57:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._sharedwith);
+					break;
+				case 58:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._starttime);
+					break;
+				case 59:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._statusid);
+					break;
+				case 60:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._stxt);
+					break;
+				case 61:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._subjectid);
+					break;
+				case 62:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._submissiondate);
+					break;
+				case 63:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._templateid);
+					break;
+				case 64:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._tilldate);
+					break;
+				case 65:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._topicdtlid);
+					break;
+				case 66:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._transdate);
+					break;
+				case 67:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddappversion);
+					break;
+				case 68:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utadddbversion);
+					break;
+				case 69:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<long>(this, fieldNumber, this._utaddid);
+					break;
+				case 70:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddip);
+					break;
+				case 71:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._utaddsessionid);
+					break;
+				case 72:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddsystem);
+					break;
+				case 73:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._utaddtime);
+					break;
+				case 74:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utadduser);
+					break;
+				case 75:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._utblock);
+					break;
+				case 76:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._utdoctype);
+					break;
+				case 77:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditappversion);
+					break;
+				case 78:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditdbversion);
+					break;
+				case 79:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<long>(this, fieldNumber, this._uteditid);
+					break;
+				case 80:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditip);
+					break;
+				case 81:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._uteditsessionid);
+					break;
+				case 82:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditsystem);
+					break;
+				case 83:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, this._utedittime);
+					break;
+				case 84:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utedituser);
+					break;
+				case 85:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._utispartial);
+					break;
+				case 86:
+					this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._utrecordversion);
+					break;
+				case 87:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._utsubdoctype);
+					break;
+				case 88:
+					this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._utsysgen);
+					break;
+				default:
+					throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
+			}
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedProvideFields(int[] fieldNumbers)
+		{
+			foreach (int fieldNumber in fieldNumbers)
+				this.OpenAccessEnhancedProvideField(fieldNumber);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedPreSerialize()
+		{
+			if (this.OpenAccessEnhancedStateManager == null)
+				return;
+			this.OpenAccessEnhancedStateManager.PreSerialize(this);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
+		{
+			return new Questionnairehdr();
 		}
 	}
 	#endregion

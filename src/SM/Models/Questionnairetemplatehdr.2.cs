@@ -2,13 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

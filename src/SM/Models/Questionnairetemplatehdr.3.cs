@@ -9,10 +9,6 @@ using ESS.ServiceCommon;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Linq;
 using Telerik.OpenAccess.SPI;
 using System.Linq.Expressions;
 
@@ -22,13 +18,710 @@ namespace SM.Models {
 	#pragma warning disable 1591
 	public partial class Questionnairetemplatehdr : IModalBase, IStaticModalBase, IClientEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 0 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.EREmployeeinfohdr)sm.GetObjectField(owner, fc, owner._EREmployeeinfohdr);
+			}
+			return owner._EREmployeeinfohdr;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_EREmployeeinfohdr(Questionnairetemplatehdr owner, SM.Models.EREmployeeinfohdr value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr, value);
+				return;
+			}
+			owner._EREmployeeinfohdr = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr1(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 1 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.EREmployeeinfohdr)sm.GetObjectField(owner, fc, owner._EREmployeeinfohdr1);
+			}
+			return owner._EREmployeeinfohdr1;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_EREmployeeinfohdr1(Questionnairetemplatehdr owner, SM.Models.EREmployeeinfohdr value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr1, value);
+				return;
+			}
+			owner._EREmployeeinfohdr1 = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int OpenAccessEnhancedGet_Id(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 2 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetField<int>(owner, fc, owner._Id);
+				}
+			}
+			return owner._Id;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Id(Questionnairetemplatehdr owner, int value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetField<int>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
+					return;
+				}
+			}
+			owner._Id = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.OrgLanguage OpenAccessEnhancedGet_OrgLanguage(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 3 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.OrgLanguage)sm.GetObjectField(owner, fc, owner._OrgLanguage);
+			}
+			return owner._OrgLanguage;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_OrgLanguage(Questionnairetemplatehdr owner, SM.Models.OrgLanguage value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLanguage, value);
+				return;
+			}
+			owner._OrgLanguage = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 4 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.OrgLegalentity)sm.GetObjectField(owner, fc, owner._OrgLegalentity);
+			}
+			return owner._OrgLegalentity;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_OrgLegalentity(Questionnairetemplatehdr owner, SM.Models.OrgLegalentity value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
+				return;
+			}
+			owner._OrgLegalentity = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<Questionnairetemplatedtl> OpenAccessEnhancedGet_Questionnairetemplatedtls(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 5 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<Questionnairetemplatedtl>)sm.GetObjectField(owner, fc, owner._Questionnairetemplatedtls);
+			}
+			return owner._Questionnairetemplatedtls;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Questionnairetemplatedtls(Questionnairetemplatehdr owner, System.Collections.Generic.IList<Questionnairetemplatedtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetemplatedtls, value);
+				return;
+			}
+			owner._Questionnairetemplatedtls = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<Questionnairetemplatepriority> OpenAccessEnhancedGet_Questionnairetemplatepriorities(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 6 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<Questionnairetemplatepriority>)sm.GetObjectField(owner, fc, owner._Questionnairetemplatepriorities);
+			}
+			return owner._Questionnairetemplatepriorities;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Questionnairetemplatepriorities(Questionnairetemplatehdr owner, System.Collections.Generic.IList<Questionnairetemplatepriority> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetemplatepriorities, value);
+				return;
+			}
+			owner._Questionnairetemplatepriorities = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<Questionnairetemplaterslt> OpenAccessEnhancedGet_Questionnairetemplaterslts(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 7 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<Questionnairetemplaterslt>)sm.GetObjectField(owner, fc, owner._Questionnairetemplaterslts);
+			}
+			return owner._Questionnairetemplaterslts;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Questionnairetemplaterslts(Questionnairetemplatehdr owner, System.Collections.Generic.IList<Questionnairetemplaterslt> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetemplaterslts, value);
+				return;
+			}
+			owner._Questionnairetemplaterslts = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<Questionnairetemplateshrddtl> OpenAccessEnhancedGet_Questionnairetemplateshrddtls(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 8 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<Questionnairetemplateshrddtl>)sm.GetObjectField(owner, fc, owner._Questionnairetemplateshrddtls);
+			}
+			return owner._Questionnairetemplateshrddtls;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Questionnairetemplateshrddtls(Questionnairetemplatehdr owner, System.Collections.Generic.IList<Questionnairetemplateshrddtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetemplateshrddtls, value);
+				return;
+			}
+			owner._Questionnairetemplateshrddtls = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.Questionnairetype OpenAccessEnhancedGet_Questionnairetype(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 9 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.Questionnairetype)sm.GetObjectField(owner, fc, owner._Questionnairetype);
+			}
+			return owner._Questionnairetype;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Questionnairetype(Questionnairetemplatehdr owner, SM.Models.Questionnairetype value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetype, value);
+				return;
+			}
+			owner._Questionnairetype = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.SMAcademicYear OpenAccessEnhancedGet_SMAcademicYear(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 10 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.SMAcademicYear)sm.GetObjectField(owner, fc, owner._SMAcademicYear);
+			}
+			return owner._SMAcademicYear;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMAcademicYear(Questionnairetemplatehdr owner, SM.Models.SMAcademicYear value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._SMAcademicYear, value);
+				return;
+			}
+			owner._SMAcademicYear = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.SMCourse OpenAccessEnhancedGet_SMCourse(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 11 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.SMCourse)sm.GetObjectField(owner, fc, owner._SMCourse);
+			}
+			return owner._SMCourse;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMCourse(Questionnairetemplatehdr owner, SM.Models.SMCourse value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourse, value);
+				return;
+			}
+			owner._SMCourse = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.SMExamSchedulehdr OpenAccessEnhancedGet_SMExamSchedulehdr(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 12 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.SMExamSchedulehdr)sm.GetObjectField(owner, fc, owner._SMExamSchedulehdr);
+			}
+			return owner._SMExamSchedulehdr;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMExamSchedulehdr(Questionnairetemplatehdr owner, SM.Models.SMExamSchedulehdr value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._SMExamSchedulehdr, value);
+				return;
+			}
+			owner._SMExamSchedulehdr = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.SMSubject OpenAccessEnhancedGet_SMSubject(Questionnairetemplatehdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 13 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SM.Models.SMSubject)sm.GetObjectField(owner, fc, owner._SMSubject);
+			}
+			return owner._SMSubject;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMSubject(Questionnairetemplatehdr owner, SM.Models.SMSubject value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._SMSubject, value);
+				return;
+			}
+			owner._SMSubject = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_acadyrid(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 14 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._acadyrid);
+				}
+			}
+			return owner._acadyrid;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_acadyrid(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._acadyrid, value);
+					return;
+				}
+			}
+			owner._acadyrid = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static bool OpenAccessEnhancedGet_answrchange(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 15 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetField<bool>(owner, fc, owner._answrchange);
+				}
+			}
+			return owner._answrchange;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_answrchange(Questionnairetemplatehdr owner, bool value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetField<bool>(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._answrchange, value);
+					return;
+				}
+			}
+			owner._answrchange = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_approvedby(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 16 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._approvedby);
+				}
+			}
+			return owner._approvedby;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_approvedby(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._approvedby, value);
+					return;
+				}
+			}
+			owner._approvedby = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static bool OpenAccessEnhancedGet_backenable(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 17 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetField<bool>(owner, fc, owner._backenable);
+				}
+			}
+			return owner._backenable;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_backenable(Questionnairetemplatehdr owner, bool value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetField<bool>(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._backenable, value);
+					return;
+				}
+			}
+			owner._backenable = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_clientid(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 18 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._clientid);
+				}
+			}
+			return owner._clientid;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_clientid(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
+					return;
+				}
+			}
+			owner._clientid = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_code(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 19 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetStringField(owner, fc, owner._code);
+				}
+			}
+			return owner._code;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_code(Questionnairetemplatehdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetStringField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._code, value);
+					return;
+				}
+			}
+			owner._code = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_courseid(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 20 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._courseid);
+				}
+			}
+			return owner._courseid;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_courseid(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._courseid, value);
+					return;
+				}
+			}
+			owner._courseid = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_defaultlangid(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 21 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._defaultlangid);
+				}
+			}
+			return owner._defaultlangid;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_defaultlangid(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._defaultlangid, value);
+					return;
+				}
+			}
+			owner._defaultlangid = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_duration(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 22 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetStringField(owner, fc, owner._duration);
+				}
+			}
+			return owner._duration;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_duration(Questionnairetemplatehdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetStringField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._duration, value);
+					return;
+				}
+			}
+			owner._duration = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_entityid(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 23 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._entityid);
+				}
+			}
+			return owner._entityid;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_entityid(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
+					return;
+				}
+			}
+			owner._entityid = value;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGet_examid(Questionnairetemplatehdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 24 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._examid);
+				}
+			}
+			return owner._examid;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_examid(Questionnairetemplatehdr owner, int? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._examid, value);
+					return;
+				}
+			}
+			owner._examid = value;
+		}
+		
 		/// <summary>
-		/// Reads the EmployeeLookup held in _lookup through slot 25 past the inherited fields. It
+		/// Reads the lov held in _lov through slot 25 past the inherited fields. It
 		/// is hidden from editor completion, but it stays public and static and takes the owning
 		/// record explicitly.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static EmployeeLookup OpenAccessEnhancedGet_lov(global::SM.Models.Questionnairetemplatehdr owner) {
+		public static lov OpenAccessEnhancedGet_lov(global::SM.Models.Questionnairetemplatehdr owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 != null))
 			{
@@ -44,171 +737,171 @@ namespace SM.Models {
 				if ((__key0.IsLoaded(owner, __key1) == false))
 				{
 					// The current field value is passed as the value the manager starts from. The
-					// cast throws if the manager returns anything other than an EmployeeLookup or
+					// cast throws if the manager returns anything other than a lov or
 					// null.
-					return ((EmployeeLookup)(__key0.GetObjectField(owner, __key1, owner._lookup)));
+					return ((lov)(__key0.GetObjectField(owner, __key1, owner._lov)));
 				}
 			}
-			return owner._lookup;
+			return owner._lov;
 		}
 		
 		/// <summary>
-		/// Writes _lookup for slot 25. A null value is passed on like any other value; nothing here
+		/// Writes _lov for slot 25. A null value is passed on like any other value; nothing here
 		/// rejects it.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov(global::SM.Models.Questionnairetemplatehdr owner, EmployeeLookup value) {
+		public static void OpenAccessEnhancedSet_lov(global::SM.Models.Questionnairetemplatehdr owner, lov value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			// Without a state manager the object is not attached to the persistence layer, so the
 			// value is stored directly and no change is tracked.
 			if ((__key0 == null))
 			{
-				owner._lookup = value;
+				owner._lov = value;
 			}
 			else
 			{
-				EmployeeLookup __cachedValue = owner._lookup;
+				lov __cachedValue = owner._lov;
 				// The old value is read first and handed over with the new one so the state
-				// manager can record the change. This branch never assigns _lookup itself; storing
+				// manager can record the change. This branch never assigns _lov itself; storing
 				// the value is left to the manager.
 				__key0.SetObjectField(owner, (25 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), __cachedValue, value);
 			}
 		}
 		
 		/// <summary>
-		/// Reads _lookup1 through slot 26, with the same load check as the slot 25 reader.
+		/// Reads _lov1 through slot 26, with the same load check as the slot 25 reader.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static EmployeeLookup OpenAccessEnhancedGet_lov1(global::SM.Models.Questionnairetemplatehdr owner) {
+		public static lov OpenAccessEnhancedGet_lov1(global::SM.Models.Questionnairetemplatehdr owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 != null))
 			{
 				int __key1 = (26 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount);
 				if ((__key0.IsLoaded(owner, __key1) == false))
 				{
-					return ((EmployeeLookup)(__key0.GetObjectField(owner, __key1, owner._lookup1)));
+					return ((lov)(__key0.GetObjectField(owner, __key1, owner._lov1)));
 				}
 			}
-			return owner._lookup1;
+			return owner._lov1;
 		}
 		
 		/// <summary>
-		/// Writes _lookup1 for slot 26. The old value goes to the state manager when one is
+		/// Writes _lov1 for slot 26. The old value goes to the state manager when one is
 		/// attached.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov1(global::SM.Models.Questionnairetemplatehdr owner, EmployeeLookup value) {
+		public static void OpenAccessEnhancedSet_lov1(global::SM.Models.Questionnairetemplatehdr owner, lov value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 == null))
 			{
-				owner._lookup1 = value;
+				owner._lov1 = value;
 			}
 			else
 			{
-				EmployeeLookup __cachedValue = owner._lookup1;
+				lov __cachedValue = owner._lov1;
 				__key0.SetObjectField(owner, (26 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), __cachedValue, value);
 			}
 		}
 		
 		/// <summary>
-		/// Reads _lookup2 through slot 27.
+		/// Reads _lov2 through slot 27.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static EmployeeLookup OpenAccessEnhancedGet_lov2(global::SM.Models.Questionnairetemplatehdr owner) {
+		public static lov OpenAccessEnhancedGet_lov2(global::SM.Models.Questionnairetemplatehdr owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 != null))
 			{
 				int __key1 = (27 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount);
 				if ((__key0.IsLoaded(owner, __key1) == false))
 				{
-					return ((EmployeeLookup)(__key0.GetObjectField(owner, __key1, owner._lookup2)));
+					return ((lov)(__key0.GetObjectField(owner, __key1, owner._lov2)));
 				}
 			}
-			return owner._lookup2;
+			return owner._lov2;
 		}
 		
 		/// <summary>
-		/// Writes _lookup2 for slot 27.
+		/// Writes _lov2 for slot 27.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov2(global::SM.Models.Questionnairetemplatehdr owner, EmployeeLookup value) {
+		public static void OpenAccessEnhancedSet_lov2(global::SM.Models.Questionnairetemplatehdr owner, lov value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 == null))
 			{
-				owner._lookup2 = value;
+				owner._lov2 = value;
 			}
 			else
 			{
-				EmployeeLookup __cachedValue = owner._lookup2;
+				lov __cachedValue = owner._lov2;
 				__key0.SetObjectField(owner, (27 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), __cachedValue, value);
 			}
 		}
 		
 		/// <summary>
-		/// Reads _lookup3 through slot 28.
+		/// Reads _lov3 through slot 28.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static EmployeeLookup OpenAccessEnhancedGet_lov3(global::SM.Models.Questionnairetemplatehdr owner) {
+		public static lov OpenAccessEnhancedGet_lov3(global::SM.Models.Questionnairetemplatehdr owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 != null))
 			{
 				int __key1 = (28 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount);
 				if ((__key0.IsLoaded(owner, __key1) == false))
 				{
-					return ((EmployeeLookup)(__key0.GetObjectField(owner, __key1, owner._lookup3)));
+					return ((lov)(__key0.GetObjectField(owner, __key1, owner._lov3)));
 				}
 			}
-			return owner._lookup3;
+			return owner._lov3;
 		}
 		
 		/// <summary>
-		/// Writes _lookup3 for slot 28.
+		/// Writes _lov3 for slot 28.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov3(global::SM.Models.Questionnairetemplatehdr owner, EmployeeLookup value) {
+		public static void OpenAccessEnhancedSet_lov3(global::SM.Models.Questionnairetemplatehdr owner, lov value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 == null))
 			{
-				owner._lookup3 = value;
+				owner._lov3 = value;
 			}
 			else
 			{
-				EmployeeLookup __cachedValue = owner._lookup3;
+				lov __cachedValue = owner._lov3;
 				__key0.SetObjectField(owner, (28 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), __cachedValue, value);
 			}
 		}
 		
 		/// <summary>
-		/// Reads _lookup4 through slot 29, the last of the five EmployeeLookup references in this
+		/// Reads _lov4 through slot 29, the last of the five lov references in this
 		/// class.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static EmployeeLookup OpenAccessEnhancedGet_lov4(global::SM.Models.Questionnairetemplatehdr owner) {
+		public static lov OpenAccessEnhancedGet_lov4(global::SM.Models.Questionnairetemplatehdr owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 != null))
 			{
 				int __key1 = (29 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount);
 				if ((__key0.IsLoaded(owner, __key1) == false))
 				{
-					return ((EmployeeLookup)(__key0.GetObjectField(owner, __key1, owner._lookup4)));
+					return ((lov)(__key0.GetObjectField(owner, __key1, owner._lov4)));
 				}
 			}
-			return owner._lookup4;
+			return owner._lov4;
 		}
 		
 		/// <summary>
-		/// Writes _lookup4 for slot 29.
+		/// Writes _lov4 for slot 29.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov4(global::SM.Models.Questionnairetemplatehdr owner, EmployeeLookup value) {
+		public static void OpenAccessEnhancedSet_lov4(global::SM.Models.Questionnairetemplatehdr owner, lov value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 			if ((__key0 == null))
 			{
-				owner._lookup4 = value;
+				owner._lov4 = value;
 			}
 			else
 			{
-				EmployeeLookup __cachedValue = owner._lookup4;
+				lov __cachedValue = owner._lov4;
 				__key0.SetObjectField(owner, (29 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), __cachedValue, value);
 			}
 		}
@@ -263,8 +956,7 @@ namespace SM.Models {
 		}
 		
 		/// <summary>
-		/// Reads longText through slot 31. The accessor name and the field name differ, so renaming
-		/// either one alone breaks the pairing.
+		/// Reads _ltxt through slot 31.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static string OpenAccessEnhancedGet_ltxt(global::SM.Models.Questionnairetemplatehdr owner) {
@@ -276,17 +968,17 @@ namespace SM.Models {
 					int __key1 = (31 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount);
 					if ((__key0.IsLoaded(owner, __key1) == false))
 					{
-						// Strings use their own state manager call, and the current longText is
+						// Strings use their own state manager call, and the current _ltxt is
 						// passed as the value to start from.
-						return __key0.GetStringField(owner, __key1, owner.longText);
+						return __key0.GetStringField(owner, __key1, owner._ltxt);
 					}
 				}
 			}
-			return owner.longText;
+			return owner._ltxt;
 		}
 		
 		/// <summary>
-		/// Writes longText for slot 31 through the string-specific call when the object is managed.
+		/// Writes _ltxt for slot 31 through the string-specific call when the object is managed.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_ltxt(global::SM.Models.Questionnairetemplatehdr owner, string value) {
@@ -295,11 +987,11 @@ namespace SM.Models {
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 				if ((__key0 != null))
 				{
-					__key0.SetStringField(owner, (31 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), owner.longText, value);
+					__key0.SetStringField(owner, (31 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), owner._ltxt, value);
 					return;
 				}
 			}
-			owner.longText = value;
+			owner._ltxt = value;
 		}
 		
 		/// <summary>
@@ -675,8 +1367,7 @@ namespace SM.Models {
 		}
 		
 		/// <summary>
-		/// Reads shortText through slot 42. As with longText, the accessor name and the field name
-		/// differ.
+		/// Reads _stxt through slot 42.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static string OpenAccessEnhancedGet_stxt(global::SM.Models.Questionnairetemplatehdr owner) {
@@ -688,15 +1379,15 @@ namespace SM.Models {
 					int __key1 = (42 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount);
 					if ((__key0.IsLoaded(owner, __key1) == false))
 					{
-						return __key0.GetStringField(owner, __key1, owner.shortText);
+						return __key0.GetStringField(owner, __key1, owner._stxt);
 					}
 				}
 			}
-			return owner.shortText;
+			return owner._stxt;
 		}
 		
 		/// <summary>
-		/// Writes shortText for slot 42 through the string-specific call when the object is
+		/// Writes _stxt for slot 42 through the string-specific call when the object is
 		/// managed.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -706,11 +1397,11 @@ namespace SM.Models {
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager __key0 = owner.OpenAccessEnhancedStateManager;
 				if ((__key0 != null))
 				{
-					__key0.SetStringField(owner, (42 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), owner.shortText, value);
+					__key0.SetStringField(owner, (42 + Questionnairetemplatehdr.OpenAccessEnhancedInheritedFieldCount), owner._stxt, value);
 					return;
 				}
 			}
-			owner.shortText = value;
+			owner._stxt = value;
 		}
 		
 		/// <summary>

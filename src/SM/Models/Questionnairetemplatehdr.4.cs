@@ -630,5 +630,144 @@ namespace SM.Models
             }
             return owner._utedituser;
         }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utedituser(Questionnairetemplatehdr owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 63 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
+                    return;
+                }
+            }
+            owner._utedituser = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_utispartial(Questionnairetemplatehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 64 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._utispartial);
+                }
+            }
+            return owner._utispartial;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utispartial(Questionnairetemplatehdr owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 64 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
+                    return;
+                }
+            }
+            owner._utispartial = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGet_utrecordversion(Questionnairetemplatehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 65 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<int>(owner, fc, owner._utrecordversion);
+                }
+            }
+            return owner._utrecordversion;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utrecordversion(Questionnairetemplatehdr owner, int value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<int>(owner, 65 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
+                    return;
+                }
+            }
+            owner._utrecordversion = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int? OpenAccessEnhancedGet_utsubdoctype(Questionnairetemplatehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 66 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._utsubdoctype);
+                }
+            }
+            return owner._utsubdoctype;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utsubdoctype(Questionnairetemplatehdr owner, int? value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
+                    return;
+                }
+            }
+            owner._utsubdoctype = value;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_utsysgen(Questionnairetemplatehdr owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 67 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._utsysgen);
+                }
+            }
+            return owner._utsysgen;
+        }
+        
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utsysgen(Questionnairetemplatehdr owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
+                    return;
+                }
+            }
+            owner._utsysgen = value;
+        }
     }
 }

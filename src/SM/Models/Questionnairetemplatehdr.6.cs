@@ -151,6 +151,307 @@ namespace SM.Models
             // the stored values are written in.
             return new Questionnairetemplatehdr();
         }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+
+        [System.NonSerialized()]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
+
+        [System.NonSerialized()]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        protected short OpenAccessEnhancedFlags;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedSlotCount;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsPersistent()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsPersistent(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsTransactional()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsTransactional(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsNew()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsNew(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDirty(string fieldName)
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDeleted()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsDeleted(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public void OpenAccessEnhancedMakeDirty(string fieldName)
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return;
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetObjectId(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+        {
+            if (this.OpenAccessEnhancedStateManager != null)
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
+            else
+                this.OpenAccessEnhancedStateManager = stateManager;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
+        {
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    this._EREmployeeinfohdr = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 1:
+                    this._EREmployeeinfohdr1 = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 2:
+                    this._Id = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                    break;
+                case 3:
+                    this._OrgLanguage = (SM.Models.OrgLanguage)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 4:
+                    this._OrgLegalentity = (SM.Models.OrgLegalentity)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 5:
+                    this._Questionnairetemplatedtls = (System.Collections.Generic.IList<Questionnairetemplatedtl>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 6:
+                    this._Questionnairetemplatepriorities = (System.Collections.Generic.IList<Questionnairetemplatepriority>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 7:
+                    this._Questionnairetemplaterslts = (System.Collections.Generic.IList<Questionnairetemplaterslt>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 8:
+                    this._Questionnairetemplateshrddtls = (System.Collections.Generic.IList<Questionnairetemplateshrddtl>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 9:
+                    this._Questionnairetype = (SM.Models.Questionnairetype)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 10:
+                    this._SMAcademicYear = (SM.Models.SMAcademicYear)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 11:
+                    this._SMCourse = (SM.Models.SMCourse)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 12:
+                    this._SMExamSchedulehdr = (SM.Models.SMExamSchedulehdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 13:
+                    this._SMSubject = (SM.Models.SMSubject)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 14:
+                    this._acadyrid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 15:
+                    this._answrchange = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 16:
+                    this._approvedby = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 17:
+                    this._backenable = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 18:
+                    this._clientid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 19:
+                    this._code = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 20:
+                    this._courseid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 21:
+                    this._defaultlangid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 22:
+                    this._duration = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 23:
+                    this._entityid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 24:
+                    this._examid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 25:
+                    this._lov = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 26:
+                    this._lov1 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 27:
+                    this._lov2 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 28:
+                    this._lov3 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 29:
+                    this._lov4 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 30:
+                    this._lovsharedwith = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 31:
+                    this._ltxt = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 32:
+                    this._noofquestion = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 33:
+                    this._noteenable = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 34:
+                    this._overviewenable = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 35:
+                    this._points = this.OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    break;
+                case 36:
+                    this._preparedby = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 37:
+                    this._quesbaseid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 38:
+                    this._quesseqid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 39:
+                    this._questionnairetypeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 40:
+                    this._quesviewid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 41:
+                    this._statusid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 42:
+                    this._stxt = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 43:
+                    this._subjectid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 44:
+                    this._submissiondate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 45:
+                    this._transdate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 46:
+                    this._utaddappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 47:
+                    this._utadddbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 48:
+                    this._utaddid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>(this, fieldNumber);
+                    break;
+                case 49:
+                    this._utaddip = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 50:
+                    this._utaddsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 51:
+                    this._utaddsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 52:
+                    this._utaddtime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 53:
+                    this._utadduser = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 54:
+                    this._utblock = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 55:
+                    this._utdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 56:
+                    this._uteditappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 57:
+                    this._uteditdbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 58:
+                    this._uteditid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>(this, fieldNumber);
+                    break;
+                case 59:
+                    this._uteditip = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 60:
+                    this._uteditsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 61:
+                    this._uteditsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 62:
+                    this._utedittime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 63:
+                    this._utedituser = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 64:
+                    this._utispartial = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 65:
+                    this._utrecordversion = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                    break;
+                case 66:
+                    this._utsubdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 67:
+                    this._utsysgen = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                default:
+                    throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
+            }
+        }
         #endregion
     }
     #endregion

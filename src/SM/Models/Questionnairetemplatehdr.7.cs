@@ -3,16 +3,12 @@ namespace SM.Models
     using System;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;
 
     using System.ComponentModel;
     using ESS.ServiceCommon;
-    using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.Query;
 #pragma warning disable
 
 	public partial class Questionnairetemplatehdr: ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, PersistenceCapable

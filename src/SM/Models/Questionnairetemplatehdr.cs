@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {
@@ -95,12 +93,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _Id;
+				return OpenAccessEnhancedGet_Id(this);
 			}
 			
 			set
 			{
-			    _Id = value;
+			    OpenAccessEnhancedSet_Id(this, value);
 			}
 		}
 		
@@ -108,12 +106,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _code;
+				return OpenAccessEnhancedGet_code(this);
 			}
 			
 			set
 			{
-			    _code = value;
+			    OpenAccessEnhancedSet_code(this, value);
 			}
 		}
 		
@@ -125,12 +123,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _entityid;
+				return OpenAccessEnhancedGet_entityid(this);
 			}
 			
 			set
 			{
-			    _entityid = value;
+			    OpenAccessEnhancedSet_entityid(this, value);
 			}
 		}
 		
@@ -138,12 +136,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _questionnairetypeid;
+				return OpenAccessEnhancedGet_questionnairetypeid(this);
 			}
 			
 			set
 			{
-			    _questionnairetypeid = value;
+			    OpenAccessEnhancedSet_questionnairetypeid(this, value);
 			}
 		}
 		
@@ -151,12 +149,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _stxt;
+				return OpenAccessEnhancedGet_stxt(this);
 			}
 			
 			set
 			{
-			    _stxt = value;
+			    OpenAccessEnhancedSet_stxt(this, value);
 			}
 		}
 		
@@ -164,12 +162,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _ltxt;
+				return OpenAccessEnhancedGet_ltxt(this);
 			}
 			
 			set
 			{
-			    _ltxt = value;
+			    OpenAccessEnhancedSet_ltxt(this, value);
 			}
 		}
 		
@@ -177,12 +175,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _quesbaseid;
+				return OpenAccessEnhancedGet_quesbaseid(this);
 			}
 			
 			set
 			{
-			    _quesbaseid = value;
+			    OpenAccessEnhancedSet_quesbaseid(this, value);
 			}
 		}
 		
@@ -193,12 +191,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _duration;
+				return OpenAccessEnhancedGet_duration(this);
 			}
 			
 			set
 			{
-			    _duration = value;
+			    OpenAccessEnhancedSet_duration(this, value);
 			}
 		}
 		
@@ -206,12 +204,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _quesviewid;
+				return OpenAccessEnhancedGet_quesviewid(this);
 			}
 			
 			set
 			{
-			    _quesviewid = value;
+			    OpenAccessEnhancedSet_quesviewid(this, value);
 			}
 		}
 		
@@ -219,12 +217,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _quesseqid;
+				return OpenAccessEnhancedGet_quesseqid(this);
 			}
 			
 			set
 			{
-			    _quesseqid = value;
+			    OpenAccessEnhancedSet_quesseqid(this, value);
 			}
 		}
 		
@@ -236,12 +234,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _backenable;
+				return OpenAccessEnhancedGet_backenable(this);
 			}
 			
 			set
 			{
-			    _backenable = value;
+			    OpenAccessEnhancedSet_backenable(this, value);
 			}
 		}
 		
@@ -249,12 +247,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _answrchange;
+				return OpenAccessEnhancedGet_answrchange(this);
 			}
 			
 			set
 			{
-			    _answrchange = value;
+			    OpenAccessEnhancedSet_answrchange(this, value);
 			}
 		}
 		
@@ -262,12 +260,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _overviewenable;
+				return OpenAccessEnhancedGet_overviewenable(this);
 			}
 			
 			set
 			{
-			    _overviewenable = value;
+			    OpenAccessEnhancedSet_overviewenable(this, value);
 			}
 		}
 		
@@ -275,12 +273,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _noteenable;
+				return OpenAccessEnhancedGet_noteenable(this);
 			}
 			
 			set
 			{
-			    _noteenable = value;
+			    OpenAccessEnhancedSet_noteenable(this, value);
 			}
 		}
 		
@@ -291,12 +289,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _points;
+				return OpenAccessEnhancedGet_points(this);
 			}
 			
 			set
 			{
-			    _points = value;
+			    OpenAccessEnhancedSet_points(this, value);
 			}
 		}
 		
@@ -308,12 +306,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _noofquestion;
+				return OpenAccessEnhancedGet_noofquestion(this);
 			}
 			
 			set
 			{
-			    _noofquestion = value;
+			    OpenAccessEnhancedSet_noofquestion(this, value);
 			}
 		}
 		
@@ -321,12 +319,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _defaultlangid;
+				return OpenAccessEnhancedGet_defaultlangid(this);
 			}
 			
 			set
 			{
-			    _defaultlangid = value;
+			    OpenAccessEnhancedSet_defaultlangid(this, value);
 			}
 		}
 		
@@ -339,12 +337,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utdoctype;
+				return OpenAccessEnhancedGet_utdoctype(this);
 			}
 			
 			set
 			{
-			    _utdoctype = value;
+			    OpenAccessEnhancedSet_utdoctype(this, value);
 			}
 		}
 		
@@ -353,12 +351,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utsubdoctype;
+				return OpenAccessEnhancedGet_utsubdoctype(this);
 			}
 			
 			set
 			{
-			    _utsubdoctype = value;
+			    OpenAccessEnhancedSet_utsubdoctype(this, value);
 			}
 		}
 		
@@ -367,12 +365,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utsysgen;
+				return OpenAccessEnhancedGet_utsysgen(this);
 			}
 			
 			set
 			{
-			    _utsysgen = value;
+			    OpenAccessEnhancedSet_utsysgen(this, value);
 			}
 		}
 		
@@ -381,12 +379,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utblock;
+				return OpenAccessEnhancedGet_utblock(this);
 			}
 			
 			set
 			{
-			    _utblock = value;
+			    OpenAccessEnhancedSet_utblock(this, value);
 			}
 		}
 		
@@ -395,12 +393,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utispartial;
+				return OpenAccessEnhancedGet_utispartial(this);
 			}
 			
 			set
 			{
-			    _utispartial = value;
+			    OpenAccessEnhancedSet_utispartial(this, value);
 			}
 		}
 		
@@ -413,12 +411,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utaddtime;
+				return OpenAccessEnhancedGet_utaddtime(this);
 			}
 			
 			set
 			{
-			    _utaddtime = value;
+			    OpenAccessEnhancedSet_utaddtime(this, value);
 			}
 		}
 		
@@ -427,12 +425,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utadduser;
+				return OpenAccessEnhancedGet_utadduser(this);
 			}
 			
 			set
 			{
-			    _utadduser = value;
+			    OpenAccessEnhancedSet_utadduser(this, value);
 			}
 		}
 		
@@ -441,12 +439,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utaddsystem;
+				return OpenAccessEnhancedGet_utaddsystem(this);
 			}
 			
 			set
 			{
-			    _utaddsystem = value;
+			    OpenAccessEnhancedSet_utaddsystem(this, value);
 			}
 		}
 		
@@ -455,12 +453,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utaddip;
+				return OpenAccessEnhancedGet_utaddip(this);
 			}
 			
 			set
 			{
-			    _utaddip = value;
+			    OpenAccessEnhancedSet_utaddip(this, value);
 			}
 		}
 		
@@ -469,12 +467,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utaddappversion;
+				return OpenAccessEnhancedGet_utaddappversion(this);
 			}
 			
 			set
 			{
-			    _utaddappversion = value;
+			    OpenAccessEnhancedSet_utaddappversion(this, value);
 			}
 		}
 		
@@ -483,12 +481,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utadddbversion;
+				return OpenAccessEnhancedGet_utadddbversion(this);
 			}
 			
 			set
 			{
-			    _utadddbversion = value;
+			    OpenAccessEnhancedSet_utadddbversion(this, value);
 			}
 		}
 		
@@ -497,12 +495,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utaddid;
+				return OpenAccessEnhancedGet_utaddid(this);
 			}
 			
 			set
 			{
-			    _utaddid = value;
+			    OpenAccessEnhancedSet_utaddid(this, value);
 			}
 		}
 		
@@ -511,12 +509,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utaddsessionid;
+				return OpenAccessEnhancedGet_utaddsessionid(this);
 			}
 			
 			set
 			{
-			    _utaddsessionid = value;
+			    OpenAccessEnhancedSet_utaddsessionid(this, value);
 			}
 		}
 		
@@ -525,12 +523,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utedittime;
+				return OpenAccessEnhancedGet_utedittime(this);
 			}
 			
 			set
 			{
-			    _utedittime = value;
+			    OpenAccessEnhancedSet_utedittime(this, value);
 			}
 		}
 		
@@ -539,12 +537,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utedituser;
+				return OpenAccessEnhancedGet_utedituser(this);
 			}
 			
 			set
 			{
-			    _utedituser = value;
+			    OpenAccessEnhancedSet_utedituser(this, value);
 			}
 		}
 		
@@ -553,12 +551,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _uteditsystem;
+				return OpenAccessEnhancedGet_uteditsystem(this);
 			}
 			
 			set
 			{
-			    _uteditsystem = value;
+			    OpenAccessEnhancedSet_uteditsystem(this, value);
 			}
 		}
 		
@@ -567,12 +565,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _uteditip;
+				return OpenAccessEnhancedGet_uteditip(this);
 			}
 			
 			set
 			{
-			    _uteditip = value;
+			    OpenAccessEnhancedSet_uteditip(this, value);
 			}
 		}
 		
@@ -581,12 +579,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _uteditappversion;
+				return OpenAccessEnhancedGet_uteditappversion(this);
 			}
 			
 			set
 			{
-			    _uteditappversion = value;
+			    OpenAccessEnhancedSet_uteditappversion(this, value);
 			}
 		}
 		
@@ -595,12 +593,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _uteditdbversion;
+				return OpenAccessEnhancedGet_uteditdbversion(this);
 			}
 			
 			set
 			{
-			    _uteditdbversion = value;
+			    OpenAccessEnhancedSet_uteditdbversion(this, value);
 			}
 		}
 		
@@ -609,12 +607,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _uteditid;
+				return OpenAccessEnhancedGet_uteditid(this);
 			}
 			
 			set
 			{
-			    _uteditid = value;
+			    OpenAccessEnhancedSet_uteditid(this, value);
 			}
 		}
 		
@@ -623,12 +621,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _uteditsessionid;
+				return OpenAccessEnhancedGet_uteditsessionid(this);
 			}
 			
 			set
 			{
-			    _uteditsessionid = value;
+			    OpenAccessEnhancedSet_uteditsessionid(this, value);
 			}
 		}
 		
@@ -641,12 +639,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _utrecordversion;
+				return OpenAccessEnhancedGet_utrecordversion(this);
 			}
 			
 			set
 			{
-			    _utrecordversion = value;
+			    OpenAccessEnhancedSet_utrecordversion(this, value);
 			}
 		}
 		
@@ -658,12 +656,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _clientid;
+				return OpenAccessEnhancedGet_clientid(this);
 			}
 			
 			set
 			{
-			    _clientid = value;
+			    OpenAccessEnhancedSet_clientid(this, value);
 			}
 		}
 		
@@ -671,12 +669,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _subjectid;
+				return OpenAccessEnhancedGet_subjectid(this);
 			}
 			
 			set
 			{
-			    _subjectid = value;
+			    OpenAccessEnhancedSet_subjectid(this, value);
 			}
 		}
 		
@@ -684,12 +682,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _courseid;
+				return OpenAccessEnhancedGet_courseid(this);
 			}
 			
 			set
 			{
-			    _courseid = value;
+			    OpenAccessEnhancedSet_courseid(this, value);
 			}
 		}
 		
@@ -697,12 +695,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _acadyrid;
+				return OpenAccessEnhancedGet_acadyrid(this);
 			}
 			
 			set
 			{
-			    _acadyrid = value;
+			    OpenAccessEnhancedSet_acadyrid(this, value);
 			}
 		}
 		
@@ -710,12 +708,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _examid;
+				return OpenAccessEnhancedGet_examid(this);
 			}
 			
 			set
 			{
-			    _examid = value;
+			    OpenAccessEnhancedSet_examid(this, value);
 			}
 		}
 		
@@ -723,12 +721,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _transdate;
+				return OpenAccessEnhancedGet_transdate(this);
 			}
 			
 			set
 			{
-			    _transdate = value;
+			    OpenAccessEnhancedSet_transdate(this, value);
 			}
 		}
 		
@@ -736,12 +734,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _preparedby;
+				return OpenAccessEnhancedGet_preparedby(this);
 			}
 			
 			set
 			{
-			    _preparedby = value;
+			    OpenAccessEnhancedSet_preparedby(this, value);
 			}
 		}
 		
@@ -749,12 +747,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _approvedby;
+				return OpenAccessEnhancedGet_approvedby(this);
 			}
 			
 			set
 			{
-			    _approvedby = value;
+			    OpenAccessEnhancedSet_approvedby(this, value);
 			}
 		}
 		
@@ -762,12 +760,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _submissiondate;
+				return OpenAccessEnhancedGet_submissiondate(this);
 			}
 			
 			set
 			{
-			    _submissiondate = value;
+			    OpenAccessEnhancedSet_submissiondate(this, value);
 			}
 		}
 		
@@ -775,12 +773,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _statusid;
+				return OpenAccessEnhancedGet_statusid(this);
 			}
 			
 			set
 			{
-			    _statusid = value;
+			    OpenAccessEnhancedSet_statusid(this, value);
 			}
 		}
 		
@@ -791,12 +789,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _lovsharedwith;
+				return OpenAccessEnhancedGet_lovsharedwith(this);
 			}
 			
 			set
 			{
-			    _lovsharedwith = value;
+			    OpenAccessEnhancedSet_lovsharedwith(this, value);
 			}
 		}
 
@@ -812,12 +810,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _SMSubject;
+				return OpenAccessEnhancedGet_SMSubject(this);
 			}
 			
 			set
 			{
-			    _SMSubject = value;
+			    OpenAccessEnhancedSet_SMSubject(this, value);
 			}
 		}
 		
@@ -825,12 +823,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _SMExamSchedulehdr;
+				return OpenAccessEnhancedGet_SMExamSchedulehdr(this);
 			}
 			
 			set
 			{
-			    _SMExamSchedulehdr = value;
+			    OpenAccessEnhancedSet_SMExamSchedulehdr(this, value);
 			}
 		}
 		
@@ -838,12 +836,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _SMCourse;
+				return OpenAccessEnhancedGet_SMCourse(this);
 			}
 			
 			set
 			{
-			    _SMCourse = value;
+			    OpenAccessEnhancedSet_SMCourse(this, value);
 			}
 		}
 		
@@ -851,12 +849,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _SMAcademicYear;
+				return OpenAccessEnhancedGet_SMAcademicYear(this);
 			}
 			
 			set
 			{
-			    _SMAcademicYear = value;
+			    OpenAccessEnhancedSet_SMAcademicYear(this, value);
 			}
 		}
 		
@@ -864,12 +862,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _Questionnairetype;
+				return OpenAccessEnhancedGet_Questionnairetype(this);
 			}
 			
 			set
 			{
-			    _Questionnairetype = value;
+			    OpenAccessEnhancedSet_Questionnairetype(this, value);
 			}
 		}
 		
@@ -877,12 +875,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _OrgLegalentity;
+				return OpenAccessEnhancedGet_OrgLegalentity(this);
 			}
 			
 			set
 			{
-			    _OrgLegalentity = value;
+			    OpenAccessEnhancedSet_OrgLegalentity(this, value);
 			}
 		}
 		
@@ -890,12 +888,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _OrgLanguage;
+				return OpenAccessEnhancedGet_OrgLanguage(this);
 			}
 			
 			set
 			{
-			    _OrgLanguage = value;
+			    OpenAccessEnhancedSet_OrgLanguage(this, value);
 			}
 		}
 		
@@ -907,12 +905,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _lov;
+				return OpenAccessEnhancedGet_lov(this);
 			}
 			
 			set
 			{
-			    _lov = value;
+			    OpenAccessEnhancedSet_lov(this, value);
 			}
 		}
 		
@@ -920,12 +918,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _lov1;
+				return OpenAccessEnhancedGet_lov1(this);
 			}
 			
 			set
 			{
-			    _lov1 = value;
+			    OpenAccessEnhancedSet_lov1(this, value);
 			}
 		}
 		
@@ -933,12 +931,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _lov2;
+				return OpenAccessEnhancedGet_lov2(this);
 			}
 			
 			set
 			{
-			    _lov2 = value;
+			    OpenAccessEnhancedSet_lov2(this, value);
 			}
 		}
 		
@@ -946,12 +944,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _lov3;
+				return OpenAccessEnhancedGet_lov3(this);
 			}
 			
 			set
 			{
-			    _lov3 = value;
+			    OpenAccessEnhancedSet_lov3(this, value);
 			}
 		}
 		
@@ -959,12 +957,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _lov4;
+				return OpenAccessEnhancedGet_lov4(this);
 			}
 			
 			set
 			{
-			    _lov4 = value;
+			    OpenAccessEnhancedSet_lov4(this, value);
 			}
 		}
 		
@@ -976,12 +974,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _EREmployeeinfohdr;
+				return OpenAccessEnhancedGet_EREmployeeinfohdr(this);
 			}
 			
 			set
 			{
-			    _EREmployeeinfohdr = value;
+			    OpenAccessEnhancedSet_EREmployeeinfohdr(this, value);
 			}
 		}
 		
@@ -989,12 +987,12 @@ namespace SM.Models
 		{
 			get
 			{
-				return _EREmployeeinfohdr1;
+				return OpenAccessEnhancedGet_EREmployeeinfohdr1(this);
 			}
 			
 			set
 			{
-			    _EREmployeeinfohdr1 = value;
+			    OpenAccessEnhancedSet_EREmployeeinfohdr1(this, value);
 			}
 		}
 		
@@ -1006,7 +1004,7 @@ namespace SM.Models
 		{
 			get
 			{
-				return _Questionnairetemplateshrddtls;
+				return OpenAccessEnhancedGet_Questionnairetemplateshrddtls(this);
 			}
 		}
 		
@@ -1017,7 +1015,7 @@ namespace SM.Models
 		{
 			get
 			{
-				return _Questionnairetemplaterslts;
+				return OpenAccessEnhancedGet_Questionnairetemplaterslts(this);
 			}
 		}
 		
@@ -1028,7 +1026,7 @@ namespace SM.Models
 		{
 			get
 			{
-				return _Questionnairetemplatepriorities;
+				return OpenAccessEnhancedGet_Questionnairetemplatepriorities(this);
 			}
 		}
 		
@@ -1039,7 +1037,7 @@ namespace SM.Models
 		{
 			get
 			{
-				return _Questionnairetemplatedtls;
+				return OpenAccessEnhancedGet_Questionnairetemplatedtls(this);
 			}
 		}
 

@@ -21,16 +21,16 @@ namespace SM.Models
 			configuration.HasAssociation(a => a.SMFeechallandtls).HasFieldName("_SMFeechallandtls").WithOpposite(p => p.SMStudentcocfee).ToColumn("cocfeeid").HasConstraint((t, f) => f.cocfeeid == t.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
 		}
 	
-		private MappingConfiguration<global::SMApprovallog> GetSMApprovallogMappingConfiguration()
+		private MappingConfiguration<global::SM.Models.SMApprovallog> GetSMApprovallogMappingConfiguration()
 		{
-			MappingConfiguration<global::SMApprovallog> configuration = this.GetSMApprovallogClassConfiguration();
+			MappingConfiguration<global::SM.Models.SMApprovallog> configuration = this.GetSMApprovallogClassConfiguration();
 			this.PrepareSMApprovallogPropertyConfigurations(configuration);
 			this.PrepareSMApprovallogAssociationConfigurations(configuration);
 			return configuration;
 		}
-		private MappingConfiguration<global::SMApprovallog> GetSMApprovallogClassConfiguration()
+		private MappingConfiguration<global::SM.Models.SMApprovallog> GetSMApprovallogClassConfiguration()
 		{
-			MappingConfiguration<global::SMApprovallog> configuration = new MappingConfiguration<global::SMApprovallog>();
+			MappingConfiguration<global::SM.Models.SMApprovallog> configuration = new MappingConfiguration<global::SM.Models.SMApprovallog>();
 			
 			configuration.MapType(x => new {}).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMApprovallog");
 			return configuration;

@@ -8,9 +8,7 @@ namespace SM.Models
     using ESS.ServiceCommon;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess.SPI.dataobjects;
     
 
@@ -19,27 +17,6 @@ namespace SM.Models
         
         public partial class SMSubject : IModalBase, IStaticModalBase, IClientEntity
         {
-            #region Complex properties
-
-            /// <summary>
-            /// The property body calls the static accessors instead of touching _SMSubjecttype, so
-            /// reads and writes go through the state manager whenever the object has one. Assigning
-            /// the backing field directly would skip both loading and change recording.
-            /// </summary>
-            public virtual SMSubjecttype SMSubjecttype
-            {
-                get
-                {
-                    return OpenAccessEnhancedGet_SMSubjecttype(this);
-                }
-                set
-                {
-                    OpenAccessEnhancedSet_SMSubjecttype(this, value);
-                }
-            }
-            
-
-            #endregion
             #region Generated members
             
             /// <summary>

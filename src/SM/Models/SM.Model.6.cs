@@ -55,7 +55,7 @@ namespace SM.Models
         /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static EmployeeInfoHeader OpenAccessEnhancedGet_EREmployeeinfohdr(SMAssignment owner)
+        public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(SMAssignment owner)
         {
             // Read the state manager once into a local so the null check and the calls below see
             // the same manager.
@@ -63,8 +63,8 @@ namespace SM.Models
 			if (sm != null)
 			{
 				// Each persistent field has a fixed slot equal to the inherited field count plus
-				// its own offset. Offsets here run from 0 for _EREmployeeinfohdr to 18 for
-				// _assignmenttypeid, one per field. If the inherited count were 0, the slot would
+				// its own offset. Offsets here run from 0 for _EREmployeeinfohdr to 38 for
+				// _ltxt, one per field. If the inherited count were 0, the slot would
 				// be 0 here and 13 for _SMSubject. Reordering or renumbering these offsets would
 				// make reads and writes hit another field's slot.
 				int index = OpenAccessEnhancedInheritedFieldCount + 0;
@@ -72,7 +72,7 @@ namespace SM.Models
 				// state manager fetches it and returns it. A loaded field falls through to the
 				// backing field.
 				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 0))
-					return (EmployeeInfoHeader)sm.GetObjectField(owner, index, owner._EREmployeeinfohdr);
+					return (EREmployeeinfohdr)sm.GetObjectField(owner, index, owner._EREmployeeinfohdr);
 			}
 			// This path runs for a field that is already loaded or for an instance with no state
 			// manager. A detached instance therefore returns whatever the backing field holds,
@@ -84,7 +84,7 @@ namespace SM.Models
         /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_EREmployeeinfohdr(SMAssignment owner, EmployeeInfoHeader value)
+        public static void OpenAccessEnhancedSet_EREmployeeinfohdr(SMAssignment owner, EREmployeeinfohdr value)
         {
             // Writes on an attached instance must go through the state manager. It receives both
             // the old and the new value so it can record the change. Writing the backing field
@@ -738,8 +738,6 @@ namespace SM.Models
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Nullable<int> OpenAccessEnhancedGet_assignmenttypeid(SMAssignment owner)
         {
-            // Offset 18 for _assignmenttypeid is the highest offset shown. Any field added after
-            // it needs the next free offset in both its getter and setter.
             if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
@@ -753,6 +751,757 @@ namespace SM.Models
 				}
 			}
 			return owner._assignmenttypeid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_assignmenttypeid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 18;
+					sm.SetNullableField<System.Int32>(owner, index, owner._assignmenttypeid, value);
+					return;
+				}
+			}
+			owner._assignmenttypeid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_assignstatusid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 19;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 19))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._assignstatusid);
+				}
+			}
+			return owner._assignstatusid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_assignstatusid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 19;
+					sm.SetNullableField<System.Int32>(owner, index, owner._assignstatusid, value);
+					return;
+				}
+			}
+			owner._assignstatusid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_baseonid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 20;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 20))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._baseonid);
+				}
+			}
+			return owner._baseonid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_baseonid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 20;
+					sm.SetNullableField<System.Int32>(owner, index, owner._baseonid, value);
+					return;
+				}
+			}
+			owner._baseonid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_clientid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 21;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 21))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._clientid);
+				}
+			}
+			return owner._clientid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_clientid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 21;
+					sm.SetNullableField<System.Int32>(owner, index, owner._clientid, value);
+					return;
+				}
+			}
+			owner._clientid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_courseid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 22;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 22))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._courseid);
+				}
+			}
+			return owner._courseid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_courseid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 22;
+					sm.SetNullableField<System.Int32>(owner, index, owner._courseid, value);
+					return;
+				}
+			}
+			owner._courseid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_employeeid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 23;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 23))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._employeeid);
+				}
+			}
+			return owner._employeeid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_employeeid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 23;
+					sm.SetNullableField<System.Int32>(owner, index, owner._employeeid, value);
+					return;
+				}
+			}
+			owner._employeeid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_entityid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 24;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 24))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._entityid);
+				}
+			}
+			return owner._entityid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_entityid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 24;
+					sm.SetNullableField<System.Int32>(owner, index, owner._entityid, value);
+					return;
+				}
+			}
+			owner._entityid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_eventtypeid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 25;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 25))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._eventtypeid);
+				}
+			}
+			return owner._eventtypeid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_eventtypeid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 25;
+					sm.SetNullableField<System.Int32>(owner, index, owner._eventtypeid, value);
+					return;
+				}
+			}
+			owner._eventtypeid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_examtypeid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 26;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 26))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._examtypeid);
+				}
+			}
+			return owner._examtypeid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_examtypeid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 26;
+					sm.SetNullableField<System.Int32>(owner, index, owner._examtypeid, value);
+					return;
+				}
+			}
+			owner._examtypeid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_headingId(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 27;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 27))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._headingId);
+				}
+			}
+			return owner._headingId;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_headingId(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 27;
+					sm.SetNullableField<System.Int32>(owner, index, owner._headingId, value);
+					return;
+				}
+			}
+			owner._headingId = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_homeworkid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 28;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 28))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._homeworkid);
+				}
+			}
+			return owner._homeworkid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_homeworkid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 28;
+					sm.SetNullableField<System.Int32>(owner, index, owner._homeworkid, value);
+					return;
+				}
+			}
+			owner._homeworkid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGet_id(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 29;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 29))
+						return sm.GetField<System.Int32>(owner, index, owner._id);
+				}
+			}
+			return owner._id;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_id(SMAssignment owner, int value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 29;
+					sm.SetField<System.Int32>(owner, index, owner._id, value);
+					return;
+				}
+			}
+			owner._id = (System.Int32)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 30;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 30))
+					return (lov)sm.GetObjectField(owner, index, owner._lov);
+			}
+			return owner._lov;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 30;
+				sm.SetObjectField(owner, index, owner._lov, value);
+			}
+			else
+			{
+				owner._lov = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov1(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 31;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 31))
+					return (lov)sm.GetObjectField(owner, index, owner._lov1);
+			}
+			return owner._lov1;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov1(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 31;
+				sm.SetObjectField(owner, index, owner._lov1, value);
+			}
+			else
+			{
+				owner._lov1 = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov2(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 32;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 32))
+					return (lov)sm.GetObjectField(owner, index, owner._lov2);
+			}
+			return owner._lov2;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov2(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 32;
+				sm.SetObjectField(owner, index, owner._lov2, value);
+			}
+			else
+			{
+				owner._lov2 = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov3(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 33;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 33))
+					return (lov)sm.GetObjectField(owner, index, owner._lov3);
+			}
+			return owner._lov3;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov3(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 33;
+				sm.SetObjectField(owner, index, owner._lov3, value);
+			}
+			else
+			{
+				owner._lov3 = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov4(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 34;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 34))
+					return (lov)sm.GetObjectField(owner, index, owner._lov4);
+			}
+			return owner._lov4;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov4(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 34;
+				sm.SetObjectField(owner, index, owner._lov4, value);
+			}
+			else
+			{
+				owner._lov4 = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov5(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 35;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 35))
+					return (lov)sm.GetObjectField(owner, index, owner._lov5);
+			}
+			return owner._lov5;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov5(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 35;
+				sm.SetObjectField(owner, index, owner._lov5, value);
+			}
+			else
+			{
+				owner._lov5 = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov6(SMAssignment owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 36;
+				if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 36))
+					return (lov)sm.GetObjectField(owner, index, owner._lov6);
+			}
+			return owner._lov6;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov6(SMAssignment owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int index = OpenAccessEnhancedInheritedFieldCount + 36;
+				sm.SetObjectField(owner, index, owner._lov6, value);
+			}
+			else
+			{
+				owner._lov6 = value;
+			}
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<int> OpenAccessEnhancedGet_lovtypeid(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 37;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 37))
+						return sm.GetNullableField<System.Int32>(owner, index, owner._lovtypeid);
+				}
+			}
+			return owner._lovtypeid;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lovtypeid(SMAssignment owner, Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 37;
+					sm.SetNullableField<System.Int32>(owner, index, owner._lovtypeid, value);
+					return;
+				}
+			}
+			owner._lovtypeid = (System.Nullable<System.Int32>)value;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_ltxt(SMAssignment owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 38;
+					if (!sm.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 38))
+						return (string)sm.GetStringField(owner, index, owner._ltxt);
+				}
+			}
+			return owner._ltxt;
+        }
+
+        /// <summary>
+        /// The class has OpenAccess Enhancement. This method is added by the OpenAccess Enhancer and should not be added by hand, changes will be lost.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_ltxt(SMAssignment owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = OpenAccessEnhancedInheritedFieldCount + 38;
+					sm.SetStringField(owner, index, owner._ltxt, value);
+					return;
+				}
+			}
+			owner._ltxt = (System.String)value;
         }
 }
 }

@@ -3,13 +3,8 @@ namespace SM.Models {
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
-	//this using directive is needed if you want to use extension methods for query
-	using Telerik.OpenAccess.Linq;
 	using Telerik.OpenAccess.SPI;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.FetchOptimization;
 	using Telerik.OpenAccess.RT.OID;
     
 #pragma warning disable 1591, 0169, 0162, 0219, 0414
@@ -642,9 +637,8 @@ public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess
 public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id) {
 	// Throws InvalidCastException if the runtime passes an id of any other identity type.
 	Telerik.OpenAccess.RT.OID.IntIdentity oid = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
-	// Assigns through the id property, so when a state manager is attached the change goes through
-	// SetField on slot 20.
-	this.id = ((Telerik.OpenAccess.RT.OID.IntIdentity)oid).getKey();
+	// Writes the backing field directly, so no change is recorded for the key.
+	this._id = ((Telerik.OpenAccess.RT.OID.IntIdentity)oid).getKey();
 }
 
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -687,23 +687,6 @@ namespace SM.Models
             }
             return owner._phone;
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_phone(OrgLegalentity owner, string value)
-        {
-            if ((owner.OpenAccessEnhancedFlags != 0))
-            {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-                if ((sm != null))
-                {
-                    // Same slot as the getter. Like the other string setters, this passes the old
-                    // string so the state manager can compare values.
-                    sm.SetStringField(owner, (256 + OpenAccessEnhancedInheritedFieldCount), owner._phone, value);
-                    return;
-                }
-            }
-            owner._phone = value;
-        }
     }
     #endregion
 }

@@ -13,50 +13,50 @@ namespace SM.Models
         private int _Id;
         public int Id
         {
-            get { return _Id; }
-            set { _Id = value; }
+            get { return OpenAccessEnhancedGet_Id(this); }
+            set { OpenAccessEnhancedSet_Id(this, value); }
         }
 
         private string _code;
         public string code
         {
-            get { return _code; }
-            set { _code = value; }
+            get { return OpenAccessEnhancedGet_code(this); }
+            set { OpenAccessEnhancedSet_code(this, value); }
         }
 
         private string _stxt;
         public string stxt
         {
-            get { return _stxt; }
-            set { _stxt = value; }
+            get { return OpenAccessEnhancedGet_stxt(this); }
+            set { OpenAccessEnhancedSet_stxt(this, value); }
         }
 
         private string _ltxt;
         public string ltxt
         {
-            get { return _ltxt; }
-            set { _ltxt = value; }
+            get { return OpenAccessEnhancedGet_ltxt(this); }
+            set { OpenAccessEnhancedSet_ltxt(this, value); }
         }
 
         private Nullable<DateTime> _startdate;
         public Nullable<DateTime> startdate
         {
-            get { return _startdate; }
-            set { _startdate = value; }
+            get { return OpenAccessEnhancedGet_startdate(this); }
+            set { OpenAccessEnhancedSet_startdate(this, value); }
         }
 
         private Nullable<DateTime> _enddate;
         public Nullable<DateTime> enddate
         {
-            get { return _enddate; }
-            set { _enddate = value; }
+            get { return OpenAccessEnhancedGet_enddate(this); }
+            set { OpenAccessEnhancedSet_enddate(this, value); }
         }
 
         private Nullable<int> _clientid;
         public Nullable<int> clientid
         {
-            get { return _clientid; }
-            set { _clientid = value; }
+            get { return OpenAccessEnhancedGet_clientid(this); }
+            set { OpenAccessEnhancedSet_clientid(this, value); }
         }
 
         private Nullable<int> _utdoctype;
@@ -68,218 +68,218 @@ namespace SM.Models
         [JsonIgnoreAttribute]
         public Nullable<int> utdoctype
         {
-            get { return _utdoctype; }
-            set { _utdoctype = value; }
+            get { return OpenAccessEnhancedGet_utdoctype(this); }
+            set { OpenAccessEnhancedSet_utdoctype(this, value); }
         }
 
         private Nullable<int> _utsubdoctype;
         [JsonIgnoreAttribute]
         public Nullable<int> utsubdoctype
         {
-            get { return _utsubdoctype; }
-            set { _utsubdoctype = value; }
+            get { return OpenAccessEnhancedGet_utsubdoctype(this); }
+            set { OpenAccessEnhancedSet_utsubdoctype(this, value); }
         }
 
         private bool _utsysgen;
         [JsonIgnoreAttribute]
         public bool utsysgen
         {
-            get { return _utsysgen; }
-            set { _utsysgen = value; }
+            get { return OpenAccessEnhancedGet_utsysgen(this); }
+            set { OpenAccessEnhancedSet_utsysgen(this, value); }
         }
 
         private bool _utblock;
         [JsonIgnoreAttribute]
         public bool utblock
         {
-            get { return _utblock; }
-            set { _utblock = value; }
+            get { return OpenAccessEnhancedGet_utblock(this); }
+            set { OpenAccessEnhancedSet_utblock(this, value); }
         }
 
         private bool _utispartial;
         [JsonIgnoreAttribute]
         public bool utispartial
         {
-            get { return _utispartial; }
-            set { _utispartial = value; }
+            get { return OpenAccessEnhancedGet_utispartial(this); }
+            set { OpenAccessEnhancedSet_utispartial(this, value); }
         }
 
         private Nullable<DateTime> _utaddtime;
         [JsonIgnoreAttribute]
         public Nullable<DateTime> utaddtime
         {
-            get { return _utaddtime; }
-            set { _utaddtime = value; }
+            get { return OpenAccessEnhancedGet_utaddtime(this); }
+            set { OpenAccessEnhancedSet_utaddtime(this, value); }
         }
 
         private string _utadduser;
         [JsonIgnoreAttribute]
         public string utadduser
         {
-            get { return _utadduser; }
-            set { _utadduser = value; }
+            get { return OpenAccessEnhancedGet_utadduser(this); }
+            set { OpenAccessEnhancedSet_utadduser(this, value); }
         }
 
         private string _utaddsystem;
         [JsonIgnoreAttribute]
         public string utaddsystem
         {
-            get { return _utaddsystem; }
-            set { _utaddsystem = value; }
+            get { return OpenAccessEnhancedGet_utaddsystem(this); }
+            set { OpenAccessEnhancedSet_utaddsystem(this, value); }
         }
 
         private string _utaddip;
         [JsonIgnoreAttribute]
         public string utaddip
         {
-            get { return _utaddip; }
-            set { _utaddip = value; }
+            get { return OpenAccessEnhancedGet_utaddip(this); }
+            set { OpenAccessEnhancedSet_utaddip(this, value); }
         }
 
         private string _utaddappversion;
         [JsonIgnoreAttribute]
         public string utaddappversion
         {
-            get { return _utaddappversion; }
-            set { _utaddappversion = value; }
+            get { return OpenAccessEnhancedGet_utaddappversion(this); }
+            set { OpenAccessEnhancedSet_utaddappversion(this, value); }
         }
 
         private string _utadddbversion;
         [JsonIgnoreAttribute]
         public string utadddbversion
         {
-            get { return _utadddbversion; }
-            set { _utadddbversion = value; }
+            get { return OpenAccessEnhancedGet_utadddbversion(this); }
+            set { OpenAccessEnhancedSet_utadddbversion(this, value); }
         }
 
         private Nullable<long> _utaddid;
         [JsonIgnoreAttribute]
         public Nullable<long> utaddid
         {
-            get { return _utaddid; }
-            set { _utaddid = value; }
+            get { return OpenAccessEnhancedGet_utaddid(this); }
+            set { OpenAccessEnhancedSet_utaddid(this, value); }
         }
 
         private Nullable<int> _utaddsessionid;
         [JsonIgnoreAttribute]
         public Nullable<int> utaddsessionid
         {
-            get { return _utaddsessionid; }
-            set { _utaddsessionid = value; }
+            get { return OpenAccessEnhancedGet_utaddsessionid(this); }
+            set { OpenAccessEnhancedSet_utaddsessionid(this, value); }
         }
 
         private Nullable<DateTime> _utedittime;
         [JsonIgnoreAttribute]
         public Nullable<DateTime> utedittime
         {
-            get { return _utedittime; }
-            set { _utedittime = value; }
+            get { return OpenAccessEnhancedGet_utedittime(this); }
+            set { OpenAccessEnhancedSet_utedittime(this, value); }
         }
 
         private string _utedituser;
         [JsonIgnoreAttribute]
         public string utedituser
         {
-            get { return _utedituser; }
-            set { _utedituser = value; }
+            get { return OpenAccessEnhancedGet_utedituser(this); }
+            set { OpenAccessEnhancedSet_utedituser(this, value); }
         }
 
         private string _uteditsystem;
         [JsonIgnoreAttribute]
         public string uteditsystem
         {
-            get { return _uteditsystem; }
-            set { _uteditsystem = value; }
+            get { return OpenAccessEnhancedGet_uteditsystem(this); }
+            set { OpenAccessEnhancedSet_uteditsystem(this, value); }
         }
 
         private string _uteditip;
         [JsonIgnoreAttribute]
         public string uteditip
         {
-            get { return _uteditip; }
-            set { _uteditip = value; }
+            get { return OpenAccessEnhancedGet_uteditip(this); }
+            set { OpenAccessEnhancedSet_uteditip(this, value); }
         }
 
         private string _uteditappversion;
         [JsonIgnoreAttribute]
         public string uteditappversion
         {
-            get { return _uteditappversion; }
-            set { _uteditappversion = value; }
+            get { return OpenAccessEnhancedGet_uteditappversion(this); }
+            set { OpenAccessEnhancedSet_uteditappversion(this, value); }
         }
 
         private string _uteditdbversion;
         [JsonIgnoreAttribute]
         public string uteditdbversion
         {
-            get { return _uteditdbversion; }
-            set { _uteditdbversion = value; }
+            get { return OpenAccessEnhancedGet_uteditdbversion(this); }
+            set { OpenAccessEnhancedSet_uteditdbversion(this, value); }
         }
 
         private Nullable<long> _uteditid;
         [JsonIgnoreAttribute]
         public Nullable<long> uteditid
         {
-            get { return _uteditid; }
-            set { _uteditid = value; }
+            get { return OpenAccessEnhancedGet_uteditid(this); }
+            set { OpenAccessEnhancedSet_uteditid(this, value); }
         }
 
         private Nullable<int> _uteditsessionid;
         [JsonIgnoreAttribute]
         public Nullable<int> uteditsessionid
         {
-            get { return _uteditsessionid; }
-            set { _uteditsessionid = value; }
+            get { return OpenAccessEnhancedGet_uteditsessionid(this); }
+            set { OpenAccessEnhancedSet_uteditsessionid(this, value); }
         }
 
         private int _utrecordversion;
         [JsonIgnoreAttribute]
         public int utrecordversion
         {
-            get { return _utrecordversion; }
-            set { _utrecordversion = value; }
+            get { return OpenAccessEnhancedGet_utrecordversion(this); }
+            set { OpenAccessEnhancedSet_utrecordversion(this, value); }
         }
 
         private bool _active;
         public bool active
         {
-            get { return _active; }
-            set { _active = value; }
+            get { return OpenAccessEnhancedGet_active(this); }
+            set { OpenAccessEnhancedSet_active(this, value); }
         }
 
         private Nullable<int> _nooftest;
         public Nullable<int> nooftest
         {
-            get { return _nooftest; }
-            set { _nooftest = value; }
+            get { return OpenAccessEnhancedGet_nooftest(this); }
+            set { OpenAccessEnhancedSet_nooftest(this, value); }
         }
 
         private Nullable<int> _noofterms;
         public Nullable<int> noofterms
         {
-            get { return _noofterms; }
-            set { _noofterms = value; }
+            get { return OpenAccessEnhancedGet_noofterms(this); }
+            set { OpenAccessEnhancedSet_noofterms(this, value); }
         }
 
         private bool _sessionnotvisiable;
         public bool sessionnotvisiable
         {
-            get { return _sessionnotvisiable; }
-            set { _sessionnotvisiable = value; }
+            get { return OpenAccessEnhancedGet_sessionnotvisiable(this); }
+            set { OpenAccessEnhancedSet_sessionnotvisiable(this, value); }
         }
 
         private Nullable<int> _registerid;
         public Nullable<int> registerid
         {
-            get { return _registerid; }
-            set { _registerid = value; }
+            get { return OpenAccessEnhancedGet_registerid(this); }
+            set { OpenAccessEnhancedSet_registerid(this, value); }
         }
 
         private SMAcademicregister _SMAcademicregister;
         public SMAcademicregister SMAcademicregister
         {
-            get { return _SMAcademicregister; }
-            set { _SMAcademicregister = value; }
+            get { return OpenAccessEnhancedGet_SMAcademicregister(this); }
+            set { OpenAccessEnhancedSet_SMAcademicregister(this, value); }
         }
 
         /// <summary>
@@ -289,57 +289,57 @@ namespace SM.Models
         /// </summary>
         internal IList<SMPeriodhdr> SMPeriodhdrs
         {
-            get { return _SMPeriodhdrs; }
+            get { return OpenAccessEnhancedGet_SMPeriodhdrs(this); }
         }
 
         internal IList<SMBatch> SMBatches
         {
-            get { return _SMBatches; }
+            get { return OpenAccessEnhancedGet_SMBatches(this); }
         }
 
         internal IList<SMFeeprofhdr> SMFeeprofhdrs
         {
-            get { return _SMFeeprofhdrs; }
+            get { return OpenAccessEnhancedGet_SMFeeprofhdrs(this); }
         }
 
         internal IList<SMYearlyholhdr> SMYearlyholhdrs
         {
-            get { return _SMYearlyholhdrs; }
+            get { return OpenAccessEnhancedGet_SMYearlyholhdrs(this); }
         }
 
         internal IList<SMExamSchedulehdr> SMExamSchedulehdrs
         {
-            get { return _SMExamSchedulehdrs; }
+            get { return OpenAccessEnhancedGet_SMExamSchedulehdrs(this); }
         }
 
         internal IList<SMLessonplanhdr> SMLessonplanhdrs
         {
-            get { return _SMLessonplanhdrs; }
+            get { return OpenAccessEnhancedGet_SMLessonplanhdrs(this); }
         }
 
         internal IList<SMCourseoutlinehdr> SMCourseoutlinehdrs
         {
-            get { return _SMCourseoutlinehdrs; }
+            get { return OpenAccessEnhancedGet_SMCourseoutlinehdrs(this); }
         }
 
         internal IList<SMFeechallanhdr> SMFeechallanhdrs
         {
-            get { return _SMFeechallanhdrs; }
+            get { return OpenAccessEnhancedGet_SMFeechallanhdrs(this); }
         }
 
         internal IList<SMFeecollectionhdr> SMFeecollectionhdrs
         {
-            get { return _SMFeecollectionhdrs; }
+            get { return OpenAccessEnhancedGet_SMFeecollectionhdrs(this); }
         }
 
         internal IList<SMPromoteStudent> SMPromoteStudents
         {
-            get { return _SMPromoteStudents; }
+            get { return OpenAccessEnhancedGet_SMPromoteStudents(this); }
         }
 
         internal IList<SMPromoteStudent> SMPromoteStudents1
         {
-            get { return _SMPromoteStudents1; }
+            get { return OpenAccessEnhancedGet_SMPromoteStudents1(this); }
         }
 
         /// <summary>
@@ -347,167 +347,167 @@ namespace SM.Models
         /// </summary>
         public IList<SMAcademicYeardtl> SMAcademicYeardtls
         {
-            get { return _SMAcademicYeardtls; }
+            get { return OpenAccessEnhancedGet_SMAcademicYeardtls(this); }
         }
 
         internal IList<SMStuAttendance> SMStuAttendances
         {
-            get { return _SMStuAttendances; }
+            get { return OpenAccessEnhancedGet_SMStuAttendances(this); }
         }
 
         internal IList<Question> Questions
         {
-            get { return _Questions; }
+            get { return OpenAccessEnhancedGet_Questions(this); }
         }
 
         internal IList<Questionnairehdr> Questionnairehdrs
         {
-            get { return _Questionnairehdrs; }
+            get { return OpenAccessEnhancedGet_Questionnairehdrs(this); }
         }
 
         internal IList<SMSubjectattendance> SMSubjectattendances
         {
-            get { return _SMSubjectattendances; }
+            get { return OpenAccessEnhancedGet_SMSubjectattendances(this); }
         }
 
         internal IList<SMPTMhdr> SMPTMhdrs
         {
-            get { return _SMPTMhdrs; }
+            get { return OpenAccessEnhancedGet_SMPTMhdrs(this); }
         }
 
         internal IList<SMPTMrequest> SMPTMrequests
         {
-            get { return _SMPTMrequests; }
+            get { return OpenAccessEnhancedGet_SMPTMrequests(this); }
         }
 
         internal IList<SMTimeTable> SMTimeTables
         {
-            get { return _SMTimeTables; }
+            get { return OpenAccessEnhancedGet_SMTimeTables(this); }
         }
 
         internal IList<SMAssignment> SMAssignments
         {
-            get { return _SMAssignments; }
+            get { return OpenAccessEnhancedGet_SMAssignments(this); }
         }
 
         internal IList<SMExamsyllabu> SMExamsyllabus
         {
-            get { return _SMExamsyllabus; }
+            get { return OpenAccessEnhancedGet_SMExamsyllabus(this); }
         }
 
         internal IList<SMHoldhistory> SMHoldhistories
         {
-            get { return _SMHoldhistories; }
+            get { return OpenAccessEnhancedGet_SMHoldhistories(this); }
         }
 
         internal IList<SMAssignmentMark> SMAssignmentMarks
         {
-            get { return _SMAssignmentMarks; }
+            get { return OpenAccessEnhancedGet_SMAssignmentMarks(this); }
         }
 
         internal IList<SMLessonplansubdtl> SMLessonplansubdtls
         {
-            get { return _SMLessonplansubdtls; }
+            get { return OpenAccessEnhancedGet_SMLessonplansubdtls(this); }
         }
 
         internal IList<SMAssignmentTemplate> SMAssignmentTemplates
         {
-            get { return _SMAssignmentTemplates; }
+            get { return OpenAccessEnhancedGet_SMAssignmentTemplates(this); }
         }
 
         internal IList<SMPTMRegisterhdr> SMPTMRegisterhdrs
         {
-            get { return _SMPTMRegisterhdrs; }
+            get { return OpenAccessEnhancedGet_SMPTMRegisterhdrs(this); }
         }
 
         internal IList<SMFeewaiverpolicy> SMFeewaiverpolicies
         {
-            get { return _SMFeewaiverpolicies; }
+            get { return OpenAccessEnhancedGet_SMFeewaiverpolicies(this); }
         }
 
         internal IList<SMTestsyllabushdr> SMTestsyllabushdrs
         {
-            get { return _SMTestsyllabushdrs; }
+            get { return OpenAccessEnhancedGet_SMTestsyllabushdrs(this); }
         }
 
         internal IList<SMTopicextendtl> SMTopicextendtls
         {
-            get { return _SMTopicextendtls; }
+            get { return OpenAccessEnhancedGet_SMTopicextendtls(this); }
         }
 
         internal IList<SMInstallmentsubdtl> SMInstallmentsubdtls
         {
-            get { return _SMInstallmentsubdtls; }
+            get { return OpenAccessEnhancedGet_SMInstallmentsubdtls(this); }
         }
 
         internal IList<SMMarksregisterhdr> SMMarksregisterhdrs
         {
-            get { return _SMMarksregisterhdrs; }
+            get { return OpenAccessEnhancedGet_SMMarksregisterhdrs(this); }
         }
 
         internal IList<smstdsubjectallocation> smstdsubjectallocations
         {
-            get { return _smstdsubjectallocations; }
+            get { return OpenAccessEnhancedGet_smstdsubjectallocations(this); }
         }
 
         internal IList<SMTopiclog> SMTopiclogs
         {
-            get { return _SMTopiclogs; }
+            get { return OpenAccessEnhancedGet_SMTopiclogs(this); }
         }
 
         internal IList<SMPeriodsubdtl> SMPeriodsubdtls
         {
-            get { return _SMPeriodsubdtls; }
+            get { return OpenAccessEnhancedGet_SMPeriodsubdtls(this); }
         }
 
         internal IList<SMAdditionalFee> SMAdditionalFees
         {
-            get { return _SMAdditionalFees; }
+            get { return OpenAccessEnhancedGet_SMAdditionalFees(this); }
         }
 
         internal IList<SMQuestranshdr> SMQuestranshdrs
         {
-            get { return _SMQuestranshdrs; }
+            get { return OpenAccessEnhancedGet_SMQuestranshdrs(this); }
         }
 
         internal IList<SMApprovallog> SMApprovallogs
         {
-            get { return _SMApprovallogs; }
+            get { return OpenAccessEnhancedGet_SMApprovallogs(this); }
         }
 
         internal IList<OrgCampusAttendance> OrgCampusAttendances
         {
-            get { return _OrgCampusAttendances; }
+            get { return OpenAccessEnhancedGet_OrgCampusAttendances(this); }
         }
 
         internal IList<ARTransdtl> ARTransdtls
         {
-            get { return _ARTransdtls; }
+            get { return OpenAccessEnhancedGet_ARTransdtls(this); }
         }
 
         internal IList<SMStudenttransfer> SMStudenttransfers
         {
-            get { return _SMStudenttransfers; }
+            get { return OpenAccessEnhancedGet_SMStudenttransfers(this); }
         }
 
         internal IList<SMStudentSection> SMStudentSections
         {
-            get { return _SMStudentSections; }
+            get { return OpenAccessEnhancedGet_SMStudentSections(this); }
         }
 
         internal IList<Questionnairetemplatehdr> Questionnairetemplatehdrs
         {
-            get { return _Questionnairetemplatehdrs; }
+            get { return OpenAccessEnhancedGet_Questionnairetemplatehdrs(this); }
         }
 
         internal IList<SMStudentinfo> SMStudentinfos
         {
-            get { return _SMStudentinfos; }
+            get { return OpenAccessEnhancedGet_SMStudentinfos(this); }
         }
 
         internal IList<SMDonordiscounthdr> SMDonordiscounthdrs
         {
-            get { return _SMDonordiscounthdrs; }
+            get { return OpenAccessEnhancedGet_SMDonordiscounthdrs(this); }
         }
 
         /// <summary>

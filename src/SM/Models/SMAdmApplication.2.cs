@@ -507,8 +507,8 @@ namespace SM.Models
 			}
 		}
 		/// <summary>
-		/// Slot 12 is the last reference slot in this class. A new reference added here would take
-		/// 13, and every pair must keep its number in step.
+		/// Reference slots run from 0 to 25 in this class, and every pair must keep its number in
+		/// step.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity(SMAdmApplication owner)
@@ -530,6 +530,380 @@ namespace SM.Models
 			else
 			{
 				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 12 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static Religion OpenAccessEnhancedGet_Religion(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._Religion;
+			int actualFieldIndex = 13 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (Religion)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._Religion);
+			return owner._Religion;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Religion(SMAdmApplication owner, Religion value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._Religion = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 13 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._Religion, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMAdmapproval> OpenAccessEnhancedGet_SMAdmapprovals(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMAdmapprovals;
+			int actualFieldIndex = 14 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMAdmapproval>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMAdmapprovals);
+			return owner._SMAdmapprovals;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMAdmapprovals(SMAdmApplication owner, System.Collections.Generic.IList<SMAdmapproval> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMAdmapprovals = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 14 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMAdmapprovals, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMAdmissiondocument> OpenAccessEnhancedGet_SMAdmissiondocuments(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMAdmissiondocuments;
+			int actualFieldIndex = 15 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMAdmissiondocument>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMAdmissiondocuments);
+			return owner._SMAdmissiondocuments;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMAdmissiondocuments(SMAdmApplication owner, System.Collections.Generic.IList<SMAdmissiondocument> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMAdmissiondocuments = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 15 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMAdmissiondocuments, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMApplicationassesment> OpenAccessEnhancedGet_SMApplicationassesments(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMApplicationassesments;
+			int actualFieldIndex = 16 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMApplicationassesment>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMApplicationassesments);
+			return owner._SMApplicationassesments;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMApplicationassesments(SMAdmApplication owner, System.Collections.Generic.IList<SMApplicationassesment> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMApplicationassesments = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 16 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMApplicationassesments, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMApplicationinterview> OpenAccessEnhancedGet_SMApplicationinterviews(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMApplicationinterviews;
+			int actualFieldIndex = 17 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMApplicationinterview>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMApplicationinterviews);
+			return owner._SMApplicationinterviews;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMApplicationinterviews(SMAdmApplication owner, System.Collections.Generic.IList<SMApplicationinterview> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMApplicationinterviews = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 17 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMApplicationinterviews, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMApplicationschd> OpenAccessEnhancedGet_SMApplicationschds(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMApplicationschds;
+			int actualFieldIndex = 18 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMApplicationschd>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMApplicationschds);
+			return owner._SMApplicationschds;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMApplicationschds(SMAdmApplication owner, System.Collections.Generic.IList<SMApplicationschd> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMApplicationschds = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 18 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMApplicationschds, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMAppstatuslog> OpenAccessEnhancedGet_SMAppstatuslogs(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMAppstatuslogs;
+			int actualFieldIndex = 19 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMAppstatuslog>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMAppstatuslogs);
+			return owner._SMAppstatuslogs;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMAppstatuslogs(SMAdmApplication owner, System.Collections.Generic.IList<SMAppstatuslog> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMAppstatuslogs = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 19 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMAppstatuslogs, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMBatch OpenAccessEnhancedGet_SMBatch(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMBatch;
+			int actualFieldIndex = 20 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (SMBatch)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMBatch);
+			return owner._SMBatch;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMBatch(SMAdmApplication owner, SMBatch value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMBatch = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 20 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMBatch, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMCourse OpenAccessEnhancedGet_SMCourse(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMCourse;
+			int actualFieldIndex = 21 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (SMCourse)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMCourse);
+			return owner._SMCourse;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMCourse(SMAdmApplication owner, SMCourse value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMCourse = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 21 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMCourse, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMCourse OpenAccessEnhancedGet_SMCourse1(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMCourse1;
+			int actualFieldIndex = 22 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (SMCourse)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMCourse1);
+			return owner._SMCourse1;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMCourse1(SMAdmApplication owner, SMCourse value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMCourse1 = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 22 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMCourse1, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeechallanhdr> OpenAccessEnhancedGet_SMFeechallanhdrs(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMFeechallanhdrs;
+			int actualFieldIndex = 23 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMFeechallanhdr>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMFeechallanhdrs);
+			return owner._SMFeechallanhdrs;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeechallanhdrs(SMAdmApplication owner, System.Collections.Generic.IList<SMFeechallanhdr> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMFeechallanhdrs = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 23 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMFeechallanhdrs, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeecollectionhdr> OpenAccessEnhancedGet_SMFeecollectionhdrs(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._SMFeecollectionhdrs;
+			int actualFieldIndex = 24 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (System.Collections.Generic.IList<SMFeecollectionhdr>)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._SMFeecollectionhdrs);
+			return owner._SMFeecollectionhdrs;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeecollectionhdrs(SMAdmApplication owner, System.Collections.Generic.IList<SMFeecollectionhdr> value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._SMFeecollectionhdrs = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 24 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._SMFeecollectionhdrs, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static State OpenAccessEnhancedGet_State(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._State;
+			int actualFieldIndex = 25 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (State)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._State);
+			return owner._State;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_State(SMAdmApplication owner, State value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._State = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 25 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._State, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static lov OpenAccessEnhancedGet_lov(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._lov;
+			int actualFieldIndex = 56 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (lov)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._lov);
+			return owner._lov;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov(SMAdmApplication owner, lov value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._lov = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 56 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static lov OpenAccessEnhancedGet_lov1(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._lov1;
+			int actualFieldIndex = 57 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (lov)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._lov1);
+			return owner._lov1;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov1(SMAdmApplication owner, lov value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._lov1 = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 57 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static lov OpenAccessEnhancedGet_lov2(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._lov2;
+			int actualFieldIndex = 58 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (lov)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._lov2);
+			return owner._lov2;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov2(SMAdmApplication owner, lov value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._lov2 = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 58 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
+			}
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static lov OpenAccessEnhancedGet_lov3(SMAdmApplication owner)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+				return owner._lov3;
+			int actualFieldIndex = 59 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount;
+			if (!owner.OpenAccessEnhancedStateManager.IsLoaded(owner, actualFieldIndex))
+				return (lov)owner.OpenAccessEnhancedStateManager.GetObjectField(owner, actualFieldIndex, owner._lov3);
+			return owner._lov3;
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov3(SMAdmApplication owner, lov value)
+		{
+			if (owner.OpenAccessEnhancedStateManager == null)
+			{
+				owner._lov3 = value;
+			}
+			else
+			{
+				owner.OpenAccessEnhancedStateManager.SetObjectField(owner, 59 + global::SM.Models.SMAdmApplication.OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
 			}
 		}
 		#endregion

@@ -144,6 +144,56 @@ namespace SM.Models
 			// fails the same way.
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SM.Models.SMAdmApplication), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fieldRegistry, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int OpenAccessEnhancedGetManagedFieldCount()
+		{
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.IObjectId id)
+		{
+			throw new System.MemberAccessException("Called CopyKeyFieldsToOjectId with Single Field Id.");
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id)
+		{
+			Telerik.OpenAccess.RT.OID.IntIdentity oid = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
+			this._id = oid.getKey();
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
+		{
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SMAdmApplication), this._id);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
+		{
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SMAdmApplication), idString);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
+		{
+			SMAdmApplication result = new SMAdmApplication();
+			result.OpenAccessEnhancedReplaceStateManager(stateManager);
+			result.OpenAccessEnhancedReplaceFlags();
+			result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
+			return result;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+		{
+			SMAdmApplication result = new SMAdmApplication();
+			result.OpenAccessEnhancedReplaceStateManager(stateManager);
+			result.OpenAccessEnhancedReplaceFlags();
+			return result;
+		}
 		#endregion
 	}
 }

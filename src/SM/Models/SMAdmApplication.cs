@@ -5,9 +5,7 @@ namespace SM.Models
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 	
 	#pragma warning disable 1591
@@ -16,7 +14,7 @@ namespace SM.Models
 	/// <summary>
 	/// There are no comments for SM.Models.SMAdmApplication in the schema.
 	/// </summary>
-	public partial class SMAdmApplication : TELVILIO.ServiceCommon.IModalBase, TELVILIO.ServiceCommon.IStaticModalBase, TELVILIO.ServiceCommon.IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class SMAdmApplication : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		#region Scalar Properties
 		
@@ -36,11 +34,11 @@ namespace SM.Models
 				// than its backing field, so the mapper can load lazily and record changes;
 				// setting the private field directly would bypass change tracking and the value
 				// would not be saved.
-				return this.OpenAccessEnhancedGet_id(this);
+				return OpenAccessEnhancedGet_id(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_id(this, value);
+				OpenAccessEnhancedSet_id(this, value);
 			}
 		}
 
@@ -54,11 +52,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_appno(this);
+				return OpenAccessEnhancedGet_appno(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_appno(this, value);
+				OpenAccessEnhancedSet_appno(this, value);
 			}
 		}
 
@@ -76,11 +74,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_appdate(this);
+				return OpenAccessEnhancedGet_appdate(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_appdate(this, value);
+				OpenAccessEnhancedSet_appdate(this, value);
 			}
 		}
 
@@ -94,11 +92,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_courseid(this);
+				return OpenAccessEnhancedGet_courseid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_courseid(this, value);
+				OpenAccessEnhancedSet_courseid(this, value);
 			}
 		}
 
@@ -112,11 +110,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_batchid(this);
+				return OpenAccessEnhancedGet_batchid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_batchid(this, value);
+				OpenAccessEnhancedSet_batchid(this, value);
 			}
 		}
 
@@ -130,11 +128,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_studentname(this);
+				return OpenAccessEnhancedGet_studentname(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_studentname(this, value);
+				OpenAccessEnhancedSet_studentname(this, value);
 			}
 		}
 
@@ -148,11 +146,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathername(this);
+				return OpenAccessEnhancedGet_fathername(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathername(this, value);
+				OpenAccessEnhancedSet_fathername(this, value);
 			}
 		}
 
@@ -166,11 +164,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothername(this);
+				return OpenAccessEnhancedGet_mothername(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothername(this, value);
+				OpenAccessEnhancedSet_mothername(this, value);
 			}
 		}
 
@@ -184,11 +182,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dateofbirth(this);
+				return OpenAccessEnhancedGet_dateofbirth(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_dateofbirth(this, value);
+				OpenAccessEnhancedSet_dateofbirth(this, value);
 			}
 		}
 
@@ -202,11 +200,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_genderid(this);
+				return OpenAccessEnhancedGet_genderid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_genderid(this, value);
+				OpenAccessEnhancedSet_genderid(this, value);
 			}
 		}
 
@@ -220,11 +218,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_bldgroupid(this);
+				return OpenAccessEnhancedGet_bldgroupid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_bldgroupid(this, value);
+				OpenAccessEnhancedSet_bldgroupid(this, value);
 			}
 		}
 
@@ -238,11 +236,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_religionid(this);
+				return OpenAccessEnhancedGet_religionid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_religionid(this, value);
+				OpenAccessEnhancedSet_religionid(this, value);
 			}
 		}
 
@@ -256,11 +254,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nationality(this);
+				return OpenAccessEnhancedGet_nationality(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nationality(this, value);
+				OpenAccessEnhancedSet_nationality(this, value);
 			}
 		}
 
@@ -274,11 +272,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_occupation(this);
+				return OpenAccessEnhancedGet_occupation(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_occupation(this, value);
+				OpenAccessEnhancedSet_occupation(this, value);
 			}
 		}
 
@@ -292,11 +290,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_address(this);
+				return OpenAccessEnhancedGet_address(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_address(this, value);
+				OpenAccessEnhancedSet_address(this, value);
 			}
 		}
 
@@ -310,11 +308,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_phoneno(this);
+				return OpenAccessEnhancedGet_phoneno(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_phoneno(this, value);
+				OpenAccessEnhancedSet_phoneno(this, value);
 			}
 		}
 
@@ -328,11 +326,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mobileno(this);
+				return OpenAccessEnhancedGet_mobileno(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mobileno(this, value);
+				OpenAccessEnhancedSet_mobileno(this, value);
 			}
 		}
 
@@ -346,11 +344,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathermobile(this);
+				return OpenAccessEnhancedGet_fathermobile(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathermobile(this, value);
+				OpenAccessEnhancedSet_fathermobile(this, value);
 			}
 		}
 
@@ -364,11 +362,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothermobile(this);
+				return OpenAccessEnhancedGet_mothermobile(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothermobile(this, value);
+				OpenAccessEnhancedSet_mothermobile(this, value);
 			}
 		}
 
@@ -382,11 +380,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_email(this);
+				return OpenAccessEnhancedGet_email(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_email(this, value);
+				OpenAccessEnhancedSet_email(this, value);
 			}
 		}
 
@@ -400,11 +398,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_prevschool(this);
+				return OpenAccessEnhancedGet_prevschool(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_prevschool(this, value);
+				OpenAccessEnhancedSet_prevschool(this, value);
 			}
 		}
 
@@ -418,11 +416,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_prevcourseid(this);
+				return OpenAccessEnhancedGet_prevcourseid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_prevcourseid(this, value);
+				OpenAccessEnhancedSet_prevcourseid(this, value);
 			}
 		}
 
@@ -436,11 +434,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_year(this);
+				return OpenAccessEnhancedGet_year(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_year(this, value);
+				OpenAccessEnhancedSet_year(this, value);
 			}
 		}
 
@@ -454,11 +452,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_marks(this);
+				return OpenAccessEnhancedGet_marks(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_marks(this, value);
+				OpenAccessEnhancedSet_marks(this, value);
 			}
 		}
 
@@ -472,11 +470,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_grade(this);
+				return OpenAccessEnhancedGet_grade(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_grade(this, value);
+				OpenAccessEnhancedSet_grade(this, value);
 			}
 		}
 
@@ -490,11 +488,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_leavingdate(this);
+				return OpenAccessEnhancedGet_leavingdate(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_leavingdate(this, value);
+				OpenAccessEnhancedSet_leavingdate(this, value);
 			}
 		}
 
@@ -508,11 +506,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_leavingreason(this);
+				return OpenAccessEnhancedGet_leavingreason(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_leavingreason(this, value);
+				OpenAccessEnhancedSet_leavingreason(this, value);
 			}
 		}
 
@@ -526,11 +524,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_statusid(this);
+				return OpenAccessEnhancedGet_statusid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_statusid(this, value);
+				OpenAccessEnhancedSet_statusid(this, value);
 			}
 		}
 
@@ -544,11 +542,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_entityid(this);
+				return OpenAccessEnhancedGet_entityid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_entityid(this, value);
+				OpenAccessEnhancedSet_entityid(this, value);
 			}
 		}
 
@@ -562,11 +560,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_clientid(this);
+				return OpenAccessEnhancedGet_clientid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_clientid(this, value);
+				OpenAccessEnhancedSet_clientid(this, value);
 			}
 		}
 
@@ -585,11 +583,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utdoctype(this);
+				return OpenAccessEnhancedGet_utdoctype(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utdoctype(this, value);
+				OpenAccessEnhancedSet_utdoctype(this, value);
 			}
 		}
 
@@ -604,11 +602,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utsubdoctype(this);
+				return OpenAccessEnhancedGet_utsubdoctype(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utsubdoctype(this, value);
+				OpenAccessEnhancedSet_utsubdoctype(this, value);
 			}
 		}
 
@@ -627,11 +625,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utsysgen(this);
+				return OpenAccessEnhancedGet_utsysgen(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utsysgen(this, value);
+				OpenAccessEnhancedSet_utsysgen(this, value);
 			}
 		}
 
@@ -646,11 +644,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utispartial(this);
+				return OpenAccessEnhancedGet_utispartial(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utispartial(this, value);
+				OpenAccessEnhancedSet_utispartial(this, value);
 			}
 		}
 
@@ -665,11 +663,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddtime(this);
+				return OpenAccessEnhancedGet_utaddtime(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddtime(this, value);
+				OpenAccessEnhancedSet_utaddtime(this, value);
 			}
 		}
 
@@ -684,11 +682,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utadduser(this);
+				return OpenAccessEnhancedGet_utadduser(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utadduser(this, value);
+				OpenAccessEnhancedSet_utadduser(this, value);
 			}
 		}
 
@@ -703,11 +701,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddsystem(this);
+				return OpenAccessEnhancedGet_utaddsystem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddsystem(this, value);
+				OpenAccessEnhancedSet_utaddsystem(this, value);
 			}
 		}
 
@@ -722,11 +720,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddip(this);
+				return OpenAccessEnhancedGet_utaddip(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddip(this, value);
+				OpenAccessEnhancedSet_utaddip(this, value);
 			}
 		}
 
@@ -741,11 +739,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddappversion(this);
+				return OpenAccessEnhancedGet_utaddappversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddappversion(this, value);
+				OpenAccessEnhancedSet_utaddappversion(this, value);
 			}
 		}
 
@@ -760,11 +758,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utadddbversion(this);
+				return OpenAccessEnhancedGet_utadddbversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utadddbversion(this, value);
+				OpenAccessEnhancedSet_utadddbversion(this, value);
 			}
 		}
 
@@ -783,11 +781,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddid(this);
+				return OpenAccessEnhancedGet_utaddid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddid(this, value);
+				OpenAccessEnhancedSet_utaddid(this, value);
 			}
 		}
 
@@ -802,11 +800,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utaddsessionid(this);
+				return OpenAccessEnhancedGet_utaddsessionid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utaddsessionid(this, value);
+				OpenAccessEnhancedSet_utaddsessionid(this, value);
 			}
 		}
 
@@ -821,11 +819,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utedittime(this);
+				return OpenAccessEnhancedGet_utedittime(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utedittime(this, value);
+				OpenAccessEnhancedSet_utedittime(this, value);
 			}
 		}
 
@@ -840,11 +838,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utedituser(this);
+				return OpenAccessEnhancedGet_utedituser(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utedituser(this, value);
+				OpenAccessEnhancedSet_utedituser(this, value);
 			}
 		}
 
@@ -859,11 +857,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditsystem(this);
+				return OpenAccessEnhancedGet_uteditsystem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditsystem(this, value);
+				OpenAccessEnhancedSet_uteditsystem(this, value);
 			}
 		}
 
@@ -878,11 +876,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditip(this);
+				return OpenAccessEnhancedGet_uteditip(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditip(this, value);
+				OpenAccessEnhancedSet_uteditip(this, value);
 			}
 		}
 
@@ -897,11 +895,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditappversion(this);
+				return OpenAccessEnhancedGet_uteditappversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditappversion(this, value);
+				OpenAccessEnhancedSet_uteditappversion(this, value);
 			}
 		}
 
@@ -916,11 +914,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditdbversion(this);
+				return OpenAccessEnhancedGet_uteditdbversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditdbversion(this, value);
+				OpenAccessEnhancedSet_uteditdbversion(this, value);
 			}
 		}
 
@@ -935,11 +933,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditid(this);
+				return OpenAccessEnhancedGet_uteditid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditid(this, value);
+				OpenAccessEnhancedSet_uteditid(this, value);
 			}
 		}
 
@@ -954,11 +952,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uteditsessionid(this);
+				return OpenAccessEnhancedGet_uteditsessionid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uteditsessionid(this, value);
+				OpenAccessEnhancedSet_uteditsessionid(this, value);
 			}
 		}
 
@@ -977,11 +975,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utrecordversion(this);
+				return OpenAccessEnhancedGet_utrecordversion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utrecordversion(this, value);
+				OpenAccessEnhancedSet_utrecordversion(this, value);
 			}
 		}
 
@@ -1000,11 +998,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utblock(this);
+				return OpenAccessEnhancedGet_utblock(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utblock(this, value);
+				OpenAccessEnhancedSet_utblock(this, value);
 			}
 		}
 
@@ -1018,11 +1016,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_stateid(this);
+				return OpenAccessEnhancedGet_stateid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_stateid(this, value);
+				OpenAccessEnhancedSet_stateid(this, value);
 			}
 		}
 
@@ -1036,11 +1034,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_motherqualification(this);
+				return OpenAccessEnhancedGet_motherqualification(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_motherqualification(this, value);
+				OpenAccessEnhancedSet_motherqualification(this, value);
 			}
 		}
 
@@ -1054,11 +1052,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_motheremail(this);
+				return OpenAccessEnhancedGet_motheremail(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_motheremail(this, value);
+				OpenAccessEnhancedSet_motheremail(this, value);
 			}
 		}
 
@@ -1072,11 +1070,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothercnic(this);
+				return OpenAccessEnhancedGet_mothercnic(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothercnic(this, value);
+				OpenAccessEnhancedSet_mothercnic(this, value);
 			}
 		}
 
@@ -1093,11 +1091,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_imageid(this);
+				return OpenAccessEnhancedGet_imageid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imageid(this, value);
+				OpenAccessEnhancedSet_imageid(this, value);
 			}
 		}
 
@@ -1111,11 +1109,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fatherqualification(this);
+				return OpenAccessEnhancedGet_fatherqualification(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fatherqualification(this, value);
+				OpenAccessEnhancedSet_fatherqualification(this, value);
 			}
 		}
 
@@ -1133,11 +1131,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fatherincome(this);
+				return OpenAccessEnhancedGet_fatherincome(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fatherincome(this, value);
+				OpenAccessEnhancedSet_fatherincome(this, value);
 			}
 		}
 
@@ -1151,11 +1149,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathercnic(this);
+				return OpenAccessEnhancedGet_fathercnic(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathercnic(this, value);
+				OpenAccessEnhancedSet_fathercnic(this, value);
 			}
 		}
 
@@ -1169,11 +1167,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_countryid(this);
+				return OpenAccessEnhancedGet_countryid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_countryid(this, value);
+				OpenAccessEnhancedSet_countryid(this, value);
 			}
 		}
 
@@ -1187,11 +1185,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cityid(this);
+				return OpenAccessEnhancedGet_cityid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cityid(this, value);
+				OpenAccessEnhancedSet_cityid(this, value);
 			}
 		}
 
@@ -1205,11 +1203,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lovappstatusid(this);
+				return OpenAccessEnhancedGet_lovappstatusid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lovappstatusid(this, value);
+				OpenAccessEnhancedSet_lovappstatusid(this, value);
 			}
 		}
 
@@ -1223,11 +1221,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_enquiryid(this);
+				return OpenAccessEnhancedGet_enquiryid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_enquiryid(this, value);
+				OpenAccessEnhancedSet_enquiryid(this, value);
 			}
 		}
 
@@ -1241,11 +1239,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_enquirydtlid(this);
+				return OpenAccessEnhancedGet_enquirydtlid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_enquirydtlid(this, value);
+				OpenAccessEnhancedSet_enquirydtlid(this, value);
 			}
 		}
 
@@ -1259,11 +1257,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothwhatsappno(this);
+				return OpenAccessEnhancedGet_mothwhatsappno(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothwhatsappno(this, value);
+				OpenAccessEnhancedSet_mothwhatsappno(this, value);
 			}
 		}
 
@@ -1277,11 +1275,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothqualificaionid(this);
+				return OpenAccessEnhancedGet_mothqualificaionid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothqualificaionid(this, value);
+				OpenAccessEnhancedSet_mothqualificaionid(this, value);
 			}
 		}
 
@@ -1295,11 +1293,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothoccupationid(this);
+				return OpenAccessEnhancedGet_mothoccupationid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothoccupationid(this, value);
+				OpenAccessEnhancedSet_mothoccupationid(this, value);
 			}
 		}
 
@@ -1313,11 +1311,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathwhatsappno(this);
+				return OpenAccessEnhancedGet_fathwhatsappno(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathwhatsappno(this, value);
+				OpenAccessEnhancedSet_fathwhatsappno(this, value);
 			}
 		}
 
@@ -1331,11 +1329,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathqualificationid(this);
+				return OpenAccessEnhancedGet_fathqualificationid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathqualificationid(this, value);
+				OpenAccessEnhancedSet_fathqualificationid(this, value);
 			}
 		}
 
@@ -1349,11 +1347,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathoccupationid(this);
+				return OpenAccessEnhancedGet_fathoccupationid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathoccupationid(this, value);
+				OpenAccessEnhancedSet_fathoccupationid(this, value);
 			}
 		}
 
@@ -1367,11 +1365,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_prospectusno(this);
+				return OpenAccessEnhancedGet_prospectusno(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_prospectusno(this, value);
+				OpenAccessEnhancedSet_prospectusno(this, value);
 			}
 		}
 
@@ -1385,11 +1383,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothercaano(this);
+				return OpenAccessEnhancedGet_mothercaano(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothercaano(this, value);
+				OpenAccessEnhancedSet_mothercaano(this, value);
 			}
 		}
 
@@ -1403,11 +1401,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mothercaaempid(this);
+				return OpenAccessEnhancedGet_mothercaaempid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mothercaaempid(this, value);
+				OpenAccessEnhancedSet_mothercaaempid(this, value);
 			}
 		}
 
@@ -1421,11 +1419,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathercaano(this);
+				return OpenAccessEnhancedGet_fathercaano(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathercaano(this, value);
+				OpenAccessEnhancedSet_fathercaano(this, value);
 			}
 		}
 
@@ -1439,11 +1437,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fathercaaempid(this);
+				return OpenAccessEnhancedGet_fathercaaempid(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fathercaaempid(this, value);
+				OpenAccessEnhancedSet_fathercaaempid(this, value);
 			}
 		}
 
@@ -1461,11 +1459,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_Religion(this);
+				return OpenAccessEnhancedGet_Religion(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_Religion(this, value);
+				OpenAccessEnhancedSet_Religion(this, value);
 			}
 		}
 
@@ -1483,11 +1481,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lov(this);
+				return OpenAccessEnhancedGet_lov(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lov(this, value);
+				OpenAccessEnhancedSet_lov(this, value);
 			}
 		}
 
@@ -1501,11 +1499,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lov1(this);
+				return OpenAccessEnhancedGet_lov1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lov1(this, value);
+				OpenAccessEnhancedSet_lov1(this, value);
 			}
 		}
 
@@ -1519,11 +1517,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_Country(this);
+				return OpenAccessEnhancedGet_Country(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_Country(this, value);
+				OpenAccessEnhancedSet_Country(this, value);
 			}
 		}
 
@@ -1537,11 +1535,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_SMCourse(this);
+				return OpenAccessEnhancedGet_SMCourse(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_SMCourse(this, value);
+				OpenAccessEnhancedSet_SMCourse(this, value);
 			}
 		}
 
@@ -1559,11 +1557,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_SMCourse1(this);
+				return OpenAccessEnhancedGet_SMCourse1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_SMCourse1(this, value);
+				OpenAccessEnhancedSet_SMCourse1(this, value);
 			}
 		}
 
@@ -1577,11 +1575,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_OrgLegalentity(this);
+				return OpenAccessEnhancedGet_OrgLegalentity(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_OrgLegalentity(this, value);
+				OpenAccessEnhancedSet_OrgLegalentity(this, value);
 			}
 		}
 
@@ -1595,11 +1593,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lov2(this);
+				return OpenAccessEnhancedGet_lov2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lov2(this, value);
+				OpenAccessEnhancedSet_lov2(this, value);
 			}
 		}
 
@@ -1613,11 +1611,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_State(this);
+				return OpenAccessEnhancedGet_State(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_State(this, value);
+				OpenAccessEnhancedSet_State(this, value);
 			}
 		}
 
@@ -1631,11 +1629,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_GNImage(this);
+				return OpenAccessEnhancedGet_GNImage(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_GNImage(this, value);
+				OpenAccessEnhancedSet_GNImage(this, value);
 			}
 		}
 
@@ -1653,11 +1651,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_Country1(this);
+				return OpenAccessEnhancedGet_Country1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_Country1(this, value);
+				OpenAccessEnhancedSet_Country1(this, value);
 			}
 		}
 
@@ -1671,11 +1669,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_City(this);
+				return OpenAccessEnhancedGet_City(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_City(this, value);
+				OpenAccessEnhancedSet_City(this, value);
 			}
 		}
 
@@ -1689,11 +1687,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lov3(this);
+				return OpenAccessEnhancedGet_lov3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lov3(this, value);
+				OpenAccessEnhancedSet_lov3(this, value);
 			}
 		}
 
@@ -1707,11 +1705,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_FOAdmEnquiry(this);
+				return OpenAccessEnhancedGet_FOAdmEnquiry(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_FOAdmEnquiry(this, value);
+				OpenAccessEnhancedSet_FOAdmEnquiry(this, value);
 			}
 		}
 
@@ -1725,11 +1723,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_FOAdmEnquirydtl(this);
+				return OpenAccessEnhancedGet_FOAdmEnquirydtl(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_FOAdmEnquirydtl(this, value);
+				OpenAccessEnhancedSet_FOAdmEnquirydtl(this, value);
 			}
 		}
 
@@ -1743,11 +1741,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_Occupation(this);
+				return OpenAccessEnhancedGet_Occupation(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_Occupation(this, value);
+				OpenAccessEnhancedSet_Occupation(this, value);
 			}
 		}
 
@@ -1764,11 +1762,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_Occupation1(this);
+				return OpenAccessEnhancedGet_Occupation1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_Occupation1(this, value);
+				OpenAccessEnhancedSet_Occupation1(this, value);
 			}
 		}
 
@@ -1782,11 +1780,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_ERQualification(this);
+				return OpenAccessEnhancedGet_ERQualification(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_ERQualification(this, value);
+				OpenAccessEnhancedSet_ERQualification(this, value);
 			}
 		}
 
@@ -1803,11 +1801,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_ERQualification1(this);
+				return OpenAccessEnhancedGet_ERQualification1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_ERQualification1(this, value);
+				OpenAccessEnhancedSet_ERQualification1(this, value);
 			}
 		}
 
@@ -1821,11 +1819,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_SMBatch(this);
+				return OpenAccessEnhancedGet_SMBatch(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_SMBatch(this, value);
+				OpenAccessEnhancedSet_SMBatch(this, value);
 			}
 		}
 
@@ -1839,11 +1837,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_LANLEBEXEmpdatum(this);
+				return OpenAccessEnhancedGet_LANLEBEXEmpdatum(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_LANLEBEXEmpdatum(this, value);
+				OpenAccessEnhancedSet_LANLEBEXEmpdatum(this, value);
 			}
 		}
 
@@ -1860,11 +1858,11 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_LANLEBEXEmpdatum1(this);
+				return OpenAccessEnhancedGet_LANLEBEXEmpdatum1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_LANLEBEXEmpdatum1(this, value);
+				OpenAccessEnhancedSet_LANLEBEXEmpdatum1(this, value);
 			}
 		}
 
@@ -1877,49 +1875,49 @@ namespace SM.Models
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_SMAppstatuslogs(this);
+				return OpenAccessEnhancedGet_SMAppstatuslogs(this);
 			}
 		}
         internal IList<SMFeechallanhdr> SMFeechallanhdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMFeechallanhdrs(this);
+                return OpenAccessEnhancedGet_SMFeechallanhdrs(this);
             }
         }
         internal IList<SMApplicationinterview> SMApplicationinterviews
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMApplicationinterviews(this);
+                return OpenAccessEnhancedGet_SMApplicationinterviews(this);
             }
         }
         internal IList<SMApplicationassesment> SMApplicationassesments
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMApplicationassesments(this);
+                return OpenAccessEnhancedGet_SMApplicationassesments(this);
             }
         }
         internal IList<SMFeecollectionhdr> SMFeecollectionhdrs
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMFeecollectionhdrs(this);
+                return OpenAccessEnhancedGet_SMFeecollectionhdrs(this);
             }
         }
         internal IList<SMApplicationschd> SMApplicationschds
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMApplicationschds(this);
+                return OpenAccessEnhancedGet_SMApplicationschds(this);
             }
         }
         internal IList<SMAdmapproval> SMAdmapprovals
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAdmapprovals(this);
+                return OpenAccessEnhancedGet_SMAdmapprovals(this);
             }
         }
         /// <summary>
@@ -1930,7 +1928,7 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAdmissiondocuments(this);
+                return OpenAccessEnhancedGet_SMAdmissiondocuments(this);
             }
         }
 

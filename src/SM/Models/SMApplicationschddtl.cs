@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
-using ESS.ServiceCore;
 
 namespace SM.Models
 {

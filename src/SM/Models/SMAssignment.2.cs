@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 using ESS.ServiceCommon;
 using Newtonsoft.Json;

@@ -10,15 +10,11 @@ using System.Xml.Serialization;
 using Telerik.OpenAccess;
 using Newtonsoft.Json;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI;
 
-using TELVILIO.ServiceCommon;
+using ESS.ServiceCommon;
   #endregion
 
   public partial class SMAssignment : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable, IModalBase, IStaticModalBase, IClientEntity

@@ -121,34 +121,31 @@ namespace SM.Models
                     OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._id);
                     break;                    
 				case 30:
-                    // From this slot to 36 the members have no leading underscore, but they keep
-                    // their place in the alphabetical sequence the other slots follow. Renaming
-                    // one does not move its slot.
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.lookup);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov);
                     break;                    
 				case 31:
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.listValue1);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov1);
                     break;                    
 				case 32:
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.listValue2);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov2);
                     break;                    
 				case 33:
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.fourthLookup);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov3);
                     break;                    
 				case 34:
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.fifthLookup);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov4);
                     break;                    
 				case 35:
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.listValue5);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov5);
                     break;                    
 				case 36:
-                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.listValue6);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov6);
                     break;                    
 				case 37:
                     OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._lovtypeid);
                     break;                    
 				case 38:
-                    OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.longText);
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._ltxt);
                     break;                    
 				case 39:
                     OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._marginid);

@@ -7,9 +7,8 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.RT.OID;
-using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.SPI.metadata;
 
 namespace SM.Models
 {

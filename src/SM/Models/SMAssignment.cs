@@ -23,7 +23,7 @@ namespace SM.Models
         
         private string _stxt;
         
-        private string longText;
+        private string _ltxt;
         
         private System.Nullable<int> _courseid;
         
@@ -127,17 +127,17 @@ namespace SM.Models
         
         private OrgLegalentity _OrgLegalentity;
         
-        private EmployeeInfoHeader _EREmployeeinfohdr;
+        private EREmployeeinfohdr _EREmployeeinfohdr;
         
-        private EmployeeLookup lookup;
+        private lov _lov;
         
-        private EmployeeLookup listValue1;
+        private lov _lov1;
         
-        private EmployeeLookup listValue2;
+        private lov _lov2;
         
-        private EmployeeLookup fourthLookup;
+        private lov _lov3;
         
-        private EmployeeLookup fifthLookup;
+        private lov _lov4;
         
         private SMAssignmentTemplate _SMAssignmentTemplate;
         
@@ -147,11 +147,11 @@ namespace SM.Models
         
         private OrgEventtype _OrgEventtype;
         
-        private EmployeeLookup listValue5;
+        private lov _lov5;
         
         private SMCourseoutlinedtl _SMCourseoutlinedtl;
         
-        private EmployeeLookup listValue6;
+        private lov _lov6;
         
         private bool _Delete;
         
@@ -181,11 +181,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_id(this);
+                return OpenAccessEnhancedGet_id(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_id(this, value);
+                OpenAccessEnhancedSet_id(this, value);
             }
         }
         
@@ -193,11 +193,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_assignmentno(this);
+                return OpenAccessEnhancedGet_assignmentno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_assignmentno(this, value);
+                OpenAccessEnhancedSet_assignmentno(this, value);
             }
         }
         
@@ -205,11 +205,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_assignmentdate(this);
+                return OpenAccessEnhancedGet_assignmentdate(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_assignmentdate(this, value);
+                OpenAccessEnhancedSet_assignmentdate(this, value);
             }
         }
         
@@ -217,11 +217,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stxt(this);
+                return OpenAccessEnhancedGet_stxt(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stxt(this, value);
+                OpenAccessEnhancedSet_stxt(this, value);
             }
         }
         
@@ -229,11 +229,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ltxt(this);
+                return OpenAccessEnhancedGet_ltxt(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_ltxt(this, value);
+                OpenAccessEnhancedSet_ltxt(this, value);
             }
         }
         
@@ -241,11 +241,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_courseid(this);
+                return OpenAccessEnhancedGet_courseid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_courseid(this, value);
+                OpenAccessEnhancedSet_courseid(this, value);
             }
         }
         
@@ -253,11 +253,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_sectionid(this);
+                return OpenAccessEnhancedGet_sectionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_sectionid(this, value);
+                OpenAccessEnhancedSet_sectionid(this, value);
             }
         }
         
@@ -265,11 +265,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_subjectid(this);
+                return OpenAccessEnhancedGet_subjectid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_subjectid(this, value);
+                OpenAccessEnhancedSet_subjectid(this, value);
             }
         }
         
@@ -277,11 +277,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_employeeid(this);
+                return OpenAccessEnhancedGet_employeeid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_employeeid(this, value);
+                OpenAccessEnhancedSet_employeeid(this, value);
             }
         }
         
@@ -289,11 +289,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_submissiondate(this);
+                return OpenAccessEnhancedGet_submissiondate(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_submissiondate(this, value);
+                OpenAccessEnhancedSet_submissiondate(this, value);
             }
         }
         
@@ -301,11 +301,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_entityid(this);
+                return OpenAccessEnhancedGet_entityid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_entityid(this, value);
+                OpenAccessEnhancedSet_entityid(this, value);
             }
         }
         
@@ -313,11 +313,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_clientid(this);
+                return OpenAccessEnhancedGet_clientid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_clientid(this, value);
+                OpenAccessEnhancedSet_clientid(this, value);
             }
         }
         
@@ -331,11 +331,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utdoctype(this);
+                return OpenAccessEnhancedGet_utdoctype(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utdoctype(this, value);
+                OpenAccessEnhancedSet_utdoctype(this, value);
             }
         }
         
@@ -344,11 +344,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utsubdoctype(this);
+                return OpenAccessEnhancedGet_utsubdoctype(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utsubdoctype(this, value);
+                OpenAccessEnhancedSet_utsubdoctype(this, value);
             }
         }
         
@@ -357,11 +357,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utsysgen(this);
+                return OpenAccessEnhancedGet_utsysgen(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utsysgen(this, value);
+                OpenAccessEnhancedSet_utsysgen(this, value);
             }
         }
         
@@ -370,11 +370,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utispartial(this);
+                return OpenAccessEnhancedGet_utispartial(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utispartial(this, value);
+                OpenAccessEnhancedSet_utispartial(this, value);
             }
         }
         
@@ -383,11 +383,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddtime(this);
+                return OpenAccessEnhancedGet_utaddtime(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddtime(this, value);
+                OpenAccessEnhancedSet_utaddtime(this, value);
             }
         }
         
@@ -396,11 +396,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utadduser(this);
+                return OpenAccessEnhancedGet_utadduser(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utadduser(this, value);
+                OpenAccessEnhancedSet_utadduser(this, value);
             }
         }
         
@@ -409,11 +409,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddsystem(this);
+                return OpenAccessEnhancedGet_utaddsystem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddsystem(this, value);
+                OpenAccessEnhancedSet_utaddsystem(this, value);
             }
         }
         
@@ -422,11 +422,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddip(this);
+                return OpenAccessEnhancedGet_utaddip(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddip(this, value);
+                OpenAccessEnhancedSet_utaddip(this, value);
             }
         }
         
@@ -435,11 +435,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddappversion(this);
+                return OpenAccessEnhancedGet_utaddappversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddappversion(this, value);
+                OpenAccessEnhancedSet_utaddappversion(this, value);
             }
         }
         
@@ -448,11 +448,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utadddbversion(this);
+                return OpenAccessEnhancedGet_utadddbversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utadddbversion(this, value);
+                OpenAccessEnhancedSet_utadddbversion(this, value);
             }
         }
         
@@ -461,11 +461,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddid(this);
+                return OpenAccessEnhancedGet_utaddid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddid(this, value);
+                OpenAccessEnhancedSet_utaddid(this, value);
             }
         }
         
@@ -474,11 +474,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddsessionid(this);
+                return OpenAccessEnhancedGet_utaddsessionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddsessionid(this, value);
+                OpenAccessEnhancedSet_utaddsessionid(this, value);
             }
         }
         
@@ -487,11 +487,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utedittime(this);
+                return OpenAccessEnhancedGet_utedittime(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utedittime(this, value);
+                OpenAccessEnhancedSet_utedittime(this, value);
             }
         }
         
@@ -500,11 +500,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utedituser(this);
+                return OpenAccessEnhancedGet_utedituser(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utedituser(this, value);
+                OpenAccessEnhancedSet_utedituser(this, value);
             }
         }
         
@@ -513,11 +513,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditsystem(this);
+                return OpenAccessEnhancedGet_uteditsystem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditsystem(this, value);
+                OpenAccessEnhancedSet_uteditsystem(this, value);
             }
         }
         
@@ -526,11 +526,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditip(this);
+                return OpenAccessEnhancedGet_uteditip(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditip(this, value);
+                OpenAccessEnhancedSet_uteditip(this, value);
             }
         }
         
@@ -539,11 +539,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditappversion(this);
+                return OpenAccessEnhancedGet_uteditappversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditappversion(this, value);
+                OpenAccessEnhancedSet_uteditappversion(this, value);
             }
         }
         
@@ -552,11 +552,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditdbversion(this);
+                return OpenAccessEnhancedGet_uteditdbversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditdbversion(this, value);
+                OpenAccessEnhancedSet_uteditdbversion(this, value);
             }
         }
         
@@ -565,11 +565,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditid(this);
+                return OpenAccessEnhancedGet_uteditid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditid(this, value);
+                OpenAccessEnhancedSet_uteditid(this, value);
             }
         }
         
@@ -578,11 +578,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditsessionid(this);
+                return OpenAccessEnhancedGet_uteditsessionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditsessionid(this, value);
+                OpenAccessEnhancedSet_uteditsessionid(this, value);
             }
         }
         
@@ -591,11 +591,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utrecordversion(this);
+                return OpenAccessEnhancedGet_utrecordversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utrecordversion(this, value);
+                OpenAccessEnhancedSet_utrecordversion(this, value);
             }
         }
         
@@ -604,11 +604,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utblock(this);
+                return OpenAccessEnhancedGet_utblock(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utblock(this, value);
+                OpenAccessEnhancedSet_utblock(this, value);
             }
         }
         
@@ -616,11 +616,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_acdyearid(this);
+                return OpenAccessEnhancedGet_acdyearid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_acdyearid(this, value);
+                OpenAccessEnhancedSet_acdyearid(this, value);
             }
         }
         
@@ -628,11 +628,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_totalmarks(this);
+                return OpenAccessEnhancedGet_totalmarks(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_totalmarks(this, value);
+                OpenAccessEnhancedSet_totalmarks(this, value);
             }
         }
         
@@ -640,11 +640,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_marginid(this);
+                return OpenAccessEnhancedGet_marginid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_marginid(this, value);
+                OpenAccessEnhancedSet_marginid(this, value);
             }
         }
         
@@ -652,11 +652,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_assignmenttypeid(this);
+                return OpenAccessEnhancedGet_assignmenttypeid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_assignmenttypeid(this, value);
+                OpenAccessEnhancedSet_assignmenttypeid(this, value);
             }
         }
         
@@ -664,11 +664,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_applicableid(this);
+                return OpenAccessEnhancedGet_applicableid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_applicableid(this, value);
+                OpenAccessEnhancedSet_applicableid(this, value);
             }
         }
         
@@ -676,11 +676,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_assignstatusid(this);
+                return OpenAccessEnhancedGet_assignstatusid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_assignstatusid(this, value);
+                OpenAccessEnhancedSet_assignstatusid(this, value);
             }
         }
         
@@ -688,11 +688,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lovtypeid(this);
+                return OpenAccessEnhancedGet_lovtypeid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lovtypeid(this, value);
+                OpenAccessEnhancedSet_lovtypeid(this, value);
             }
         }
         
@@ -700,11 +700,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_percentage(this);
+                return OpenAccessEnhancedGet_percentage(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_percentage(this, value);
+                OpenAccessEnhancedSet_percentage(this, value);
             }
         }
         
@@ -712,11 +712,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_plantxt(this);
+                return OpenAccessEnhancedGet_plantxt(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_plantxt(this, value);
+                OpenAccessEnhancedSet_plantxt(this, value);
             }
         }
         
@@ -724,11 +724,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_templateid(this);
+                return OpenAccessEnhancedGet_templateid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_templateid(this, value);
+                OpenAccessEnhancedSet_templateid(this, value);
             }
         }
         
@@ -736,11 +736,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_headingId(this);
+                return OpenAccessEnhancedGet_headingId(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_headingId(this, value);
+                OpenAccessEnhancedSet_headingId(this, value);
             }
         }
         
@@ -748,11 +748,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_examtypeid(this);
+                return OpenAccessEnhancedGet_examtypeid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_examtypeid(this, value);
+                OpenAccessEnhancedSet_examtypeid(this, value);
             }
         }
         
@@ -760,11 +760,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_homeworkid(this);
+                return OpenAccessEnhancedGet_homeworkid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_homeworkid(this, value);
+                OpenAccessEnhancedSet_homeworkid(this, value);
             }
         }
         
@@ -772,11 +772,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_eventtypeid(this);
+                return OpenAccessEnhancedGet_eventtypeid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_eventtypeid(this, value);
+                OpenAccessEnhancedSet_eventtypeid(this, value);
             }
         }
         
@@ -784,11 +784,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_topicdtlid(this);
+                return OpenAccessEnhancedGet_topicdtlid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_topicdtlid(this, value);
+                OpenAccessEnhancedSet_topicdtlid(this, value);
             }
         }
         
@@ -796,11 +796,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_baseonid(this);
+                return OpenAccessEnhancedGet_baseonid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_baseonid(this, value);
+                OpenAccessEnhancedSet_baseonid(this, value);
             }
         }
         
@@ -808,11 +808,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_referenceid(this);
+                return OpenAccessEnhancedGet_referenceid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_referenceid(this, value);
+                OpenAccessEnhancedSet_referenceid(this, value);
             }
         }
         
@@ -820,11 +820,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSubject(this);
+                return OpenAccessEnhancedGet_SMSubject(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMSubject(this, value);
+                OpenAccessEnhancedSet_SMSubject(this, value);
             }
         }
         
@@ -832,11 +832,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSection(this);
+                return OpenAccessEnhancedGet_SMSection(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMSection(this, value);
+                OpenAccessEnhancedSet_SMSection(this, value);
             }
         }
         
@@ -844,11 +844,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMCourse(this);
+                return OpenAccessEnhancedGet_SMCourse(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMCourse(this, value);
+                OpenAccessEnhancedSet_SMCourse(this, value);
             }
         }
         
@@ -856,11 +856,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAcademicYear(this);
+                return OpenAccessEnhancedGet_SMAcademicYear(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMAcademicYear(this, value);
+                OpenAccessEnhancedSet_SMAcademicYear(this, value);
             }
         }
         
@@ -868,83 +868,83 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_OrgLegalentity(this);
+                return OpenAccessEnhancedGet_OrgLegalentity(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_OrgLegalentity(this, value);
+                OpenAccessEnhancedSet_OrgLegalentity(this, value);
             }
         }
         
-        public EmployeeInfoHeader EREmployeeinfohdr
+        public EREmployeeinfohdr EREmployeeinfohdr
         {
             get
             {
-                return this.OpenAccessEnhancedGet_EREmployeeinfohdr(this);
+                return OpenAccessEnhancedGet_EREmployeeinfohdr(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_EREmployeeinfohdr(this, value);
+                OpenAccessEnhancedSet_EREmployeeinfohdr(this, value);
             }
         }
         
-        public EmployeeLookup Lookup
+        public lov lov
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov(this);
+                return OpenAccessEnhancedGet_lov(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov(this, value);
+                OpenAccessEnhancedSet_lov(this, value);
             }
         }
         
-        public EmployeeLookup SecondLookup
+        public lov lov1
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov1(this);
+                return OpenAccessEnhancedGet_lov1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov1(this, value);
+                OpenAccessEnhancedSet_lov1(this, value);
             }
         }
         
-        public EmployeeLookup ThirdLookup
+        public lov lov2
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov2(this);
+                return OpenAccessEnhancedGet_lov2(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov2(this, value);
+                OpenAccessEnhancedSet_lov2(this, value);
             }
         }
         
-        public EmployeeLookup FourthLookup
+        public lov lov3
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov3(this);
+                return OpenAccessEnhancedGet_lov3(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov3(this, value);
+                OpenAccessEnhancedSet_lov3(this, value);
             }
         }
         
-        public EmployeeLookup FifthLookup
+        public lov lov4
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov4(this);
+                return OpenAccessEnhancedGet_lov4(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov4(this, value);
+                OpenAccessEnhancedSet_lov4(this, value);
             }
         }
         
@@ -952,11 +952,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAssignmentTemplate(this);
+                return OpenAccessEnhancedGet_SMAssignmentTemplate(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMAssignmentTemplate(this, value);
+                OpenAccessEnhancedSet_SMAssignmentTemplate(this, value);
             }
         }
         
@@ -964,11 +964,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMDocumentheading(this);
+                return OpenAccessEnhancedGet_SMDocumentheading(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMDocumentheading(this, value);
+                OpenAccessEnhancedSet_SMDocumentheading(this, value);
             }
         }
         
@@ -976,11 +976,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMExamtype(this);
+                return OpenAccessEnhancedGet_SMExamtype(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMExamtype(this, value);
+                OpenAccessEnhancedSet_SMExamtype(this, value);
             }
         }
         
@@ -988,23 +988,23 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_OrgEventtype(this);
+                return OpenAccessEnhancedGet_OrgEventtype(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_OrgEventtype(this, value);
+                OpenAccessEnhancedSet_OrgEventtype(this, value);
             }
         }
         
-        public EmployeeLookup SixthLookup
+        public lov lov5
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov5(this);
+                return OpenAccessEnhancedGet_lov5(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov5(this, value);
+                OpenAccessEnhancedSet_lov5(this, value);
             }
         }
         
@@ -1012,23 +1012,23 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMCourseoutlinedtl(this);
+                return OpenAccessEnhancedGet_SMCourseoutlinedtl(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMCourseoutlinedtl(this, value);
+                OpenAccessEnhancedSet_SMCourseoutlinedtl(this, value);
             }
         }
         
-        public EmployeeLookup SeventhLookup
+        public lov lov6
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov6(this);
+                return OpenAccessEnhancedGet_lov6(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov6(this, value);
+                OpenAccessEnhancedSet_lov6(this, value);
             }
         }
         
@@ -1252,7 +1252,7 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAssignmentMarks(this);
+                return OpenAccessEnhancedGet_SMAssignmentMarks(this);
             }
         }
 
@@ -1262,7 +1262,7 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAssignmentSections(this);
+                return OpenAccessEnhancedGet_SMAssignmentSections(this);
             }
         }
 
@@ -1275,7 +1275,7 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMAssignmententities(this);
+                return OpenAccessEnhancedGet_SMAssignmententities(this);
             }
         }
         

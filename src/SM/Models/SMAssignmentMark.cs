@@ -1,4 +1,4 @@
-using TELVILIO.ServiceCommon;
+using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using System;
 

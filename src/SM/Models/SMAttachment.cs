@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess;
 using ESS.ServiceCommon;
-using SM.Dbo;
 using Telerik.OpenAccess.RT.OID;
 using Newtonsoft.Json;
 
@@ -89,11 +88,11 @@ namespace SM.Models
         
         private SM.Models.OrgLegalentity _OrgLegalentity;
         
-        private global::SM.Dbo.lov _lov;
+        private global::SM.Models.lov _lov;
         
-        private global::SM.Dbo.lov _lov1;
+        private global::SM.Models.lov _lov1;
         
-        private global::SM.Dbo.lov _lov2;
+        private global::SM.Models.lov _lov2;
 
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -461,7 +460,7 @@ namespace SM.Models
         /// lov, lov1 and lov2 are slots 10, 11 and 12. The numeric suffix is the only thing that
         /// tells them apart in the slot tables.
         /// </summary>
-        public global::SM.Dbo.lov lov {
+        public global::SM.Models.lov lov {
             get {
                 return OpenAccessEnhancedGet_lov(this);
             }
@@ -470,7 +469,7 @@ namespace SM.Models
             }
         }
         
-        public global::SM.Dbo.lov lov1 {
+        public global::SM.Models.lov lov1 {
             get {
                 return OpenAccessEnhancedGet_lov1(this);
             }
@@ -479,7 +478,7 @@ namespace SM.Models
             }
         }
         
-        public global::SM.Dbo.lov lov2 {
+        public global::SM.Models.lov lov2 {
             get {
                 return OpenAccessEnhancedGet_lov2(this);
             }
@@ -951,19 +950,19 @@ namespace SM.Models
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::SM.Dbo.lov OpenAccessEnhancedGet_lov(global::SM.Models.SMAttachment owner) {
+        public static global::SM.Models.lov OpenAccessEnhancedGet_lov(global::SM.Models.SMAttachment owner) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null)) {
                 int count = (OpenAccessEnhancedInheritedFieldCount + 10);
                 if ((stateManager.IsLoaded(owner, count) == false)) {
-                    return ((global::SM.Dbo.lov)(stateManager.GetObjectField(owner, count, owner._lov)));
+                    return ((global::SM.Models.lov)(stateManager.GetObjectField(owner, count, owner._lov)));
                 }
             }
             return owner._lov;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov(global::SM.Models.SMAttachment owner, global::SM.Dbo.lov value) {
+        public static void OpenAccessEnhancedSet_lov(global::SM.Models.SMAttachment owner, global::SM.Models.lov value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null)) {
                 stateManager.SetObjectField(owner, (OpenAccessEnhancedInheritedFieldCount + 10), owner._lov, value);
@@ -973,19 +972,19 @@ namespace SM.Models
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::SM.Dbo.lov OpenAccessEnhancedGet_lov1(global::SM.Models.SMAttachment owner) {
+        public static global::SM.Models.lov OpenAccessEnhancedGet_lov1(global::SM.Models.SMAttachment owner) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null)) {
                 int count = (OpenAccessEnhancedInheritedFieldCount + 11);
                 if ((stateManager.IsLoaded(owner, count) == false)) {
-                    return ((global::SM.Dbo.lov)(stateManager.GetObjectField(owner, count, owner._lov1)));
+                    return ((global::SM.Models.lov)(stateManager.GetObjectField(owner, count, owner._lov1)));
                 }
             }
             return owner._lov1;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov1(global::SM.Models.SMAttachment owner, global::SM.Dbo.lov value) {
+        public static void OpenAccessEnhancedSet_lov1(global::SM.Models.SMAttachment owner, global::SM.Models.lov value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null)) {
                 stateManager.SetObjectField(owner, (OpenAccessEnhancedInheritedFieldCount + 11), owner._lov1, value);
@@ -995,19 +994,19 @@ namespace SM.Models
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::SM.Dbo.lov OpenAccessEnhancedGet_lov2(global::SM.Models.SMAttachment owner) {
+        public static global::SM.Models.lov OpenAccessEnhancedGet_lov2(global::SM.Models.SMAttachment owner) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null)) {
                 int count = (OpenAccessEnhancedInheritedFieldCount + 12);
                 if ((stateManager.IsLoaded(owner, count) == false)) {
-                    return ((global::SM.Dbo.lov)(stateManager.GetObjectField(owner, count, owner._lov2)));
+                    return ((global::SM.Models.lov)(stateManager.GetObjectField(owner, count, owner._lov2)));
                 }
             }
             return owner._lov2;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov2(global::SM.Models.SMAttachment owner, global::SM.Dbo.lov value) {
+        public static void OpenAccessEnhancedSet_lov2(global::SM.Models.SMAttachment owner, global::SM.Models.lov value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if ((stateManager != null)) {
                 stateManager.SetObjectField(owner, (OpenAccessEnhancedInheritedFieldCount + 12), owner._lov2, value);
@@ -1756,13 +1755,13 @@ namespace SM.Models
                     this._id = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 10:
-                    this._lov = ((global::SM.Dbo.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    this._lov = ((global::SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     break;
                 case 11:
-                    this._lov1 = ((global::SM.Dbo.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    this._lov1 = ((global::SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     break;
                 case 12:
-                    this._lov2 = ((global::SM.Dbo.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    this._lov2 = ((global::SM.Models.lov)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     break;
                 case 13:
                     this._lovreftypeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);

@@ -2,7 +2,6 @@ namespace SM.Models {
     using System;
     using System.Linq;
     using System.Collections.Generic;
-    using System.Web.Script.Serialization;
     using Newtonsoft.Json;
     using System.Xml.Serialization;
     using ESS.ServiceCommon;

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.SPI.dataobjects;
 using ESS.ServiceCommon;
 

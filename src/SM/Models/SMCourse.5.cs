@@ -4,7 +4,6 @@ namespace SM.Models
     using System.Collections.Generic;
     using System.ComponentModel;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Data.Common;
     
     public partial class SMCourse : IModalBase, IStaticModalBase, IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
@@ -660,6 +659,1446 @@ namespace SM.Models
             {
                 owner._SMTestsyllabushdrs = value;
             }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMTimeTable> OpenAccessEnhancedGet_SMTimeTables(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 77 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMTimeTable>)sm.GetObjectField(owner, fc, owner._SMTimeTables);
+            }
+            return owner._SMTimeTables;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMTimeTables(SMCourse owner, System.Collections.Generic.IList<SMTimeTable> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 77 + OpenAccessEnhancedInheritedFieldCount, owner._SMTimeTables, value);
+                return;
+            }
+            owner._SMTimeTables = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMTopicextend> OpenAccessEnhancedGet_SMTopicextends(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 78 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMTopicextend>)sm.GetObjectField(owner, fc, owner._SMTopicextends);
+            }
+            return owner._SMTopicextends;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMTopicextends(SMCourse owner, System.Collections.Generic.IList<SMTopicextend> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 78 + OpenAccessEnhancedInheritedFieldCount, owner._SMTopicextends, value);
+                return;
+            }
+            owner._SMTopicextends = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMTopicextendtl> OpenAccessEnhancedGet_SMTopicextendtls(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 79 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMTopicextendtl>)sm.GetObjectField(owner, fc, owner._SMTopicextendtls);
+            }
+            return owner._SMTopicextendtls;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMTopicextendtls(SMCourse owner, System.Collections.Generic.IList<SMTopicextendtl> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 79 + OpenAccessEnhancedInheritedFieldCount, owner._SMTopicextendtls, value);
+                return;
+            }
+            owner._SMTopicextendtls = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMTopiclog> OpenAccessEnhancedGet_SMTopiclogs(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 80 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMTopiclog>)sm.GetObjectField(owner, fc, owner._SMTopiclogs);
+            }
+            return owner._SMTopiclogs;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMTopiclogs(SMCourse owner, System.Collections.Generic.IList<SMTopiclog> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 80 + OpenAccessEnhancedInheritedFieldCount, owner._SMTopiclogs, value);
+                return;
+            }
+            owner._SMTopiclogs = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SMYearlyshareddtl> OpenAccessEnhancedGet_SMYearlyshareddtls(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 81 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<SMYearlyshareddtl>)sm.GetObjectField(owner, fc, owner._SMYearlyshareddtls);
+            }
+            return owner._SMYearlyshareddtls;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMYearlyshareddtls(SMCourse owner, System.Collections.Generic.IList<SMYearlyshareddtl> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 81 + OpenAccessEnhancedInheritedFieldCount, owner._SMYearlyshareddtls, value);
+                return;
+            }
+            owner._SMYearlyshareddtls = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> OpenAccessEnhancedGet_agefrom(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 82 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<double>(owner, fc, owner._agefrom);
+                }
+            }
+            return owner._agefrom;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_agefrom(SMCourse owner, System.Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 82 + OpenAccessEnhancedInheritedFieldCount, owner._agefrom, value);
+                    return;
+                }
+            }
+            owner._agefrom = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_agevalidity(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 83 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._agevalidity);
+                }
+            }
+            return owner._agevalidity;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_agevalidity(SMCourse owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 83 + OpenAccessEnhancedInheritedFieldCount, owner._agevalidity, value);
+                    return;
+                }
+            }
+            owner._agevalidity = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> OpenAccessEnhancedGet_agtill(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 84 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<double>(owner, fc, owner._agtill);
+                }
+            }
+            return owner._agtill;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_agtill(SMCourse owner, System.Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 84 + OpenAccessEnhancedInheritedFieldCount, owner._agtill, value);
+                    return;
+                }
+            }
+            owner._agtill = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_assessmentpolicytypeid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 85 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._assessmentpolicytypeid);
+                }
+            }
+            return owner._assessmentpolicytypeid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_assessmentpolicytypeid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 85 + OpenAccessEnhancedInheritedFieldCount, owner._assessmentpolicytypeid, value);
+                    return;
+                }
+            }
+            owner._assessmentpolicytypeid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> OpenAccessEnhancedGet_attendpercentage(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 86 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<double>(owner, fc, owner._attendpercentage);
+                }
+            }
+            return owner._attendpercentage;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_attendpercentage(SMCourse owner, System.Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 86 + OpenAccessEnhancedInheritedFieldCount, owner._attendpercentage, value);
+                    return;
+                }
+            }
+            owner._attendpercentage = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_attendtypeid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 87 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._attendtypeid);
+                }
+            }
+            return owner._attendtypeid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_attendtypeid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 87 + OpenAccessEnhancedInheritedFieldCount, owner._attendtypeid, value);
+                    return;
+                }
+            }
+            owner._attendtypeid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_clientid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 88 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._clientid);
+                }
+            }
+            return owner._clientid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_clientid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 88 + OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
+                    return;
+                }
+            }
+            owner._clientid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_code(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 89 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._code);
+                }
+            }
+            return owner._code;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_code(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 89 + OpenAccessEnhancedInheritedFieldCount, owner._code, value);
+                    return;
+                }
+            }
+            owner._code = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_entityid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 90 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._entityid);
+                }
+            }
+            return owner._entityid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_entityid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 90 + OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
+                    return;
+                }
+            }
+            owner._entityid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGet_indx(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 91 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<int>(owner, fc, owner._indx);
+                }
+            }
+            return owner._indx;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_indx(SMCourse owner, int value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<int>(owner, 91 + OpenAccessEnhancedInheritedFieldCount, owner._indx, value);
+                    return;
+                }
+            }
+            owner._indx = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_interviewquestionnaireid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 92 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._interviewquestionnaireid);
+                }
+            }
+            return owner._interviewquestionnaireid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_interviewquestionnaireid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 92 + OpenAccessEnhancedInheritedFieldCount, owner._interviewquestionnaireid, value);
+                    return;
+                }
+            }
+            owner._interviewquestionnaireid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 93 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (lov)sm.GetObjectField(owner, fc, owner._lov);
+            }
+            return owner._lov;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov(SMCourse owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 93 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
+                return;
+            }
+            owner._lov = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static lov OpenAccessEnhancedGet_lov1(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 94 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (lov)sm.GetObjectField(owner, fc, owner._lov1);
+            }
+            return owner._lov1;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lov1(SMCourse owner, lov value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 94 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
+                return;
+            }
+            owner._lov1 = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_lovtypeid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 95 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._lovtypeid);
+                }
+            }
+            return owner._lovtypeid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_lovtypeid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 95 + OpenAccessEnhancedInheritedFieldCount, owner._lovtypeid, value);
+                    return;
+                }
+            }
+            owner._lovtypeid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_ltxt(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 96 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._ltxt);
+                }
+            }
+            return owner._ltxt;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_ltxt(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 96 + OpenAccessEnhancedInheritedFieldCount, owner._ltxt, value);
+                    return;
+                }
+            }
+            owner._ltxt = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_policyid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 97 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._policyid);
+                }
+            }
+            return owner._policyid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_policyid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 97 + OpenAccessEnhancedInheritedFieldCount, owner._policyid, value);
+                    return;
+                }
+            }
+            owner._policyid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_remarks(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 98 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._remarks);
+                }
+            }
+            return owner._remarks;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_remarks(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 98 + OpenAccessEnhancedInheritedFieldCount, owner._remarks, value);
+                    return;
+                }
+            }
+            owner._remarks = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<smstdsubjectallocation> OpenAccessEnhancedGet_smstdsubjectallocations(SMCourse owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                int fc = 99 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(owner, fc))
+                    return (System.Collections.Generic.IList<smstdsubjectallocation>)sm.GetObjectField(owner, fc, owner._smstdsubjectallocations);
+            }
+            return owner._smstdsubjectallocations;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_smstdsubjectallocations(SMCourse owner, System.Collections.Generic.IList<smstdsubjectallocation> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if (sm != null)
+            {
+                sm.SetObjectField(owner, 99 + OpenAccessEnhancedInheritedFieldCount, owner._smstdsubjectallocations, value);
+                return;
+            }
+            owner._smstdsubjectallocations = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_stxt(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 100 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._stxt);
+                }
+            }
+            return owner._stxt;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_stxt(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 100 + OpenAccessEnhancedInheritedFieldCount, owner._stxt, value);
+                    return;
+                }
+            }
+            owner._stxt = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_syllabusid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 101 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._syllabusid);
+                }
+            }
+            return owner._syllabusid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_syllabusid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 101 + OpenAccessEnhancedInheritedFieldCount, owner._syllabusid, value);
+                    return;
+                }
+            }
+            owner._syllabusid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_totaldays(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 102 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._totaldays);
+                }
+            }
+            return owner._totaldays;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_totaldays(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 102 + OpenAccessEnhancedInheritedFieldCount, owner._totaldays, value);
+                    return;
+                }
+            }
+            owner._totaldays = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utaddappversion(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 103 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utaddappversion);
+                }
+            }
+            return owner._utaddappversion;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddappversion(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 103 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
+                    return;
+                }
+            }
+            owner._utaddappversion = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utadddbversion(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 104 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utadddbversion);
+                }
+            }
+            return owner._utadddbversion;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utadddbversion(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 104 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
+                    return;
+                }
+            }
+            owner._utadddbversion = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<long> OpenAccessEnhancedGet_utaddid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 105 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<long>(owner, fc, owner._utaddid);
+                }
+            }
+            return owner._utaddid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddid(SMCourse owner, System.Nullable<long> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<long>(owner, 105 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
+                    return;
+                }
+            }
+            owner._utaddid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utaddip(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 106 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utaddip);
+                }
+            }
+            return owner._utaddip;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddip(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 106 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
+                    return;
+                }
+            }
+            owner._utaddip = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_utaddsessionid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 107 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._utaddsessionid);
+                }
+            }
+            return owner._utaddsessionid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddsessionid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 107 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
+                    return;
+                }
+            }
+            owner._utaddsessionid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utaddsystem(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 108 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utaddsystem);
+                }
+            }
+            return owner._utaddsystem;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddsystem(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 108 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
+                    return;
+                }
+            }
+            owner._utaddsystem = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utaddtime(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 109 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._utaddtime);
+                }
+            }
+            return owner._utaddtime;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utaddtime(SMCourse owner, System.Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 109 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
+                    return;
+                }
+            }
+            owner._utaddtime = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utadduser(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 110 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utadduser);
+                }
+            }
+            return owner._utadduser;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utadduser(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 110 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
+                    return;
+                }
+            }
+            owner._utadduser = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_utblock(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 111 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._utblock);
+                }
+            }
+            return owner._utblock;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utblock(SMCourse owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 111 + OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
+                    return;
+                }
+            }
+            owner._utblock = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_utdoctype(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 112 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._utdoctype);
+                }
+            }
+            return owner._utdoctype;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utdoctype(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 112 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
+                    return;
+                }
+            }
+            owner._utdoctype = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditappversion(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 113 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditappversion);
+                }
+            }
+            return owner._uteditappversion;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditappversion(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 113 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
+                    return;
+                }
+            }
+            owner._uteditappversion = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditdbversion(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 114 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditdbversion);
+                }
+            }
+            return owner._uteditdbversion;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditdbversion(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 114 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
+                    return;
+                }
+            }
+            owner._uteditdbversion = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<long> OpenAccessEnhancedGet_uteditid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 115 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<long>(owner, fc, owner._uteditid);
+                }
+            }
+            return owner._uteditid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditid(SMCourse owner, System.Nullable<long> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<long>(owner, 115 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
+                    return;
+                }
+            }
+            owner._uteditid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditip(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 116 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditip);
+                }
+            }
+            return owner._uteditip;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditip(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 116 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
+                    return;
+                }
+            }
+            owner._uteditip = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_uteditsessionid(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 117 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._uteditsessionid);
+                }
+            }
+            return owner._uteditsessionid;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditsessionid(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 117 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
+                    return;
+                }
+            }
+            owner._uteditsessionid = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_uteditsystem(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 118 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._uteditsystem);
+                }
+            }
+            return owner._uteditsystem;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_uteditsystem(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 118 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
+                    return;
+                }
+            }
+            owner._uteditsystem = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utedittime(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 119 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<System.DateTime>(owner, fc, owner._utedittime);
+                }
+            }
+            return owner._utedittime;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utedittime(SMCourse owner, System.Nullable<System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 119 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
+                    return;
+                }
+            }
+            owner._utedittime = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_utedituser(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 120 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetStringField(owner, fc, owner._utedituser);
+                }
+            }
+            return owner._utedituser;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utedituser(SMCourse owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 120 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
+                    return;
+                }
+            }
+            owner._utedituser = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_utispartial(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 121 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._utispartial);
+                }
+            }
+            return owner._utispartial;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utispartial(SMCourse owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 121 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
+                    return;
+                }
+            }
+            owner._utispartial = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGet_utrecordversion(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 122 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<int>(owner, fc, owner._utrecordversion);
+                }
+            }
+            return owner._utrecordversion;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utrecordversion(SMCourse owner, int value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<int>(owner, 122 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
+                    return;
+                }
+            }
+            owner._utrecordversion = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGet_utsubdoctype(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 123 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetNullableField<int>(owner, fc, owner._utsubdoctype);
+                }
+            }
+            return owner._utsubdoctype;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utsubdoctype(SMCourse owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 123 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
+                    return;
+                }
+            }
+            owner._utsubdoctype = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool OpenAccessEnhancedGet_utsysgen(SMCourse owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int fc = 124 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, fc))
+                        return sm.GetField<bool>(owner, fc, owner._utsysgen);
+                }
+            }
+            return owner._utsysgen;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_utsysgen(SMCourse owner, bool value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<bool>(owner, 124 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
+                    return;
+                }
+            }
+            owner._utsysgen = value;
         }
     }
 }

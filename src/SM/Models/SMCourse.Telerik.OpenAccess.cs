@@ -1,6 +1,80 @@
 namespace SM.Models {
   public partial class SMCourse : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
     #region OpenAccess Persistence Capable Implementation
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public static System.Collections.Generic.IList<ARRoyaltygrpdtl> OpenAccessEnhancedGet_ARRoyaltygrpdtls(SMCourse owner)
+    {
+      Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+      if (sm != null)
+      {
+        int fc = 0 + OpenAccessEnhancedInheritedFieldCount;
+        if (!sm.IsLoaded(owner, fc))
+          return (System.Collections.Generic.IList<ARRoyaltygrpdtl>)sm.GetObjectField(owner, fc, owner._ARRoyaltygrpdtls);
+      }
+      return owner._ARRoyaltygrpdtls;
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public static void OpenAccessEnhancedSet_ARRoyaltygrpdtls(SMCourse owner, System.Collections.Generic.IList<ARRoyaltygrpdtl> value)
+    {
+      Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+      if (sm != null)
+      {
+        sm.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._ARRoyaltygrpdtls, value);
+        return;
+      }
+      owner._ARRoyaltygrpdtls = value;
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public static System.Collections.Generic.IList<ARTransdtl> OpenAccessEnhancedGet_ARTransdtls(SMCourse owner)
+    {
+      Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+      if (sm != null)
+      {
+        int fc = 1 + OpenAccessEnhancedInheritedFieldCount;
+        if (!sm.IsLoaded(owner, fc))
+          return (System.Collections.Generic.IList<ARTransdtl>)sm.GetObjectField(owner, fc, owner._ARTransdtls);
+      }
+      return owner._ARTransdtls;
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public static void OpenAccessEnhancedSet_ARTransdtls(SMCourse owner, System.Collections.Generic.IList<ARTransdtl> value)
+    {
+      Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+      if (sm != null)
+      {
+        sm.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._ARTransdtls, value);
+        return;
+      }
+      owner._ARTransdtls = value;
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public static System.Collections.Generic.IList<FITransdtl> OpenAccessEnhancedGet_FITransdtls(SMCourse owner)
+    {
+      Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+      if (sm != null)
+      {
+        int fc = 2 + OpenAccessEnhancedInheritedFieldCount;
+        if (!sm.IsLoaded(owner, fc))
+          return (System.Collections.Generic.IList<FITransdtl>)sm.GetObjectField(owner, fc, owner._FITransdtls);
+      }
+      return owner._FITransdtls;
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public static void OpenAccessEnhancedSet_FITransdtls(SMCourse owner, System.Collections.Generic.IList<FITransdtl> value)
+    {
+      Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+      if (sm != null)
+      {
+        sm.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._FITransdtls, value);
+        return;
+      }
+      owner._FITransdtls = value;
+    }
     /// <summary>
     /// This is a static accessor for the FOAdmEnquiries field that takes its instance as owner. A
     /// null owner throws NullReferenceException on the first member access. EditorBrowsable Never

@@ -70,11 +70,11 @@ namespace SM.Models
         {
           get
           {
-            return _Id;
+            return OpenAccessEnhancedGet_Id(this);
           }
           set
           {
-            _Id = value;
+            OpenAccessEnhancedSet_Id(this, value);
           }
         }
 
@@ -82,11 +82,11 @@ namespace SM.Models
         {
           get
           {
-            return _code;
+            return OpenAccessEnhancedGet_code(this);
           }
           set
           {
-            _code = value;
+            OpenAccessEnhancedSet_code(this, value);
           }
         }
 
@@ -94,11 +94,11 @@ namespace SM.Models
         {
           get
           {
-            return _stxt;
+            return OpenAccessEnhancedGet_stxt(this);
           }
           set
           {
-            _stxt = value;
+            OpenAccessEnhancedSet_stxt(this, value);
           }
         }
 
@@ -106,11 +106,11 @@ namespace SM.Models
         {
           get
           {
-            return _ltxt;
+            return OpenAccessEnhancedGet_ltxt(this);
           }
           set
           {
-            _ltxt = value;
+            OpenAccessEnhancedSet_ltxt(this, value);
           }
         }
 
@@ -122,11 +122,11 @@ namespace SM.Models
         {
           get
           {
-            return _attendpercentage;
+            return OpenAccessEnhancedGet_attendpercentage(this);
           }
           set
           {
-            _attendpercentage = value;
+            OpenAccessEnhancedSet_attendpercentage(this, value);
           }
         }
 
@@ -138,11 +138,11 @@ namespace SM.Models
         {
           get
           {
-            return _attendtypeid;
+            return OpenAccessEnhancedGet_attendtypeid(this);
           }
           set
           {
-            _attendtypeid = value;
+            OpenAccessEnhancedSet_attendtypeid(this, value);
           }
         }
 
@@ -150,11 +150,11 @@ namespace SM.Models
         {
           get
           {
-            return _totaldays;
+            return OpenAccessEnhancedGet_totaldays(this);
           }
           set
           {
-            _totaldays = value;
+            OpenAccessEnhancedSet_totaldays(this, value);
           }
         }
 
@@ -166,11 +166,11 @@ namespace SM.Models
         {
           get
           {
-            return _syllabusid;
+            return OpenAccessEnhancedGet_syllabusid(this);
           }
           set
           {
-            _syllabusid = value;
+            OpenAccessEnhancedSet_syllabusid(this, value);
           }
         }
 
@@ -182,11 +182,11 @@ namespace SM.Models
         {
           get
           {
-            return _clientid;
+            return OpenAccessEnhancedGet_clientid(this);
           }
           set
           {
-            _clientid = value;
+            OpenAccessEnhancedSet_clientid(this, value);
           }
         }
 
@@ -200,11 +200,11 @@ namespace SM.Models
         {
           get
           {
-            return _utdoctype;
+            return OpenAccessEnhancedGet_utdoctype(this);
           }
           set
           {
-            _utdoctype = value;
+            OpenAccessEnhancedSet_utdoctype(this, value);
           }
         }
 
@@ -213,11 +213,11 @@ namespace SM.Models
         {
           get
           {
-            return _utsubdoctype;
+            return OpenAccessEnhancedGet_utsubdoctype(this);
           }
           set
           {
-            _utsubdoctype = value;
+            OpenAccessEnhancedSet_utsubdoctype(this, value);
           }
         }
 
@@ -226,11 +226,11 @@ namespace SM.Models
         {
           get
           {
-            return _utsysgen;
+            return OpenAccessEnhancedGet_utsysgen(this);
           }
           set
           {
-            _utsysgen = value;
+            OpenAccessEnhancedSet_utsysgen(this, value);
           }
         }
 
@@ -239,11 +239,11 @@ namespace SM.Models
         {
           get
           {
-            return _utblock;
+            return OpenAccessEnhancedGet_utblock(this);
           }
           set
           {
-            _utblock = value;
+            OpenAccessEnhancedSet_utblock(this, value);
           }
         }
 
@@ -252,11 +252,11 @@ namespace SM.Models
         {
           get
           {
-            return _utispartial;
+            return OpenAccessEnhancedGet_utispartial(this);
           }
           set
           {
-            _utispartial = value;
+            OpenAccessEnhancedSet_utispartial(this, value);
           }
         }
 
@@ -265,11 +265,11 @@ namespace SM.Models
         {
           get
           {
-            return _utaddtime;
+            return OpenAccessEnhancedGet_utaddtime(this);
           }
           set
           {
-            _utaddtime = value;
+            OpenAccessEnhancedSet_utaddtime(this, value);
           }
         }
 
@@ -278,11 +278,11 @@ namespace SM.Models
         {
           get
           {
-            return _utadduser;
+            return OpenAccessEnhancedGet_utadduser(this);
           }
           set
           {
-            _utadduser = value;
+            OpenAccessEnhancedSet_utadduser(this, value);
           }
         }
 
@@ -291,11 +291,11 @@ namespace SM.Models
         {
           get
           {
-            return _utaddsystem;
+            return OpenAccessEnhancedGet_utaddsystem(this);
           }
           set
           {
-            _utaddsystem = value;
+            OpenAccessEnhancedSet_utaddsystem(this, value);
           }
         }
 
@@ -304,11 +304,11 @@ namespace SM.Models
         {
           get
           {
-            return _utaddip;
+            return OpenAccessEnhancedGet_utaddip(this);
           }
           set
           {
-            _utaddip = value;
+            OpenAccessEnhancedSet_utaddip(this, value);
           }
         }
 
@@ -317,11 +317,11 @@ namespace SM.Models
         {
           get
           {
-            return _utaddappversion;
+            return OpenAccessEnhancedGet_utaddappversion(this);
           }
           set
           {
-            _utaddappversion = value;
+            OpenAccessEnhancedSet_utaddappversion(this, value);
           }
         }
 
@@ -330,11 +330,11 @@ namespace SM.Models
         {
           get
           {
-            return _utadddbversion;
+            return OpenAccessEnhancedGet_utadddbversion(this);
           }
           set
           {
-            _utadddbversion = value;
+            OpenAccessEnhancedSet_utadddbversion(this, value);
           }
         }
 
@@ -343,11 +343,11 @@ namespace SM.Models
         {
           get
           {
-            return _utaddid;
+            return OpenAccessEnhancedGet_utaddid(this);
           }
           set
           {
-            _utaddid = value;
+            OpenAccessEnhancedSet_utaddid(this, value);
           }
         }
 
@@ -356,11 +356,11 @@ namespace SM.Models
         {
           get
           {
-            return _utaddsessionid;
+            return OpenAccessEnhancedGet_utaddsessionid(this);
           }
           set
           {
-            _utaddsessionid = value;
+            OpenAccessEnhancedSet_utaddsessionid(this, value);
           }
         }
 
@@ -369,11 +369,11 @@ namespace SM.Models
         {
           get
           {
-            return _utedittime;
+            return OpenAccessEnhancedGet_utedittime(this);
           }
           set
           {
-            _utedittime = value;
+            OpenAccessEnhancedSet_utedittime(this, value);
           }
         }
 
@@ -382,11 +382,11 @@ namespace SM.Models
         {
           get
           {
-            return _utedituser;
+            return OpenAccessEnhancedGet_utedituser(this);
           }
           set
           {
-            _utedituser = value;
+            OpenAccessEnhancedSet_utedituser(this, value);
           }
         }
 
@@ -395,11 +395,11 @@ namespace SM.Models
         {
           get
           {
-            return _uteditsystem;
+            return OpenAccessEnhancedGet_uteditsystem(this);
           }
           set
           {
-            _uteditsystem = value;
+            OpenAccessEnhancedSet_uteditsystem(this, value);
           }
         }
 
@@ -408,11 +408,11 @@ namespace SM.Models
         {
           get
           {
-            return _uteditip;
+            return OpenAccessEnhancedGet_uteditip(this);
           }
           set
           {
-            _uteditip = value;
+            OpenAccessEnhancedSet_uteditip(this, value);
           }
         }
 
@@ -421,11 +421,11 @@ namespace SM.Models
         {
           get
           {
-            return _uteditappversion;
+            return OpenAccessEnhancedGet_uteditappversion(this);
           }
           set
           {
-            _uteditappversion = value;
+            OpenAccessEnhancedSet_uteditappversion(this, value);
           }
         }
 
@@ -434,11 +434,11 @@ namespace SM.Models
         {
           get
           {
-            return _uteditdbversion;
+            return OpenAccessEnhancedGet_uteditdbversion(this);
           }
           set
           {
-            _uteditdbversion = value;
+            OpenAccessEnhancedSet_uteditdbversion(this, value);
           }
         }
 
@@ -447,11 +447,11 @@ namespace SM.Models
         {
           get
           {
-            return _uteditid;
+            return OpenAccessEnhancedGet_uteditid(this);
           }
           set
           {
-            _uteditid = value;
+            OpenAccessEnhancedSet_uteditid(this, value);
           }
         }
 
@@ -460,11 +460,11 @@ namespace SM.Models
         {
           get
           {
-            return _uteditsessionid;
+            return OpenAccessEnhancedGet_uteditsessionid(this);
           }
           set
           {
-            _uteditsessionid = value;
+            OpenAccessEnhancedSet_uteditsessionid(this, value);
           }
         }
 
@@ -477,11 +477,11 @@ namespace SM.Models
         {
           get
           {
-            return _utrecordversion;
+            return OpenAccessEnhancedGet_utrecordversion(this);
           }
           set
           {
-            _utrecordversion = value;
+            OpenAccessEnhancedSet_utrecordversion(this, value);
           }
         }
 
@@ -492,11 +492,11 @@ namespace SM.Models
         {
           get
           {
-            return _indx;
+            return OpenAccessEnhancedGet_indx(this);
           }
           set
           {
-            _indx = value;
+            OpenAccessEnhancedSet_indx(this, value);
           }
         }
 
@@ -504,11 +504,11 @@ namespace SM.Models
         {
           get
           {
-            return _lovtypeid;
+            return OpenAccessEnhancedGet_lovtypeid(this);
           }
           set
           {
-            _lovtypeid = value;
+            OpenAccessEnhancedSet_lovtypeid(this, value);
           }
         }
 
@@ -520,11 +520,11 @@ namespace SM.Models
         {
           get
           {
-            return _agtill;
+            return OpenAccessEnhancedGet_agtill(this);
           }
           set
           {
-            _agtill = value;
+            OpenAccessEnhancedSet_agtill(this, value);
           }
         }
 
@@ -536,11 +536,11 @@ namespace SM.Models
         {
           get
           {
-            return _agevalidity;
+            return OpenAccessEnhancedGet_agevalidity(this);
           }
           set
           {
-            _agevalidity = value;
+            OpenAccessEnhancedSet_agevalidity(this, value);
           }
         }
 
@@ -548,11 +548,11 @@ namespace SM.Models
         {
           get
           {
-            return _agefrom;
+            return OpenAccessEnhancedGet_agefrom(this);
           }
           set
           {
-            _agefrom = value;
+            OpenAccessEnhancedSet_agefrom(this, value);
           }
         }
 
@@ -560,11 +560,11 @@ namespace SM.Models
         {
           get
           {
-            return _entityid;
+            return OpenAccessEnhancedGet_entityid(this);
           }
           set
           {
-            _entityid = value;
+            OpenAccessEnhancedSet_entityid(this, value);
           }
         }
 
@@ -572,11 +572,11 @@ namespace SM.Models
         {
           get
           {
-            return _remarks;
+            return OpenAccessEnhancedGet_remarks(this);
           }
           set
           {
-            _remarks = value;
+            OpenAccessEnhancedSet_remarks(this, value);
           }
         }
 
@@ -588,11 +588,11 @@ namespace SM.Models
         {
           get
           {
-            return _interviewquestionnaireid;
+            return OpenAccessEnhancedGet_interviewquestionnaireid(this);
           }
           set
           {
-            _interviewquestionnaireid = value;
+            OpenAccessEnhancedSet_interviewquestionnaireid(this, value);
           }
         }
 
@@ -600,11 +600,11 @@ namespace SM.Models
         {
           get
           {
-            return _policyid;
+            return OpenAccessEnhancedGet_policyid(this);
           }
           set
           {
-            _policyid = value;
+            OpenAccessEnhancedSet_policyid(this, value);
           }
         }
 
@@ -616,11 +616,11 @@ namespace SM.Models
         {
           get
           {
-            return _assessmentpolicytypeid;
+            return OpenAccessEnhancedGet_assessmentpolicytypeid(this);
           }
           set
           {
-            _assessmentpolicytypeid = value;
+            OpenAccessEnhancedSet_assessmentpolicytypeid(this, value);
           }
         }
 
@@ -628,11 +628,11 @@ namespace SM.Models
         {
             get
             {
-                return _SMSyllabu;
+                return OpenAccessEnhancedGet_SMSyllabu(this);
             }
             set
             {
-                _SMSyllabu = value;
+                OpenAccessEnhancedSet_SMSyllabu(this, value);
             }
         }
 
@@ -640,11 +640,11 @@ namespace SM.Models
         {
             get
             {
-                return _SMAttendancetype;
+                return OpenAccessEnhancedGet_SMAttendancetype(this);
             }
             set
             {
-                _SMAttendancetype = value;
+                OpenAccessEnhancedSet_SMAttendancetype(this, value);
             }
         }
 
@@ -656,11 +656,11 @@ namespace SM.Models
         {
             get
             {
-                return _lov;
+                return OpenAccessEnhancedGet_lov(this);
             }
             set
             {
-                _lov = value;
+                OpenAccessEnhancedSet_lov(this, value);
             }
         }
 
@@ -668,11 +668,11 @@ namespace SM.Models
         {
             get
             {
-                return _Questionnairehdr;
+                return OpenAccessEnhancedGet_Questionnairehdr(this);
             }
             set
             {
-                _Questionnairehdr = value;
+                OpenAccessEnhancedSet_Questionnairehdr(this, value);
             }
         }
 
@@ -680,11 +680,11 @@ namespace SM.Models
         {
             get
             {
-                return _SMAssesmentpolicyhdr;
+                return OpenAccessEnhancedGet_SMAssesmentpolicyhdr(this);
             }
             set
             {
-                _SMAssesmentpolicyhdr = value;
+                OpenAccessEnhancedSet_SMAssesmentpolicyhdr(this, value);
             }
         }
 
@@ -692,13 +692,92 @@ namespace SM.Models
         {
             get
             {
-                return _lov1;
+                return OpenAccessEnhancedGet_lov1(this);
             }
             set
             {
-                _lov1 = value;
+                OpenAccessEnhancedSet_lov1(this, value);
             }
         }
+
+        internal System.EventHandler SMBatchesReloader;
+        internal System.EventHandler SMSubjectsReloader;
+        internal System.EventHandler SMLessonplanhdrsReloader;
+        internal System.EventHandler SMCourseSubjecthdrsReloader;
+        internal System.EventHandler SMTimeTablesReloader;
+        internal System.EventHandler SMExamSchedulehdrsReloader;
+        internal System.EventHandler SMFeeprofhdrsReloader;
+        internal System.EventHandler SMCourseSectionsReloader;
+        internal System.EventHandler SMSubjectAllocatehdrsReloader;
+        internal System.EventHandler SMAdmApplicationsReloader;
+        internal System.EventHandler SMAdmApplications1Reloader;
+        internal System.EventHandler SMStudentinfosReloader;
+        internal System.EventHandler SMMessagelogsReloader;
+        internal System.EventHandler SMPTMrequestsReloader;
+        internal System.EventHandler SMPTMhdrsReloader;
+        internal System.EventHandler SMBatchdtlsReloader;
+        internal System.EventHandler SMCourseoutlinehdrsReloader;
+        internal System.EventHandler SMStudentrollnosReloader;
+        internal System.EventHandler SMPromoteStudentsReloader;
+        internal System.EventHandler SMPromoteStudents1Reloader;
+        internal System.EventHandler SMStuAttendancesReloader;
+        internal System.EventHandler QuestionsReloader;
+        internal System.EventHandler QuestionnairehdrsReloader;
+        internal System.EventHandler SMCourseoutlinesubdtlsReloader;
+        internal System.EventHandler SMSubjectattendancesReloader;
+        internal System.EventHandler SMStudentleavingsReloader;
+        internal System.EventHandler SMLessonplansubdtlsReloader;
+        internal System.EventHandler LMMediasReloader;
+        internal System.EventHandler SMAssignmentsReloader;
+        internal System.EventHandler SMExamsyllabusReloader;
+        internal System.EventHandler SMFeechallanhdrsReloader;
+        internal System.EventHandler SMBooksReloader;
+        internal System.EventHandler FOAdmEnquiriesReloader;
+        internal System.EventHandler SMCourseextendsReloader;
+        internal System.EventHandler SMSubjectextendsReloader;
+        internal System.EventHandler SMAssignmentTemplatesReloader;
+        internal System.EventHandler SMPTMRegisterdtlsReloader;
+        internal System.EventHandler SMCoursedtlsReloader;
+        internal System.EventHandler FOAdmEnquirydtlsReloader;
+        internal System.EventHandler SMBatchsubdtlsReloader;
+        internal System.EventHandler SMTestsyllabushdrsReloader;
+        internal System.EventHandler SMTopicextendtlsReloader;
+        internal System.EventHandler SMStudentwithdrawalsReloader;
+        internal System.EventHandler SMPublishdocumenthdrsReloader;
+        internal System.EventHandler SMYearlyshareddtlsReloader;
+        internal System.EventHandler SMCoursedocumentsReloader;
+        internal System.EventHandler SMAssesmentpolicycoursesReloader;
+        internal System.EventHandler SMExamScheduledtlsReloader;
+        internal System.EventHandler SMInstallmenthdrsReloader;
+        internal System.EventHandler SMExamsyllabussharedtlsReloader;
+        internal System.EventHandler SMMarksregisterhdrsReloader;
+        internal System.EventHandler SMExamtypedtlsReloader;
+        internal System.EventHandler SMPublishdocumentdtlsReloader;
+        internal System.EventHandler smstdsubjectallocationsReloader;
+        internal System.EventHandler SMTopiclogsReloader;
+        internal System.EventHandler SMAdditionalFeesReloader;
+        internal System.EventHandler SMTopicextendsReloader;
+        internal System.EventHandler SMQuestranshdrsReloader;
+        internal System.EventHandler SMApprovallogsReloader;
+        internal System.EventHandler FOAdmEnquirysubdtlsReloader;
+        internal System.EventHandler ARTransdtlsReloader;
+        internal System.EventHandler SMCourseextendpoliciesReloader;
+        internal System.EventHandler SMStudenttransfersReloader;
+        internal System.EventHandler SMStudenttransfers1Reloader;
+        internal System.EventHandler SMCoursehomeworkhdrsReloader;
+        internal System.EventHandler QuestionnaireshrddtlsReloader;
+        internal System.EventHandler SMStudentportfoliosReloader;
+        internal System.EventHandler SMSectionsubjectsReloader;
+        internal System.EventHandler ARRoyaltygrpdtlsReloader;
+        internal System.EventHandler QuestionnairetemplatehdrsReloader;
+        internal System.EventHandler SMPeriodSchSharedsReloader;
+        internal System.EventHandler QuestioncoursesReloader;
+        internal System.EventHandler SMSchedulemeetinghdrsReloader;
+        internal System.EventHandler SMSchedulmtngsectionsReloader;
+        internal System.EventHandler FITransdtlsReloader;
+        internal System.EventHandler SMSectionGroupsReloader;
+        internal System.EventHandler SMAdmapprovalsReloader;
+        internal System.EventHandler SMFeeprofcoursesReloader;
 
         /// <summary>
         /// Every collection getter follows the same pattern. If a reloader delegate is attached, it
@@ -715,7 +794,7 @@ namespace SM.Models
                 {
                     this.SMBatchesReloader(this, null);
                 }
-                return _SMBatches;
+                return OpenAccessEnhancedGet_SMBatches(this);
             }
         }
 
@@ -727,7 +806,7 @@ namespace SM.Models
                 {
                     this.SMSubjectsReloader(this, null);
                 }
-                return _SMSubjects;
+                return OpenAccessEnhancedGet_SMSubjects(this);
             }
         }
 
@@ -739,7 +818,7 @@ namespace SM.Models
                 {
                     this.SMLessonplanhdrsReloader(this, null);
                 }
-                return _SMLessonplanhdrs;
+                return OpenAccessEnhancedGet_SMLessonplanhdrs(this);
             }
         }
 
@@ -751,7 +830,7 @@ namespace SM.Models
                 {
                     this.SMCourseSubjecthdrsReloader(this, null);
                 }
-                return _SMCourseSubjecthdrs;
+                return OpenAccessEnhancedGet_SMCourseSubjecthdrs(this);
             }
         }
 
@@ -763,7 +842,7 @@ namespace SM.Models
                 {
                     this.SMTimeTablesReloader(this, null);
                 }
-                return _SMTimeTables;
+                return OpenAccessEnhancedGet_SMTimeTables(this);
             }
         }
 
@@ -775,7 +854,7 @@ namespace SM.Models
                 {
                     this.SMExamSchedulehdrsReloader(this, null);
                 }
-                return _SMExamSchedulehdrs;
+                return OpenAccessEnhancedGet_SMExamSchedulehdrs(this);
             }
         }
 
@@ -787,7 +866,7 @@ namespace SM.Models
                 {
                     this.SMFeeprofhdrsReloader(this, null);
                 }
-                return _SMFeeprofhdrs;
+                return OpenAccessEnhancedGet_SMFeeprofhdrs(this);
             }
         }
 
@@ -803,7 +882,7 @@ namespace SM.Models
                 {
                     this.SMCourseSectionsReloader(this, null);
                 }
-                return _SMCourseSections;
+                return OpenAccessEnhancedGet_SMCourseSections(this);
             }
         }
 
@@ -815,7 +894,7 @@ namespace SM.Models
                 {
                     this.SMSubjectAllocatehdrsReloader(this, null);
                 }
-                return _SMSubjectAllocatehdrs;
+                return OpenAccessEnhancedGet_SMSubjectAllocatehdrs(this);
             }
         }
 
@@ -827,7 +906,7 @@ namespace SM.Models
                 {
                     this.SMAdmApplicationsReloader(this, null);
                 }
-                return _SMAdmApplications;
+                return OpenAccessEnhancedGet_SMAdmApplications(this);
             }
         }
 
@@ -843,7 +922,7 @@ namespace SM.Models
                 {
                     this.SMAdmApplications1Reloader(this, null);
                 }
-                return _SMAdmApplications1;
+                return OpenAccessEnhancedGet_SMAdmApplications1(this);
             }
         }
 
@@ -855,7 +934,7 @@ namespace SM.Models
                 {
                     this.SMStudentinfosReloader(this, null);
                 }
-                return _SMStudentinfos;
+                return OpenAccessEnhancedGet_SMStudentinfos(this);
             }
         }
 
@@ -867,7 +946,7 @@ namespace SM.Models
                 {
                     this.SMMessagelogsReloader(this, null);
                 }
-                return _SMMessagelogs;
+                return OpenAccessEnhancedGet_SMMessagelogs(this);
             }
         }
 
@@ -879,7 +958,7 @@ namespace SM.Models
                 {
                     this.SMPTMrequestsReloader(this, null);
                 }
-                return _SMPTMrequests;
+                return OpenAccessEnhancedGet_SMPTMrequests(this);
             }
         }
 
@@ -891,7 +970,7 @@ namespace SM.Models
                 {
                     this.SMPTMhdrsReloader(this, null);
                 }
-                return _SMPTMhdrs;
+                return OpenAccessEnhancedGet_SMPTMhdrs(this);
             }
         }
 
@@ -903,7 +982,7 @@ namespace SM.Models
                 {
                     this.SMBatchdtlsReloader(this, null);
                 }
-                return _SMBatchdtls;
+                return OpenAccessEnhancedGet_SMBatchdtls(this);
             }
         }
 
@@ -915,7 +994,7 @@ namespace SM.Models
                 {
                     this.SMCourseoutlinehdrsReloader(this, null);
                 }
-                return _SMCourseoutlinehdrs;
+                return OpenAccessEnhancedGet_SMCourseoutlinehdrs(this);
             }
         }
 
@@ -927,7 +1006,7 @@ namespace SM.Models
                 {
                     this.SMStudentrollnosReloader(this, null);
                 }
-                return _SMStudentrollnos;
+                return OpenAccessEnhancedGet_SMStudentrollnos(this);
             }
         }
 
@@ -939,7 +1018,7 @@ namespace SM.Models
                 {
                     this.SMPromoteStudentsReloader(this, null);
                 }
-                return _SMPromoteStudents;
+                return OpenAccessEnhancedGet_SMPromoteStudents(this);
             }
         }
 
@@ -955,7 +1034,7 @@ namespace SM.Models
                 {
                     this.SMPromoteStudents1Reloader(this, null);
                 }
-                return _SMPromoteStudents1;
+                return OpenAccessEnhancedGet_SMPromoteStudents1(this);
             }
         }
 
@@ -967,7 +1046,7 @@ namespace SM.Models
                 {
                     this.SMStuAttendancesReloader(this, null);
                 }
-                return _SMStuAttendances;
+                return OpenAccessEnhancedGet_SMStuAttendances(this);
             }
         }
 
@@ -979,7 +1058,7 @@ namespace SM.Models
                 {
                     this.QuestionsReloader(this, null);
                 }
-                return _Questions;
+                return OpenAccessEnhancedGet_Questions(this);
             }
         }
 
@@ -991,7 +1070,7 @@ namespace SM.Models
                 {
                     this.QuestionnairehdrsReloader(this, null);
                 }
-                return _Questionnairehdrs;
+                return OpenAccessEnhancedGet_Questionnairehdrs(this);
             }
         }
 
@@ -1003,7 +1082,7 @@ namespace SM.Models
                 {
                     this.SMCourseoutlinesubdtlsReloader(this, null);
                 }
-                return _SMCourseoutlinesubdtls;
+                return OpenAccessEnhancedGet_SMCourseoutlinesubdtls(this);
             }
         }
 
@@ -1015,7 +1094,7 @@ namespace SM.Models
                 {
                     this.SMSubjectattendancesReloader(this, null);
                 }
-                return _SMSubjectattendances;
+                return OpenAccessEnhancedGet_SMSubjectattendances(this);
             }
         }
 
@@ -1027,7 +1106,7 @@ namespace SM.Models
                 {
                     this.SMStudentleavingsReloader(this, null);
                 }
-                return _SMStudentleavings;
+                return OpenAccessEnhancedGet_SMStudentleavings(this);
             }
         }
 
@@ -1039,7 +1118,7 @@ namespace SM.Models
                 {
                     this.SMLessonplansubdtlsReloader(this, null);
                 }
-                return _SMLessonplansubdtls;
+                return OpenAccessEnhancedGet_SMLessonplansubdtls(this);
             }
         }
 
@@ -1051,7 +1130,7 @@ namespace SM.Models
                 {
                     this.LMMediasReloader(this, null);
                 }
-                return _LMMedias;
+                return OpenAccessEnhancedGet_LMMedias(this);
             }
         }
 
@@ -1063,7 +1142,7 @@ namespace SM.Models
                 {
                     this.SMAssignmentsReloader(this, null);
                 }
-                return _SMAssignments;
+                return OpenAccessEnhancedGet_SMAssignments(this);
             }
         }
 
@@ -1075,7 +1154,7 @@ namespace SM.Models
                 {
                     this.SMExamsyllabusReloader(this, null);
                 }
-                return _SMExamsyllabus;
+                return OpenAccessEnhancedGet_SMExamsyllabus(this);
             }
         }
 
@@ -1087,7 +1166,7 @@ namespace SM.Models
                 {
                     this.SMFeechallanhdrsReloader(this, null);
                 }
-                return _SMFeechallanhdrs;
+                return OpenAccessEnhancedGet_SMFeechallanhdrs(this);
             }
         }
 
@@ -1099,7 +1178,7 @@ namespace SM.Models
                 {
                     this.SMBooksReloader(this, null);
                 }
-                return _SMBooks;
+                return OpenAccessEnhancedGet_SMBooks(this);
             }
         }
 
@@ -1111,7 +1190,7 @@ namespace SM.Models
                 {
                     this.FOAdmEnquiriesReloader(this, null);
                 }
-                return _FOAdmEnquiries;
+                return OpenAccessEnhancedGet_FOAdmEnquiries(this);
             }
         }
 
@@ -1123,7 +1202,7 @@ namespace SM.Models
                 {
                     this.SMCourseextendsReloader(this, null);
                 }
-                return _SMCourseextends;
+                return OpenAccessEnhancedGet_SMCourseextends(this);
             }
         }
 
@@ -1135,7 +1214,7 @@ namespace SM.Models
                 {
                     this.SMSubjectextendsReloader(this, null);
                 }
-                return _SMSubjectextends;
+                return OpenAccessEnhancedGet_SMSubjectextends(this);
             }
         }
 
@@ -1147,7 +1226,7 @@ namespace SM.Models
                 {
                     this.SMAssignmentTemplatesReloader(this, null);
                 }
-                return _SMAssignmentTemplates;
+                return OpenAccessEnhancedGet_SMAssignmentTemplates(this);
             }
         }
 
@@ -1159,7 +1238,7 @@ namespace SM.Models
                 {
                     this.SMPTMRegisterdtlsReloader(this, null);
                 }
-                return _SMPTMRegisterdtls;
+                return OpenAccessEnhancedGet_SMPTMRegisterdtls(this);
             }
         }
 
@@ -1175,7 +1254,7 @@ namespace SM.Models
                 {
                     this.SMCoursedtlsReloader(this, null);
                 }
-                return _SMCoursedtls;
+                return OpenAccessEnhancedGet_SMCoursedtls(this);
             }
         }
 
@@ -1187,7 +1266,7 @@ namespace SM.Models
                 {
                     this.FOAdmEnquirydtlsReloader(this, null);
                 }
-                return _FOAdmEnquirydtls;
+                return OpenAccessEnhancedGet_FOAdmEnquirydtls(this);
             }
         }
 
@@ -1199,7 +1278,7 @@ namespace SM.Models
                 {
                     this.SMBatchsubdtlsReloader(this, null);
                 }
-                return _SMBatchsubdtls;
+                return OpenAccessEnhancedGet_SMBatchsubdtls(this);
             }
         }
 
@@ -1211,7 +1290,7 @@ namespace SM.Models
                 {
                     this.SMTestsyllabushdrsReloader(this, null);
                 }
-                return _SMTestsyllabushdrs;
+                return OpenAccessEnhancedGet_SMTestsyllabushdrs(this);
             }
         }
 
@@ -1223,7 +1302,7 @@ namespace SM.Models
                 {
                     this.SMTopicextendtlsReloader(this, null);
                 }
-                return _SMTopicextendtls;
+                return OpenAccessEnhancedGet_SMTopicextendtls(this);
             }
         }
 
@@ -1235,7 +1314,7 @@ namespace SM.Models
                 {
                     this.SMStudentwithdrawalsReloader(this, null);
                 }
-                return _SMStudentwithdrawals;
+                return OpenAccessEnhancedGet_SMStudentwithdrawals(this);
             }
         }
 
@@ -1247,7 +1326,7 @@ namespace SM.Models
                 {
                     this.SMPublishdocumenthdrsReloader(this, null);
                 }
-                return _SMPublishdocumenthdrs;
+                return OpenAccessEnhancedGet_SMPublishdocumenthdrs(this);
             }
         }
 
@@ -1259,7 +1338,7 @@ namespace SM.Models
                 {
                     this.SMYearlyshareddtlsReloader(this, null);
                 }
-                return _SMYearlyshareddtls;
+                return OpenAccessEnhancedGet_SMYearlyshareddtls(this);
             }
         }
 
@@ -1275,7 +1354,7 @@ namespace SM.Models
                 {
                     this.SMCoursedocumentsReloader(this, null);
                 }
-                return _SMCoursedocuments;
+                return OpenAccessEnhancedGet_SMCoursedocuments(this);
             }
         }
 
@@ -1287,7 +1366,7 @@ namespace SM.Models
                 {
                     this.SMAssesmentpolicycoursesReloader(this, null);
                 }
-                return _SMAssesmentpolicycourses;
+                return OpenAccessEnhancedGet_SMAssesmentpolicycourses(this);
             }
         }
 
@@ -1299,7 +1378,7 @@ namespace SM.Models
                 {
                     this.SMExamScheduledtlsReloader(this, null);
                 }
-                return _SMExamScheduledtls;
+                return OpenAccessEnhancedGet_SMExamScheduledtls(this);
             }
         }
 
@@ -1311,7 +1390,7 @@ namespace SM.Models
                 {
                     this.SMInstallmenthdrsReloader(this, null);
                 }
-                return _SMInstallmenthdrs;
+                return OpenAccessEnhancedGet_SMInstallmenthdrs(this);
             }
         }
 
@@ -1323,7 +1402,7 @@ namespace SM.Models
                 {
                     this.SMExamsyllabussharedtlsReloader(this, null);
                 }
-                return _SMExamsyllabussharedtls;
+                return OpenAccessEnhancedGet_SMExamsyllabussharedtls(this);
             }
         }
 
@@ -1335,7 +1414,7 @@ namespace SM.Models
                 {
                     this.SMMarksregisterhdrsReloader(this, null);
                 }
-                return _SMMarksregisterhdrs;
+                return OpenAccessEnhancedGet_SMMarksregisterhdrs(this);
             }
         }
 
@@ -1347,7 +1426,7 @@ namespace SM.Models
                 {
                     this.SMExamtypedtlsReloader(this, null);
                 }
-                return _SMExamtypedtls;
+                return OpenAccessEnhancedGet_SMExamtypedtls(this);
             }
         }
 
@@ -1359,7 +1438,7 @@ namespace SM.Models
                 {
                     this.SMPublishdocumentdtlsReloader(this, null);
                 }
-                return _SMPublishdocumentdtls;
+                return OpenAccessEnhancedGet_SMPublishdocumentdtls(this);
             }
         }
 
@@ -1371,7 +1450,7 @@ namespace SM.Models
                 {
                     this.smstdsubjectallocationsReloader(this, null);
                 }
-                return _smstdsubjectallocations;
+                return OpenAccessEnhancedGet_smstdsubjectallocations(this);
             }
         }
 
@@ -1383,7 +1462,7 @@ namespace SM.Models
                 {
                     this.SMTopiclogsReloader(this, null);
                 }
-                return _SMTopiclogs;
+                return OpenAccessEnhancedGet_SMTopiclogs(this);
             }
         }
 
@@ -1395,7 +1474,7 @@ namespace SM.Models
                 {
                     this.SMAdditionalFeesReloader(this, null);
                 }
-                return _SMAdditionalFees;
+                return OpenAccessEnhancedGet_SMAdditionalFees(this);
             }
         }
 
@@ -1407,7 +1486,7 @@ namespace SM.Models
                 {
                     this.SMTopicextendsReloader(this, null);
                 }
-                return _SMTopicextends;
+                return OpenAccessEnhancedGet_SMTopicextends(this);
             }
         }
 
@@ -1419,7 +1498,7 @@ namespace SM.Models
                 {
                     this.SMQuestranshdrsReloader(this, null);
                 }
-                return _SMQuestranshdrs;
+                return OpenAccessEnhancedGet_SMQuestranshdrs(this);
             }
         }
 
@@ -1431,7 +1510,7 @@ namespace SM.Models
                 {
                     this.SMApprovallogsReloader(this, null);
                 }
-                return _SMApprovallogs;
+                return OpenAccessEnhancedGet_SMApprovallogs(this);
             }
         }
 
@@ -1443,7 +1522,7 @@ namespace SM.Models
                 {
                     this.FOAdmEnquirysubdtlsReloader(this, null);
                 }
-                return _FOAdmEnquirysubdtls;
+                return OpenAccessEnhancedGet_FOAdmEnquirysubdtls(this);
             }
         }
 
@@ -1455,7 +1534,7 @@ namespace SM.Models
                 {
                     this.ARTransdtlsReloader(this, null);
                 }
-                return _ARTransdtls;
+                return OpenAccessEnhancedGet_ARTransdtls(this);
             }
         }
 
@@ -1467,7 +1546,7 @@ namespace SM.Models
                 {
                     this.SMCourseextendpoliciesReloader(this, null);
                 }
-                return _SMCourseextendpolicies;
+                return OpenAccessEnhancedGet_SMCourseextendpolicies(this);
             }
         }
 
@@ -1479,7 +1558,7 @@ namespace SM.Models
                 {
                     this.SMStudenttransfersReloader(this, null);
                 }
-                return _SMStudenttransfers;
+                return OpenAccessEnhancedGet_SMStudenttransfers(this);
             }
         }
 
@@ -1495,7 +1574,7 @@ namespace SM.Models
                 {
                     this.SMStudenttransfers1Reloader(this, null);
                 }
-                return _SMStudenttransfers1;
+                return OpenAccessEnhancedGet_SMStudenttransfers1(this);
             }
         }
 
@@ -1507,7 +1586,7 @@ namespace SM.Models
                 {
                     this.SMCoursehomeworkhdrsReloader(this, null);
                 }
-                return _SMCoursehomeworkhdrs;
+                return OpenAccessEnhancedGet_SMCoursehomeworkhdrs(this);
             }
         }
         
@@ -1519,7 +1598,7 @@ namespace SM.Models
                 {
                     this.QuestionnaireshrddtlsReloader(this, null);
                 }
-                return _Questionnaireshrddtls;
+                return OpenAccessEnhancedGet_Questionnaireshrddtls(this);
             }
         }
 
@@ -1531,7 +1610,7 @@ namespace SM.Models
                 {
                     this.SMStudentportfoliosReloader(this, null);
                 }
-                return _SMStudentportfolios;
+                return OpenAccessEnhancedGet_SMStudentportfolios(this);
             }
         }
 
@@ -1543,7 +1622,7 @@ namespace SM.Models
                 {
                     this.SMSectionsubjectsReloader(this, null);
                 }
-                return _SMSectionsubjects;
+                return OpenAccessEnhancedGet_SMSectionsubjects(this);
             }
         }
 
@@ -1555,7 +1634,7 @@ namespace SM.Models
                 {
                     this.ARRoyaltygrpdtlsReloader(this, null);
                 }
-                return _ARRoyaltygrpdtls;
+                return OpenAccessEnhancedGet_ARRoyaltygrpdtls(this);
             }
         }
 
@@ -1567,7 +1646,7 @@ namespace SM.Models
                 {
                     this.QuestionnairetemplatehdrsReloader(this, null);
                 }
-                return _Questionnairetemplatehdrs;
+                return OpenAccessEnhancedGet_Questionnairetemplatehdrs(this);
             }
         }
 
@@ -1579,7 +1658,7 @@ namespace SM.Models
                 {
                     this.SMPeriodSchSharedsReloader(this, null);
                 }
-                return _SMPeriodSchShareds;
+                return OpenAccessEnhancedGet_SMPeriodSchShareds(this);
             }
         }
 
@@ -1591,7 +1670,7 @@ namespace SM.Models
                 {
                     this.QuestioncoursesReloader(this, null);
                 }
-                return _Questioncourses;
+                return OpenAccessEnhancedGet_Questioncourses(this);
             }
         }
 
@@ -1603,7 +1682,7 @@ namespace SM.Models
                 {
                     this.SMSchedulemeetinghdrsReloader(this, null);
                 }
-                return _SMSchedulemeetinghdrs;
+                return OpenAccessEnhancedGet_SMSchedulemeetinghdrs(this);
             }
         }
 
@@ -1615,7 +1694,7 @@ namespace SM.Models
                 {
                     this.SMSchedulmtngsectionsReloader(this, null);
                 }
-                return _SMSchedulmtngsections;
+                return OpenAccessEnhancedGet_SMSchedulmtngsections(this);
             }
         }
 
@@ -1627,7 +1706,7 @@ namespace SM.Models
                 {
                     this.FITransdtlsReloader(this, null);
                 }
-                return _FITransdtls;
+                return OpenAccessEnhancedGet_FITransdtls(this);
             }
         }
 
@@ -1639,7 +1718,7 @@ namespace SM.Models
                 {
                     this.SMSectionGroupsReloader(this, null);
                 }
-                return _SMSectionGroups;
+                return OpenAccessEnhancedGet_SMSectionGroups(this);
             }
         }
 
@@ -1651,7 +1730,7 @@ namespace SM.Models
                 {
                     this.SMAdmapprovalsReloader(this, null);
                 }
-                return _SMAdmapprovals;
+                return OpenAccessEnhancedGet_SMAdmapprovals(this);
             }
         }
 
@@ -1663,7 +1742,7 @@ namespace SM.Models
                 {
                     this.SMFeeprofcoursesReloader(this, null);
                 }
-                return _SMFeeprofcourses;
+                return OpenAccessEnhancedGet_SMFeeprofcourses(this);
             }
         }
         /// <summary>

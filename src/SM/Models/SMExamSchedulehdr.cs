@@ -4,7 +4,6 @@ using System.Linq;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.ServiceException;
 using Newtonsoft.Json;
 
 namespace SM.Models

@@ -8,7 +8,6 @@ namespace SM.Models
 
 
     using ESS.ServiceCommon;
-    using ESS.ServiceCommon.QueryValidator;
 
 
 

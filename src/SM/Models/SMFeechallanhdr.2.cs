@@ -194,22 +194,6 @@ namespace SM.Models
 				item.utrecordversion = this.utrecordversion;
 			}
 		}
-		#region AssociationFields
-			/// <summary>
-			/// Lists start empty rather than null, so Map can join against and add to the children
-			/// of a freshly constructed instance.
-			/// </summary>
-			private IList<SMFeechallandtl> _SMFeechallandtls = new List<SMFeechallandtl>();
-			private IList<SMFeechallandiscount> _SMFeechallandiscounts = new List<SMFeechallandiscount>();
-			private IList<SMFeecollectiondtl> _SMFeecollectiondtls = new List<SMFeecollectiondtl>();
-			private IList<SMHoldhistory> _SMHoldhistories = new List<SMHoldhistory>();
-			private IList<SMInstallmentdtl> _SMInstallmentdtls = new List<SMInstallmentdtl>();
-			private IList<SMInstallmentsubdtl> _SMInstallmentsubdtls = new List<SMInstallmentsubdtl>();
-			private IList<SMFeechallaninstdtl> _SMFeechallaninstdtls = new List<SMFeechallaninstdtl>();
-			private IList<ARTranssubdtl> _ARTranssubdtls = new List<ARTranssubdtl>();
-			private IList<SMFeechallanfinedtl> _SMFeechallanfinedtls = new List<SMFeechallanfinedtl>();
-		#endregion//AssociationFields
-
 		public SMFeechallanhdr() { }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsPersistent()
@@ -416,6 +400,493 @@ namespace SM.Models
 				statemanager.SetObjectField(owner, OpenAccessEnhancedInheritedFieldCount + 5, owner._SMAcademicYear, value);
 			else
 				owner._SMAcademicYear = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMAdmApplication OpenAccessEnhancedGet_SMAdmApplication(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 6 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMAdmApplication)sm.GetObjectField(owner, fc, owner._SMAdmApplication);
+			}
+			return owner._SMAdmApplication;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMAdmApplication(SMFeechallanhdr owner, SMAdmApplication value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._SMAdmApplication, value);
+				return;
+			}
+			owner._SMAdmApplication = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMCourse OpenAccessEnhancedGet_SMCourse(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 7 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMCourse)sm.GetObjectField(owner, fc, owner._SMCourse);
+			}
+			return owner._SMCourse;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMCourse(SMFeechallanhdr owner, SMCourse value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourse, value);
+				return;
+			}
+			owner._SMCourse = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeechallandiscount> OpenAccessEnhancedGet_SMFeechallandiscounts(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 8 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMFeechallandiscount>)sm.GetObjectField(owner, fc, owner._SMFeechallandiscounts);
+			}
+			return owner._SMFeechallandiscounts;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeechallandiscounts(SMFeechallanhdr owner, System.Collections.Generic.IList<SMFeechallandiscount> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeechallandiscounts, value);
+				return;
+			}
+			owner._SMFeechallandiscounts = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeechallandtl> OpenAccessEnhancedGet_SMFeechallandtls(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 9 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMFeechallandtl>)sm.GetObjectField(owner, fc, owner._SMFeechallandtls);
+			}
+			return owner._SMFeechallandtls;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeechallandtls(SMFeechallanhdr owner, System.Collections.Generic.IList<SMFeechallandtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeechallandtls, value);
+				return;
+			}
+			owner._SMFeechallandtls = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeechallanfinedtl> OpenAccessEnhancedGet_SMFeechallanfinedtls(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 10 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMFeechallanfinedtl>)sm.GetObjectField(owner, fc, owner._SMFeechallanfinedtls);
+			}
+			return owner._SMFeechallanfinedtls;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeechallanfinedtls(SMFeechallanhdr owner, System.Collections.Generic.IList<SMFeechallanfinedtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeechallanfinedtls, value);
+				return;
+			}
+			owner._SMFeechallanfinedtls = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeechallaninstdtl> OpenAccessEnhancedGet_SMFeechallaninstdtls(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 11 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMFeechallaninstdtl>)sm.GetObjectField(owner, fc, owner._SMFeechallaninstdtls);
+			}
+			return owner._SMFeechallaninstdtls;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeechallaninstdtls(SMFeechallanhdr owner, System.Collections.Generic.IList<SMFeechallaninstdtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeechallaninstdtls, value);
+				return;
+			}
+			owner._SMFeechallaninstdtls = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMFeecollectiondtl> OpenAccessEnhancedGet_SMFeecollectiondtls(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 12 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMFeecollectiondtl>)sm.GetObjectField(owner, fc, owner._SMFeecollectiondtls);
+			}
+			return owner._SMFeecollectiondtls;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeecollectiondtls(SMFeechallanhdr owner, System.Collections.Generic.IList<SMFeecollectiondtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeecollectiondtls, value);
+				return;
+			}
+			owner._SMFeecollectiondtls = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMFeediscount OpenAccessEnhancedGet_SMFeediscount(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 13 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMFeediscount)sm.GetObjectField(owner, fc, owner._SMFeediscount);
+			}
+			return owner._SMFeediscount;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeediscount(SMFeechallanhdr owner, SMFeediscount value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeediscount, value);
+				return;
+			}
+			owner._SMFeediscount = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMFeegrphdr OpenAccessEnhancedGet_SMFeegrphdr(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 14 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMFeegrphdr)sm.GetObjectField(owner, fc, owner._SMFeegrphdr);
+			}
+			return owner._SMFeegrphdr;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeegrphdr(SMFeechallanhdr owner, SMFeegrphdr value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeegrphdr, value);
+				return;
+			}
+			owner._SMFeegrphdr = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMFeeprofhdr OpenAccessEnhancedGet_SMFeeprofhdr(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 15 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMFeeprofhdr)sm.GetObjectField(owner, fc, owner._SMFeeprofhdr);
+			}
+			return owner._SMFeeprofhdr;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMFeeprofhdr(SMFeechallanhdr owner, SMFeeprofhdr value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._SMFeeprofhdr, value);
+				return;
+			}
+			owner._SMFeeprofhdr = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMHoldhistory> OpenAccessEnhancedGet_SMHoldhistories(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 16 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMHoldhistory>)sm.GetObjectField(owner, fc, owner._SMHoldhistories);
+			}
+			return owner._SMHoldhistories;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMHoldhistories(SMFeechallanhdr owner, System.Collections.Generic.IList<SMHoldhistory> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._SMHoldhistories, value);
+				return;
+			}
+			owner._SMHoldhistories = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMInstallmentdtl> OpenAccessEnhancedGet_SMInstallmentdtls(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 17 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMInstallmentdtl>)sm.GetObjectField(owner, fc, owner._SMInstallmentdtls);
+			}
+			return owner._SMInstallmentdtls;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMInstallmentdtls(SMFeechallanhdr owner, System.Collections.Generic.IList<SMInstallmentdtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._SMInstallmentdtls, value);
+				return;
+			}
+			owner._SMInstallmentdtls = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Collections.Generic.IList<SMInstallmentsubdtl> OpenAccessEnhancedGet_SMInstallmentsubdtls(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 18 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (System.Collections.Generic.IList<SMInstallmentsubdtl>)sm.GetObjectField(owner, fc, owner._SMInstallmentsubdtls);
+			}
+			return owner._SMInstallmentsubdtls;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMInstallmentsubdtls(SMFeechallanhdr owner, System.Collections.Generic.IList<SMInstallmentsubdtl> value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._SMInstallmentsubdtls, value);
+				return;
+			}
+			owner._SMInstallmentsubdtls = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMPerioddtl OpenAccessEnhancedGet_SMPerioddtl(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 19 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMPerioddtl)sm.GetObjectField(owner, fc, owner._SMPerioddtl);
+			}
+			return owner._SMPerioddtl;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMPerioddtl(SMFeechallanhdr owner, SMPerioddtl value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._SMPerioddtl, value);
+				return;
+			}
+			owner._SMPerioddtl = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMSection OpenAccessEnhancedGet_SMSection(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 20 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMSection)sm.GetObjectField(owner, fc, owner._SMSection);
+			}
+			return owner._SMSection;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMSection(SMFeechallanhdr owner, SMSection value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._SMSection, value);
+				return;
+			}
+			owner._SMSection = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMSectionGroup OpenAccessEnhancedGet_SMSectionGroup(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 21 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMSectionGroup)sm.GetObjectField(owner, fc, owner._SMSectionGroup);
+			}
+			return owner._SMSectionGroup;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMSectionGroup(SMFeechallanhdr owner, SMSectionGroup value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._SMSectionGroup, value);
+				return;
+			}
+			owner._SMSectionGroup = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SMStudentinfo OpenAccessEnhancedGet_SMStudentinfo(SMFeechallanhdr owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				int fc = 22 + OpenAccessEnhancedInheritedFieldCount;
+				if (!sm.IsLoaded(owner, fc))
+					return (SMStudentinfo)sm.GetObjectField(owner, fc, owner._SMStudentinfo);
+			}
+			return owner._SMStudentinfo;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_SMStudentinfo(SMFeechallanhdr owner, SMStudentinfo value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if (sm != null)
+			{
+				sm.SetObjectField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo, value);
+				return;
+			}
+			owner._SMStudentinfo = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_acdyearid(SMFeechallanhdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 23 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetNullableField<int>(owner, fc, owner._acdyearid);
+				}
+			}
+			return owner._acdyearid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_acdyearid(SMFeechallanhdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetNullableField<int>(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._acdyearid, value);
+					return;
+				}
+			}
+			owner._acdyearid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static double OpenAccessEnhancedGet_adjustamount(SMFeechallanhdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int fc = 24 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, fc))
+						return sm.GetField<double>(owner, fc, owner._adjustamount);
+				}
+			}
+			return owner._adjustamount;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_adjustamount(SMFeechallanhdr owner, double value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					sm.SetField<double>(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._adjustamount, value);
+					return;
+				}
+			}
+			owner._adjustamount = value;
 		}
 	}
 }

@@ -10,7 +10,6 @@ namespace SM.Models
     using System;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
 
     public partial class SMFeechallanhdr: IModalBase,IStaticModalBase,IClientEntity,Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

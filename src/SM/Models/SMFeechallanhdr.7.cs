@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using ESS.ServiceCommon;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Extensions;
 
 namespace SM.Models
 {

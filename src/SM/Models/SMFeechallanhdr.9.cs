@@ -151,6 +151,59 @@ namespace SM.Models
             // the runtime uses to build instances when it loads records.
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SM.Models.SMFeechallanhdr), persistentBaseType, typeFields, baseType, OpenAccessEnhancedCreateInstance);
         }
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private static readonly int OpenAccessEnhancedSlotCount;
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int OpenAccessEnhancedGetManagedFieldCount()
+		{
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.IObjectId id)
+		{
+			throw new System.MemberAccessException("Called CopyKeyFieldsToOjectId with Single Field Id.");
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id)
+		{
+			Telerik.OpenAccess.RT.OID.LongIdentity oid = (Telerik.OpenAccess.RT.OID.LongIdentity)id;
+			this._Id = oid.getKey();
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
+		{
+			return new Telerik.OpenAccess.RT.OID.LongIdentity(typeof(SMFeechallanhdr), this._Id);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
+		{
+			return new Telerik.OpenAccess.RT.OID.LongIdentity(typeof(SMFeechallanhdr), idString);
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
+		{
+			SMFeechallanhdr result = new SMFeechallanhdr();
+			result.OpenAccessEnhancedReplaceStateManager(stateManager);
+			result.OpenAccessEnhancedReplaceFlags();
+			result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
+			return result;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+		{
+			SMFeechallanhdr result = new SMFeechallanhdr();
+			result.OpenAccessEnhancedReplaceStateManager(stateManager);
+			result.OpenAccessEnhancedReplaceFlags();
+			return result;
+		}
 		#endregion
 	}
 	#endregion

@@ -33,32 +33,13 @@ namespace SM.Models
         private Nullable<int> _challanstatusid;
         private Nullable<int> _feeprofileid;
         private Nullable<int> _feenatureid;
-        private Nullable<int> _utdoctype;
-        private Nullable<int> _utsubdoctype;
-        /// <summary>
-        /// Non-nullable flags start as false and counters and amounts start as 0. A record built in
-        /// code or read from JSON that omits them cannot be told apart from one set to false or 0.
-        /// </summary>
-        private bool _utsysgen;
-        private bool _utispartial;
-        private bool _utblock;
         private Nullable<DateTime> _utaddtime;
-        private string _utadduser;
         private string _utaddsystem;
         private string _utaddip;
         private string _utaddappversion;
         private string _utadddbversion;
         private Nullable<long> _utaddid;
         private Nullable<int> _utaddsessionid;
-        private Nullable<DateTime> _utedittime;
-        private string _utedituser;
-        private string _uteditsystem;
-        private string _uteditip;
-        private string _uteditappversion;
-        private string _uteditdbversion;
-        private Nullable<long> _uteditid;
-        private Nullable<int> _uteditsessionid;
-        private int _utrecordversion;
         private Nullable<int> _feegrpid;
         private Nullable<int> _appid;
         private double _balanceamount;
@@ -85,6 +66,10 @@ namespace SM.Models
         private bool _spcroyaltycond;
         private Nullable<int> _royaltygrpid;
         private string _beneficiaryno;
+        /// <summary>
+        /// Non-nullable flags start as false and counters and amounts start as 0. A record built in
+        /// code or read from JSON that omits them cannot be told apart from one set to false or 0.
+        /// </summary>
         private int _noofinst;
         private double _instamount;
         private int _collinst;
@@ -125,104 +110,104 @@ namespace SM.Models
 
         public long Id
         {
-            get { return _Id; }
-            set { _Id = value; }
+            get { return OpenAccessEnhancedGet_Id(this); }
+            set { OpenAccessEnhancedSet_Id(this, value); }
         }
 
         public string challanno
         {
-            get { return _challanno; }
-            set { _challanno = value; }
+            get { return OpenAccessEnhancedGet_challanno(this); }
+            set { OpenAccessEnhancedSet_challanno(this, value); }
         }
 
         public Nullable<DateTime> challandate
         {
-            get { return _challandate; }
-            set { _challandate = value; }
+            get { return OpenAccessEnhancedGet_challandate(this); }
+            set { OpenAccessEnhancedSet_challandate(this, value); }
         }
 
         public Nullable<DateTime> duedate
         {
-            get { return _duedate; }
-            set { _duedate = value; }
+            get { return OpenAccessEnhancedGet_duedate(this); }
+            set { OpenAccessEnhancedSet_duedate(this, value); }
         }
 
         public Nullable<int> clientid
         {
-            get { return _clientid; }
-            set { _clientid = value; }
+            get { return OpenAccessEnhancedGet_clientid(this); }
+            set { OpenAccessEnhancedSet_clientid(this, value); }
         }
 
         public Nullable<int> entityid
         {
-            get { return _entityid; }
-            set { _entityid = value; }
+            get { return OpenAccessEnhancedGet_entityid(this); }
+            set { OpenAccessEnhancedSet_entityid(this, value); }
         }
 
         public Nullable<int> studentid
         {
-            get { return _studentid; }
-            set { _studentid = value; }
+            get { return OpenAccessEnhancedGet_studentid(this); }
+            set { OpenAccessEnhancedSet_studentid(this, value); }
         }
 
         public Nullable<int> acdyearid
         {
-            get { return _acdyearid; }
-            set { _acdyearid = value; }
+            get { return OpenAccessEnhancedGet_acdyearid(this); }
+            set { OpenAccessEnhancedSet_acdyearid(this, value); }
         }
 
         public double totalamount
         {
-            get { return _totalamount; }
-            set { _totalamount = value; }
+            get { return OpenAccessEnhancedGet_totalamount(this); }
+            set { OpenAccessEnhancedSet_totalamount(this, value); }
         }
 
         public double afterduedateamount
         {
-            get { return _afterduedateamount; }
-            set { _afterduedateamount = value; }
+            get { return OpenAccessEnhancedGet_afterduedateamount(this); }
+            set { OpenAccessEnhancedSet_afterduedateamount(this, value); }
         }
 
         public double discountamount
         {
-            get { return _discountamount; }
-            set { _discountamount = value; }
+            get { return OpenAccessEnhancedGet_discountamount(this); }
+            set { OpenAccessEnhancedSet_discountamount(this, value); }
         }
 
         public double amount
         {
-            get { return _amount; }
-            set { _amount = value; }
+            get { return OpenAccessEnhancedGet_amount(this); }
+            set { OpenAccessEnhancedSet_amount(this, value); }
         }
 
         public Nullable<int> perioddtlid
         {
-            get { return _perioddtlid; }
-            set { _perioddtlid = value; }
+            get { return OpenAccessEnhancedGet_perioddtlid(this); }
+            set { OpenAccessEnhancedSet_perioddtlid(this, value); }
         }
 
         public Nullable<int> feestatusid
         {
-            get { return _feestatusid; }
-            set { _feestatusid = value; }
+            get { return OpenAccessEnhancedGet_feestatusid(this); }
+            set { OpenAccessEnhancedSet_feestatusid(this, value); }
         }
 
         public Nullable<int> challanstatusid
         {
-            get { return _challanstatusid; }
-            set { _challanstatusid = value; }
+            get { return OpenAccessEnhancedGet_challanstatusid(this); }
+            set { OpenAccessEnhancedSet_challanstatusid(this, value); }
         }
 
         public Nullable<int> feeprofileid
         {
-            get { return _feeprofileid; }
-            set { _feeprofileid = value; }
+            get { return OpenAccessEnhancedGet_feeprofileid(this); }
+            set { OpenAccessEnhancedSet_feeprofileid(this, value); }
         }
 
         public Nullable<int> feenatureid
         {
-            get { return _feenatureid; }
-            set { _feenatureid = value; }
+            get { return OpenAccessEnhancedGet_feenatureid(this); }
+            set { OpenAccessEnhancedSet_feenatureid(this, value); }
         }
 
         /// <summary>
@@ -233,148 +218,148 @@ namespace SM.Models
         [JsonIgnoreAttribute]
         public Nullable<int> utdoctype
         {
-            get { return _utdoctype; }
-            set { _utdoctype = value; }
+            get { return OpenAccessEnhancedGet_utdoctype(this); }
+            set { OpenAccessEnhancedSet_utdoctype(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<int> utsubdoctype
         {
-            get { return _utsubdoctype; }
-            set { _utsubdoctype = value; }
+            get { return OpenAccessEnhancedGet_utsubdoctype(this); }
+            set { OpenAccessEnhancedSet_utsubdoctype(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public bool utsysgen
         {
-            get { return _utsysgen; }
-            set { _utsysgen = value; }
+            get { return OpenAccessEnhancedGet_utsysgen(this); }
+            set { OpenAccessEnhancedSet_utsysgen(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public bool utispartial
         {
-            get { return _utispartial; }
-            set { _utispartial = value; }
+            get { return OpenAccessEnhancedGet_utispartial(this); }
+            set { OpenAccessEnhancedSet_utispartial(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public bool utblock
         {
-            get { return _utblock; }
-            set { _utblock = value; }
+            get { return OpenAccessEnhancedGet_utblock(this); }
+            set { OpenAccessEnhancedSet_utblock(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<DateTime> utaddtime
         {
-            get { return _utaddtime; }
-            set { _utaddtime = value; }
+            get { return OpenAccessEnhancedGet_utaddtime(this); }
+            set { OpenAccessEnhancedSet_utaddtime(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string utadduser
         {
-            get { return _utadduser; }
-            set { _utadduser = value; }
+            get { return OpenAccessEnhancedGet_utadduser(this); }
+            set { OpenAccessEnhancedSet_utadduser(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string utaddsystem
         {
-            get { return _utaddsystem; }
-            set { _utaddsystem = value; }
+            get { return OpenAccessEnhancedGet_utaddsystem(this); }
+            set { OpenAccessEnhancedSet_utaddsystem(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string utaddip
         {
-            get { return _utaddip; }
-            set { _utaddip = value; }
+            get { return OpenAccessEnhancedGet_utaddip(this); }
+            set { OpenAccessEnhancedSet_utaddip(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string utaddappversion
         {
-            get { return _utaddappversion; }
-            set { _utaddappversion = value; }
+            get { return OpenAccessEnhancedGet_utaddappversion(this); }
+            set { OpenAccessEnhancedSet_utaddappversion(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string utadddbversion
         {
-            get { return _utadddbversion; }
-            set { _utadddbversion = value; }
+            get { return OpenAccessEnhancedGet_utadddbversion(this); }
+            set { OpenAccessEnhancedSet_utadddbversion(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<long> utaddid
         {
-            get { return _utaddid; }
-            set { _utaddid = value; }
+            get { return OpenAccessEnhancedGet_utaddid(this); }
+            set { OpenAccessEnhancedSet_utaddid(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<int> utaddsessionid
         {
-            get { return _utaddsessionid; }
-            set { _utaddsessionid = value; }
+            get { return OpenAccessEnhancedGet_utaddsessionid(this); }
+            set { OpenAccessEnhancedSet_utaddsessionid(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<DateTime> utedittime
         {
-            get { return _utedittime; }
-            set { _utedittime = value; }
+            get { return OpenAccessEnhancedGet_utedittime(this); }
+            set { OpenAccessEnhancedSet_utedittime(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string utedituser
         {
-            get { return _utedituser; }
-            set { _utedituser = value; }
+            get { return OpenAccessEnhancedGet_utedituser(this); }
+            set { OpenAccessEnhancedSet_utedituser(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string uteditsystem
         {
-            get { return _uteditsystem; }
-            set { _uteditsystem = value; }
+            get { return OpenAccessEnhancedGet_uteditsystem(this); }
+            set { OpenAccessEnhancedSet_uteditsystem(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string uteditip
         {
-            get { return _uteditip; }
-            set { _uteditip = value; }
+            get { return OpenAccessEnhancedGet_uteditip(this); }
+            set { OpenAccessEnhancedSet_uteditip(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string uteditappversion
         {
-            get { return _uteditappversion; }
-            set { _uteditappversion = value; }
+            get { return OpenAccessEnhancedGet_uteditappversion(this); }
+            set { OpenAccessEnhancedSet_uteditappversion(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public string uteditdbversion
         {
-            get { return _uteditdbversion; }
-            set { _uteditdbversion = value; }
+            get { return OpenAccessEnhancedGet_uteditdbversion(this); }
+            set { OpenAccessEnhancedSet_uteditdbversion(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<long> uteditid
         {
-            get { return _uteditid; }
-            set { _uteditid = value; }
+            get { return OpenAccessEnhancedGet_uteditid(this); }
+            set { OpenAccessEnhancedSet_uteditid(this, value); }
         }
 
         [JsonIgnoreAttribute]
         public Nullable<int> uteditsessionid
         {
-            get { return _uteditsessionid; }
-            set { _uteditsessionid = value; }
+            get { return OpenAccessEnhancedGet_uteditsessionid(this); }
+            set { OpenAccessEnhancedSet_uteditsessionid(this, value); }
         }
 
         /// <summary>
@@ -384,182 +369,182 @@ namespace SM.Models
         [JsonIgnoreAttribute]
         public int utrecordversion
         {
-            get { return _utrecordversion; }
-            set { _utrecordversion = value; }
+            get { return OpenAccessEnhancedGet_utrecordversion(this); }
+            set { OpenAccessEnhancedSet_utrecordversion(this, value); }
         }
 
         public Nullable<int> feegrpid
         {
-            get { return _feegrpid; }
-            set { _feegrpid = value; }
+            get { return OpenAccessEnhancedGet_feegrpid(this); }
+            set { OpenAccessEnhancedSet_feegrpid(this, value); }
         }
 
         public Nullable<int> appid
         {
-            get { return _appid; }
-            set { _appid = value; }
+            get { return OpenAccessEnhancedGet_appid(this); }
+            set { OpenAccessEnhancedSet_appid(this, value); }
         }
 
         public double balanceamount
         {
-            get { return _balanceamount; }
-            set { _balanceamount = value; }
+            get { return OpenAccessEnhancedGet_balanceamount(this); }
+            set { OpenAccessEnhancedSet_balanceamount(this, value); }
         }
 
         public double adjustamount
         {
-            get { return _adjustamount; }
-            set { _adjustamount = value; }
+            get { return OpenAccessEnhancedGet_adjustamount(this); }
+            set { OpenAccessEnhancedSet_adjustamount(this, value); }
         }
 
         public Nullable<DateTime> challanvalidity
         {
-            get { return _challanvalidity; }
-            set { _challanvalidity = value; }
+            get { return OpenAccessEnhancedGet_challanvalidity(this); }
+            set { OpenAccessEnhancedSet_challanvalidity(this, value); }
         }
 
         public Nullable<int> sectionid
         {
-            get { return _sectionid; }
-            set { _sectionid = value; }
+            get { return OpenAccessEnhancedGet_sectionid(this); }
+            set { OpenAccessEnhancedSet_sectionid(this, value); }
         }
 
         public Nullable<int> secgrpid
         {
-            get { return _secgrpid; }
-            set { _secgrpid = value; }
+            get { return OpenAccessEnhancedGet_secgrpid(this); }
+            set { OpenAccessEnhancedSet_secgrpid(this, value); }
         }
 
         public Nullable<int> courseid
         {
-            get { return _courseid; }
-            set { _courseid = value; }
+            get { return OpenAccessEnhancedGet_courseid(this); }
+            set { OpenAccessEnhancedSet_courseid(this, value); }
         }
 
         public Nullable<int> discountid
         {
-            get { return _discountid; }
-            set { _discountid = value; }
+            get { return OpenAccessEnhancedGet_discountid(this); }
+            set { OpenAccessEnhancedSet_discountid(this, value); }
         }
 
         public string transno
         {
-            get { return _transno; }
-            set { _transno = value; }
+            get { return OpenAccessEnhancedGet_transno(this); }
+            set { OpenAccessEnhancedSet_transno(this, value); }
         }
 
         public string batchno
         {
-            get { return _batchno; }
-            set { _batchno = value; }
+            get { return OpenAccessEnhancedGet_batchno(this); }
+            set { OpenAccessEnhancedSet_batchno(this, value); }
         }
 
         public string revremarks
         {
-            get { return _revremarks; }
-            set { _revremarks = value; }
+            get { return OpenAccessEnhancedGet_revremarks(this); }
+            set { OpenAccessEnhancedSet_revremarks(this, value); }
         }
 
         public Nullable<DateTime> revdate
         {
-            get { return _revdate; }
-            set { _revdate = value; }
+            get { return OpenAccessEnhancedGet_revdate(this); }
+            set { OpenAccessEnhancedSet_revdate(this, value); }
         }
 
         public bool revchln
         {
-            get { return _revchln; }
-            set { _revchln = value; }
+            get { return OpenAccessEnhancedGet_revchln(this); }
+            set { OpenAccessEnhancedSet_revchln(this, value); }
         }
 
         public Nullable<int> pubstatusid
         {
-            get { return _pubstatusid; }
-            set { _pubstatusid = value; }
+            get { return OpenAccessEnhancedGet_pubstatusid(this); }
+            set { OpenAccessEnhancedSet_pubstatusid(this, value); }
         }
 
         public Nullable<DateTime> batchdate
         {
-            get { return _batchdate; }
-            set { _batchdate = value; }
+            get { return OpenAccessEnhancedGet_batchdate(this); }
+            set { OpenAccessEnhancedSet_batchdate(this, value); }
         }
 
         public double chlnfineamt
         {
-            get { return _chlnfineamt; }
-            set { _chlnfineamt = value; }
+            get { return OpenAccessEnhancedGet_chlnfineamt(this); }
+            set { OpenAccessEnhancedSet_chlnfineamt(this, value); }
         }
 
         public string chlnnote
         {
-            get { return _chlnnote; }
-            set { _chlnnote = value; }
+            get { return OpenAccessEnhancedGet_chlnnote(this); }
+            set { OpenAccessEnhancedSet_chlnnote(this, value); }
         }
 
         public bool instmade
         {
-            get { return _instmade; }
-            set { _instmade = value; }
+            get { return OpenAccessEnhancedGet_instmade(this); }
+            set { OpenAccessEnhancedSet_instmade(this, value); }
         }
 
         public double instadjustamount
         {
-            get { return _instadjustamount; }
-            set { _instadjustamount = value; }
+            get { return OpenAccessEnhancedGet_instadjustamount(this); }
+            set { OpenAccessEnhancedSet_instadjustamount(this, value); }
         }
 
         public double totalroyalty
         {
-            get { return _totalroyalty; }
-            set { _totalroyalty = value; }
+            get { return OpenAccessEnhancedGet_totalroyalty(this); }
+            set { OpenAccessEnhancedSet_totalroyalty(this, value); }
         }
 
         public Nullable<int> custid
         {
-            get { return _custid; }
-            set { _custid = value; }
+            get { return OpenAccessEnhancedGet_custid(this); }
+            set { OpenAccessEnhancedSet_custid(this, value); }
         }
 
         public bool isroyaltyinvgen
         {
-            get { return _isroyaltyinvgen; }
-            set { _isroyaltyinvgen = value; }
+            get { return OpenAccessEnhancedGet_isroyaltyinvgen(this); }
+            set { OpenAccessEnhancedSet_isroyaltyinvgen(this, value); }
         }
 
         public bool spcroyaltycond
         {
-            get { return _spcroyaltycond; }
-            set { _spcroyaltycond = value; }
+            get { return OpenAccessEnhancedGet_spcroyaltycond(this); }
+            set { OpenAccessEnhancedSet_spcroyaltycond(this, value); }
         }
 
         public Nullable<int> royaltygrpid
         {
-            get { return _royaltygrpid; }
-            set { _royaltygrpid = value; }
+            get { return OpenAccessEnhancedGet_royaltygrpid(this); }
+            set { OpenAccessEnhancedSet_royaltygrpid(this, value); }
         }
 
         public string beneficiaryno
         {
-            get { return _beneficiaryno; }
-            set { _beneficiaryno = value; }
+            get { return OpenAccessEnhancedGet_beneficiaryno(this); }
+            set { OpenAccessEnhancedSet_beneficiaryno(this, value); }
         }
 
         public int noofinst
         {
-            get { return _noofinst; }
-            set { _noofinst = value; }
+            get { return OpenAccessEnhancedGet_noofinst(this); }
+            set { OpenAccessEnhancedSet_noofinst(this, value); }
         }
 
         public double instamount
         {
-            get { return _instamount; }
-            set { _instamount = value; }
+            get { return OpenAccessEnhancedGet_instamount(this); }
+            set { OpenAccessEnhancedSet_instamount(this, value); }
         }
 
         public int collinst
         {
-            get { return _collinst; }
-            set { _collinst = value; }
+            get { return OpenAccessEnhancedGet_collinst(this); }
+            set { OpenAccessEnhancedSet_collinst(this, value); }
         }
 
         /// <summary>
@@ -568,20 +553,20 @@ namespace SM.Models
         /// </summary>
         public Nullable<bool> jvpost
         {
-            get { return _jvpost; }
-            set { _jvpost = value; }
+            get { return OpenAccessEnhancedGet_jvpost(this); }
+            set { OpenAccessEnhancedSet_jvpost(this, value); }
         }
 
         public bool isadv
         {
-            get { return _isadv; }
-            set { _isadv = value; }
+            get { return OpenAccessEnhancedGet_isadv(this); }
+            set { OpenAccessEnhancedSet_isadv(this, value); }
         }
 
         public string remark
         {
-            get { return _remark; }
-            set { _remark = value; }
+            get { return OpenAccessEnhancedGet_remark(this); }
+            set { OpenAccessEnhancedSet_remark(this, value); }
         }
 
         /// <summary>
@@ -590,104 +575,104 @@ namespace SM.Models
         /// </summary>
         public lov lov
         {
-            get { return _lov; }
-            set { _lov = value; }
+            get { return OpenAccessEnhancedGet_lov(this); }
+            set { OpenAccessEnhancedSet_lov(this, value); }
         }
 
         public SMPerioddtl SMPerioddtl
         {
-            get { return _SMPerioddtl; }
-            set { _SMPerioddtl = value; }
+            get { return OpenAccessEnhancedGet_SMPerioddtl(this); }
+            set { OpenAccessEnhancedSet_SMPerioddtl(this, value); }
         }
 
         public SMFeeprofhdr SMFeeprofhdr
         {
-            get { return _SMFeeprofhdr; }
-            set { _SMFeeprofhdr = value; }
+            get { return OpenAccessEnhancedGet_SMFeeprofhdr(this); }
+            set { OpenAccessEnhancedSet_SMFeeprofhdr(this, value); }
         }
 
         public SMAcademicYear SMAcademicYear
         {
-            get { return _SMAcademicYear; }
-            set { _SMAcademicYear = value; }
+            get { return OpenAccessEnhancedGet_SMAcademicYear(this); }
+            set { OpenAccessEnhancedSet_SMAcademicYear(this, value); }
         }
 
         public OrgLegalentity OrgLegalentity
         {
-            get { return _OrgLegalentity; }
-            set { _OrgLegalentity = value; }
+            get { return OpenAccessEnhancedGet_OrgLegalentity(this); }
+            set { OpenAccessEnhancedSet_OrgLegalentity(this, value); }
         }
 
         public lov lov1
         {
-            get { return _lov1; }
-            set { _lov1 = value; }
+            get { return OpenAccessEnhancedGet_lov1(this); }
+            set { OpenAccessEnhancedSet_lov1(this, value); }
         }
 
         public lov lov2
         {
-            get { return _lov2; }
-            set { _lov2 = value; }
+            get { return OpenAccessEnhancedGet_lov2(this); }
+            set { OpenAccessEnhancedSet_lov2(this, value); }
         }
 
         public SMFeegrphdr SMFeegrphdr
         {
-            get { return _SMFeegrphdr; }
-            set { _SMFeegrphdr = value; }
+            get { return OpenAccessEnhancedGet_SMFeegrphdr(this); }
+            set { OpenAccessEnhancedSet_SMFeegrphdr(this, value); }
         }
 
         public SMAdmApplication SMAdmApplication
         {
-            get { return _SMAdmApplication; }
-            set { _SMAdmApplication = value; }
+            get { return OpenAccessEnhancedGet_SMAdmApplication(this); }
+            set { OpenAccessEnhancedSet_SMAdmApplication(this, value); }
         }
 
         public SMSectionGroup SMSectionGroup
         {
-            get { return _SMSectionGroup; }
-            set { _SMSectionGroup = value; }
+            get { return OpenAccessEnhancedGet_SMSectionGroup(this); }
+            set { OpenAccessEnhancedSet_SMSectionGroup(this, value); }
         }
 
         public SMSection SMSection
         {
-            get { return _SMSection; }
-            set { _SMSection = value; }
+            get { return OpenAccessEnhancedGet_SMSection(this); }
+            set { OpenAccessEnhancedSet_SMSection(this, value); }
         }
 
         public SMCourse SMCourse
         {
-            get { return _SMCourse; }
-            set { _SMCourse = value; }
+            get { return OpenAccessEnhancedGet_SMCourse(this); }
+            set { OpenAccessEnhancedSet_SMCourse(this, value); }
         }
 
         public SMFeediscount SMFeediscount
         {
-            get { return _SMFeediscount; }
-            set { _SMFeediscount = value; }
+            get { return OpenAccessEnhancedGet_SMFeediscount(this); }
+            set { OpenAccessEnhancedSet_SMFeediscount(this, value); }
         }
 
         public SMStudentinfo SMStudentinfo
         {
-            get { return _SMStudentinfo; }
-            set { _SMStudentinfo = value; }
+            get { return OpenAccessEnhancedGet_SMStudentinfo(this); }
+            set { OpenAccessEnhancedSet_SMStudentinfo(this, value); }
         }
 
         public lov lov3
         {
-            get { return _lov3; }
-            set { _lov3 = value; }
+            get { return OpenAccessEnhancedGet_lov3(this); }
+            set { OpenAccessEnhancedSet_lov3(this, value); }
         }
 
         public ARCustomer ARCustomer
         {
-            get { return _ARCustomer; }
-            set { _ARCustomer = value; }
+            get { return OpenAccessEnhancedGet_ARCustomer(this); }
+            set { OpenAccessEnhancedSet_ARCustomer(this, value); }
         }
 
         public ARRoyaltygrphdr ARRoyaltygrphdr
         {
-            get { return _ARRoyaltygrphdr; }
-            set { _ARRoyaltygrphdr = value; }
+            get { return OpenAccessEnhancedGet_ARRoyaltygrphdr(this); }
+            set { OpenAccessEnhancedSet_ARRoyaltygrphdr(this, value); }
         }
 
         /// <summary>
@@ -696,12 +681,12 @@ namespace SM.Models
         /// </summary>
         public IList<SMFeechallandtl> SMFeechallandtls
         {
-            get { return _SMFeechallandtls; }
+            get { return OpenAccessEnhancedGet_SMFeechallandtls(this); }
         }
 
         public IList<SMFeechallandiscount> SMFeechallandiscounts
         {
-            get { return _SMFeechallandiscounts; }
+            get { return OpenAccessEnhancedGet_SMFeechallandiscounts(this); }
         }
 
         /// <summary>
@@ -710,22 +695,22 @@ namespace SM.Models
         /// </summary>
         internal IList<SMFeecollectiondtl> SMFeecollectiondtls
         {
-            get { return _SMFeecollectiondtls; }
+            get { return OpenAccessEnhancedGet_SMFeecollectiondtls(this); }
         }
 
         internal IList<SMHoldhistory> SMHoldhistories
         {
-            get { return _SMHoldhistories; }
+            get { return OpenAccessEnhancedGet_SMHoldhistories(this); }
         }
 
         internal IList<SMInstallmentdtl> SMInstallmentdtls
         {
-            get { return _SMInstallmentdtls; }
+            get { return OpenAccessEnhancedGet_SMInstallmentdtls(this); }
         }
 
         internal IList<SMInstallmentsubdtl> SMInstallmentsubdtls
         {
-            get { return _SMInstallmentsubdtls; }
+            get { return OpenAccessEnhancedGet_SMInstallmentsubdtls(this); }
         }
 
         /// <summary>
@@ -734,12 +719,12 @@ namespace SM.Models
         /// </summary>
         public IList<SMFeechallaninstdtl> SMFeechallaninstdtls
         {
-            get { return _SMFeechallaninstdtls; }
+            get { return OpenAccessEnhancedGet_SMFeechallaninstdtls(this); }
         }
 
         internal IList<ARTranssubdtl> ARTranssubdtls
         {
-            get { return _ARTranssubdtls; }
+            get { return OpenAccessEnhancedGet_ARTranssubdtls(this); }
         }
 
         /// <summary>
@@ -748,7 +733,7 @@ namespace SM.Models
         /// </summary>
         public IList<SMFeechallanfinedtl> SMFeechallanfinedtls
         {
-            get { return _SMFeechallanfinedtls; }
+            get { return OpenAccessEnhancedGet_SMFeechallanfinedtls(this); }
         }
 
         /// <summary>

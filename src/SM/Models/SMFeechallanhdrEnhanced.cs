@@ -425,20 +425,17 @@ namespace SM.Models
         /// <summary>
         /// Reference slots such as 56 do not test the flags. Whenever a state manager is attached
         /// and the slot is not loaded, the read goes through GetObjectField. The cast throws
-        /// InvalidCastException if the state manager returns anything other than an EmployeeLookup
-        /// or null.
+        /// InvalidCastException if the state manager returns anything other than a lov or null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov(SMFeechallanhdr owner)
+        public static lov OpenAccessEnhancedGet_lov(SMFeechallanhdr owner)
         {
-            // This getter is named lov but reads _lookup, and the setter below writes the same
-            // field.
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null && !openAccessEnhancedStateManager.IsLoaded(owner, 56 + OpenAccessEnhancedInheritedFieldCount))
             {
-                return (EmployeeLookup)openAccessEnhancedStateManager.GetObjectField(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner._lookup);
+                return (lov)openAccessEnhancedStateManager.GetObjectField(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner._lov);
             }
-            return owner._lookup;
+            return owner._lov;
         }
 
         /// <summary>
@@ -446,97 +443,97 @@ namespace SM.Models
         /// decides whether the write goes through it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov(SMFeechallanhdr owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov(SMFeechallanhdr owner, lov value)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null)
             {
                 // The previous reference is passed along with the new one, in the same way as for
                 // the value fields.
-                openAccessEnhancedStateManager.SetObjectField(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner._lookup, value);
+                openAccessEnhancedStateManager.SetObjectField(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
                 return;
             }
-            owner._lookup = value;
+            owner._lov = value;
         }
 
         /// <summary>
-        /// Slot 57 is paired with _lookup1. Each of the four lookup pairs must keep its own backing
-        /// field and slot together, or one lookup would overwrite another.
+        /// Slot 57 is paired with _lov1. Each of the four lov pairs must keep its own backing
+        /// field and slot together, or one lov would overwrite another.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov1(SMFeechallanhdr owner)
+        public static lov OpenAccessEnhancedGet_lov1(SMFeechallanhdr owner)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null && !openAccessEnhancedStateManager.IsLoaded(owner, 57 + OpenAccessEnhancedInheritedFieldCount))
             {
-                return (EmployeeLookup)openAccessEnhancedStateManager.GetObjectField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner._lookup1);
+                return (lov)openAccessEnhancedStateManager.GetObjectField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner._lov1);
             }
-            return owner._lookup1;
+            return owner._lov1;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov1(SMFeechallanhdr owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov1(SMFeechallanhdr owner, lov value)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null)
             {
-                openAccessEnhancedStateManager.SetObjectField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner._lookup1, value);
+                openAccessEnhancedStateManager.SetObjectField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
                 return;
             }
-            owner._lookup1 = value;
+            owner._lov1 = value;
         }
 
         /// <summary>
-        /// Slot 58, paired with _lookup2.
+        /// Slot 58, paired with _lov2.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov2(SMFeechallanhdr owner)
+        public static lov OpenAccessEnhancedGet_lov2(SMFeechallanhdr owner)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null && !openAccessEnhancedStateManager.IsLoaded(owner, 58 + OpenAccessEnhancedInheritedFieldCount))
             {
-                return (EmployeeLookup)openAccessEnhancedStateManager.GetObjectField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner._lookup2);
+                return (lov)openAccessEnhancedStateManager.GetObjectField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner._lov2);
             }
-            return owner._lookup2;
+            return owner._lov2;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov2(SMFeechallanhdr owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov2(SMFeechallanhdr owner, lov value)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null)
             {
-                openAccessEnhancedStateManager.SetObjectField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner._lookup2, value);
+                openAccessEnhancedStateManager.SetObjectField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
                 return;
             }
-            owner._lookup2 = value;
+            owner._lov2 = value;
         }
 
         /// <summary>
-        /// Slot 59, paired with _lookup3. This is the last reference slot before the value fields
+        /// Slot 59, paired with _lov3. This is the last reference slot before the value fields
         /// resume.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov3(SMFeechallanhdr owner)
+        public static lov OpenAccessEnhancedGet_lov3(SMFeechallanhdr owner)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null && !openAccessEnhancedStateManager.IsLoaded(owner, 59 + OpenAccessEnhancedInheritedFieldCount))
             {
-                return (EmployeeLookup)openAccessEnhancedStateManager.GetObjectField(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner._lookup3);
+                return (lov)openAccessEnhancedStateManager.GetObjectField(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner._lov3);
             }
-            return owner._lookup3;
+            return owner._lov3;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov3(SMFeechallanhdr owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov3(SMFeechallanhdr owner, lov value)
         {
             StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
             if (openAccessEnhancedStateManager != null)
             {
-                openAccessEnhancedStateManager.SetObjectField(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner._lookup3, value);
+                openAccessEnhancedStateManager.SetObjectField(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
                 return;
             }
-            owner._lookup3 = value;
+            owner._lov3 = value;
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using Telerik.OpenAccess;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
 
-using ESS.ServiceCommon.ServiceUtilities;
 
 namespace SM.Models
 {

@@ -5,10 +5,7 @@ namespace SM.Models {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using System.Xml.Serialization;
-    using System.Web.Script.Serialization;
     using Newtonsoft.Json;
-    using ESS.Utilities;
-    using ESS.Utilities.Extensions;
     using ESS.ServiceCommon;
     
     

@@ -1,11 +1,9 @@
 using System;
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.Service.Base;
 
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using ESS.ServiceCommon.Helper.Utilities;
 using Newtonsoft.Json.Linq;
 using Telerik.OpenAccess;
 

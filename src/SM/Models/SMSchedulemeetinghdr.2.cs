@@ -23,7 +23,7 @@ namespace SM.Models
 		    tmodel.startdate = this.startdate;
 		    tmodel.starttime = this.starttime;
 		    tmodel.hour = this.hour;
-		    tmodel.Minutes = this.Minutes;
+		    tmodel.min = this.min;
 		    tmodel.noofguest = this.noofguest;
 		    tmodel.mtngtypeid = this.mtngtypeid;
 		    tmodel.guesttypeid = this.guesttypeid;

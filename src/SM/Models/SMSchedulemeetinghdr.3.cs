@@ -537,6 +537,19 @@ namespace SM.Models
             }
             return owner._entityid;
         }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_entityid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+        {
+            int metadataFieldIndex = 24 + OpenAccessEnhancedInheritedFieldCount;
+            Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+            if (owner.OpenAccessEnhancedFlags != (short)0 && stateManager != null)
+            {
+                stateManager.SetNullableField<int>(owner, metadataFieldIndex, owner._entityid, value);
+                return;
+            }
+            owner._entityid = value;
+        }
         #endregion
     }
 }

@@ -595,6 +595,1011 @@ namespace SM.Models
 			owner._uteditdbversion = value;
 		}
 
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.EREmployeeinfohdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._EREmployeeinfohdr));
+			}
+			return owner._EREmployeeinfohdr;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_EREmployeeinfohdr(SMSchedulemeetinghdr owner, SM.Models.EREmployeeinfohdr value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr, value);
+				return;
+			}
+			owner._EREmployeeinfohdr = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr1(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.EREmployeeinfohdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._EREmployeeinfohdr1));
+			}
+			return owner._EREmployeeinfohdr1;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_EREmployeeinfohdr1(SMSchedulemeetinghdr owner, SM.Models.EREmployeeinfohdr value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr1, value);
+				return;
+			}
+			owner._EREmployeeinfohdr1 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr2(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.EREmployeeinfohdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._EREmployeeinfohdr2));
+			}
+			return owner._EREmployeeinfohdr2;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_EREmployeeinfohdr2(SMSchedulemeetinghdr owner, SM.Models.EREmployeeinfohdr value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr2, value);
+				return;
+			}
+			owner._EREmployeeinfohdr2 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr3(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.EREmployeeinfohdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._EREmployeeinfohdr3));
+			}
+			return owner._EREmployeeinfohdr3;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_EREmployeeinfohdr3(SMSchedulemeetinghdr owner, SM.Models.EREmployeeinfohdr value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr3, value);
+				return;
+			}
+			owner._EREmployeeinfohdr3 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int OpenAccessEnhancedGet_Id(SMSchedulemeetinghdr owner)
+		{
+			return owner._Id;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_Id(SMSchedulemeetinghdr owner, int value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetField<int>(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
+				return;
+			}
+			owner._Id = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.OrgLegalentity)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._OrgLegalentity));
+			}
+			return owner._OrgLegalentity;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_OrgLegalentity(SMSchedulemeetinghdr owner, SM.Models.OrgLegalentity value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
+				return;
+			}
+			owner._OrgLegalentity = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_guesttypeid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 25 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._guesttypeid);
+				}
+			}
+			return owner._guesttypeid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_guesttypeid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._guesttypeid, value);
+					return;
+				}
+			}
+			owner._guesttypeid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_hosttypeid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 26 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._hosttypeid);
+				}
+			}
+			return owner._hosttypeid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_hosttypeid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._hosttypeid, value);
+					return;
+				}
+			}
+			owner._hosttypeid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_hour(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 27 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._hour);
+				}
+			}
+			return owner._hour;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_hour(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._hour, value);
+					return;
+				}
+			}
+			owner._hour = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_inchargeid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 28 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._inchargeid);
+				}
+			}
+			return owner._inchargeid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_inchargeid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._inchargeid, value);
+					return;
+				}
+			}
+			owner._inchargeid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.lov OpenAccessEnhancedGet_lov(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 29 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.lov)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._lov));
+			}
+			return owner._lov;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov(SMSchedulemeetinghdr owner, SM.Models.lov value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
+				return;
+			}
+			owner._lov = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.lov OpenAccessEnhancedGet_lov1(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 30 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.lov)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._lov1));
+			}
+			return owner._lov1;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov1(SMSchedulemeetinghdr owner, SM.Models.lov value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
+				return;
+			}
+			owner._lov1 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.lov OpenAccessEnhancedGet_lov2(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 31 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.lov)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._lov2));
+			}
+			return owner._lov2;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov2(SMSchedulemeetinghdr owner, SM.Models.lov value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
+				return;
+			}
+			owner._lov2 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.lov OpenAccessEnhancedGet_lov3(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 32 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.lov)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._lov3));
+			}
+			return owner._lov3;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov3(SMSchedulemeetinghdr owner, SM.Models.lov value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
+				return;
+			}
+			owner._lov3 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.lov OpenAccessEnhancedGet_lov4(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 33 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.lov)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._lov4));
+			}
+			return owner._lov4;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov4(SMSchedulemeetinghdr owner, SM.Models.lov value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._lov4, value);
+				return;
+			}
+			owner._lov4 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static SM.Models.lov OpenAccessEnhancedGet_lov5(SMSchedulemeetinghdr owner)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				var __openAccessCurrentFieldIndex = 34 + OpenAccessEnhancedInheritedFieldCount;
+				if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+					return ((SM.Models.lov)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._lov5));
+			}
+			return owner._lov5;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_lov5(SMSchedulemeetinghdr owner, SM.Models.lov value)
+		{
+			var _om = owner.OpenAccessEnhancedStateManager;
+			if (_om != null)
+			{
+				_om.SetObjectField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._lov5, value);
+				return;
+			}
+			owner._lov5 = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_ltxt(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 35 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetStringField(owner, __openAccessCurrentFieldIndex, owner._ltxt);
+				}
+			}
+			return owner._ltxt;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_ltxt(SMSchedulemeetinghdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._ltxt, value);
+					return;
+				}
+			}
+			owner._ltxt = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_meetingstartby(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 36 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._meetingstartby);
+				}
+			}
+			return owner._meetingstartby;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_meetingstartby(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._meetingstartby, value);
+					return;
+				}
+			}
+			owner._meetingstartby = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<double> OpenAccessEnhancedGet_min(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 37 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<double>(owner, __openAccessCurrentFieldIndex, owner._min);
+				}
+			}
+			return owner._min;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_min(SMSchedulemeetinghdr owner, System.Nullable<double> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<double>(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._min, value);
+					return;
+				}
+			}
+			owner._min = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_mtngstatusid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 38 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._mtngstatusid);
+				}
+			}
+			return owner._mtngstatusid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_mtngstatusid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._mtngstatusid, value);
+					return;
+				}
+			}
+			owner._mtngstatusid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_mtngtypeid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 39 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._mtngtypeid);
+				}
+			}
+			return owner._mtngtypeid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_mtngtypeid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._mtngtypeid, value);
+					return;
+				}
+			}
+			owner._mtngtypeid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static bool OpenAccessEnhancedGet_multiplesection(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 40 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetField<bool>(owner, __openAccessCurrentFieldIndex, owner._multiplesection);
+				}
+			}
+			return owner._multiplesection;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_multiplesection(SMSchedulemeetinghdr owner, bool value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetField<bool>(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._multiplesection, value);
+					return;
+				}
+			}
+			owner._multiplesection = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_noofguest(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 41 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._noofguest);
+				}
+			}
+			return owner._noofguest;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_noofguest(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._noofguest, value);
+					return;
+				}
+			}
+			owner._noofguest = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_roomname(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 42 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetStringField(owner, __openAccessCurrentFieldIndex, owner._roomname);
+				}
+			}
+			return owner._roomname;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_roomname(SMSchedulemeetinghdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._roomname, value);
+					return;
+				}
+			}
+			owner._roomname = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_sectionid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 43 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._sectionid);
+				}
+			}
+			return owner._sectionid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_sectionid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._sectionid, value);
+					return;
+				}
+			}
+			owner._sectionid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<long> OpenAccessEnhancedGet_uteditid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 63 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<long>(owner, __openAccessCurrentFieldIndex, owner._uteditid);
+				}
+			}
+			return owner._uteditid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_uteditid(SMSchedulemeetinghdr owner, System.Nullable<long> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<long>(owner, 63 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
+					return;
+				}
+			}
+			owner._uteditid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_uteditip(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 64 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetStringField(owner, __openAccessCurrentFieldIndex, owner._uteditip);
+				}
+			}
+			return owner._uteditip;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_uteditip(SMSchedulemeetinghdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetStringField(owner, 64 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
+					return;
+				}
+			}
+			owner._uteditip = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_uteditsessionid(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 65 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._uteditsessionid);
+				}
+			}
+			return owner._uteditsessionid;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_uteditsessionid(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 65 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
+					return;
+				}
+			}
+			owner._uteditsessionid = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_uteditsystem(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 66 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetStringField(owner, __openAccessCurrentFieldIndex, owner._uteditsystem);
+				}
+			}
+			return owner._uteditsystem;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_uteditsystem(SMSchedulemeetinghdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetStringField(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
+					return;
+				}
+			}
+			owner._uteditsystem = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utedittime(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 67 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<System.DateTime>(owner, __openAccessCurrentFieldIndex, owner._utedittime);
+				}
+			}
+			return owner._utedittime;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_utedittime(SMSchedulemeetinghdr owner, System.Nullable<System.DateTime> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<System.DateTime>(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
+					return;
+				}
+			}
+			owner._utedittime = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGet_utedituser(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 68 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetStringField(owner, __openAccessCurrentFieldIndex, owner._utedituser);
+				}
+			}
+			return owner._utedituser;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_utedituser(SMSchedulemeetinghdr owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetStringField(owner, 68 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
+					return;
+				}
+			}
+			owner._utedituser = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static bool OpenAccessEnhancedGet_utispartial(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 69 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetField<bool>(owner, __openAccessCurrentFieldIndex, owner._utispartial);
+				}
+			}
+			return owner._utispartial;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_utispartial(SMSchedulemeetinghdr owner, bool value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetField<bool>(owner, 69 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
+					return;
+				}
+			}
+			owner._utispartial = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static int OpenAccessEnhancedGet_utrecordversion(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 70 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetField<int>(owner, __openAccessCurrentFieldIndex, owner._utrecordversion);
+				}
+			}
+			return owner._utrecordversion;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_utrecordversion(SMSchedulemeetinghdr owner, int value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetField<int>(owner, 70 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
+					return;
+				}
+			}
+			owner._utrecordversion = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static System.Nullable<int> OpenAccessEnhancedGet_utsubdoctype(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 71 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetNullableField<int>(owner, __openAccessCurrentFieldIndex, owner._utsubdoctype);
+				}
+			}
+			return owner._utsubdoctype;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_utsubdoctype(SMSchedulemeetinghdr owner, System.Nullable<int> value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetNullableField<int>(owner, 71 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
+					return;
+				}
+			}
+			owner._utsubdoctype = value;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static bool OpenAccessEnhancedGet_utsysgen(SMSchedulemeetinghdr owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					var __openAccessCurrentFieldIndex = 72 + OpenAccessEnhancedInheritedFieldCount;
+					if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+						return _om.GetField<bool>(owner, __openAccessCurrentFieldIndex, owner._utsysgen);
+				}
+			}
+			return owner._utsysgen;
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSet_utsysgen(SMSchedulemeetinghdr owner, bool value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				var _om = owner.OpenAccessEnhancedStateManager;
+				if (_om != null)
+				{
+					_om.SetField<bool>(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
+					return;
+				}
+			}
+			owner._utsysgen = value;
+		}
 		#endregion
 	}
 }

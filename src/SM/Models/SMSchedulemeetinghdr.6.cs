@@ -12,6 +12,307 @@ namespace SM.Models
     {
         #region System Defined Pesistence Manager Fields And Methods
 
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsPersistent()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsPersistent(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsTransactional()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsTransactional(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsNew()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsNew(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDirty(string fieldName)
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDeleted()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsDeleted(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public void OpenAccessEnhancedMakeDirty(string fieldName)
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return;
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetObjectId(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+        {
+            if (this.OpenAccessEnhancedStateManager != null)
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
+            else
+                this.OpenAccessEnhancedStateManager = stateManager;
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
+        {
+            switch (fieldNumber - SMSchedulemeetinghdr.OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    this._EREmployeeinfohdr = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 1:
+                    this._EREmployeeinfohdr1 = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 2:
+                    this._EREmployeeinfohdr2 = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 3:
+                    this._EREmployeeinfohdr3 = (SM.Models.EREmployeeinfohdr)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 4:
+                    this._Id = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                    break;
+                case 5:
+                    this._OrgLegalentity = (SM.Models.OrgLegalentity)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 6:
+                    this._SMCourse = (SM.Models.SMCourse)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 7:
+                    this._SMCourseoutlinedtl = (SM.Models.SMCourseoutlinedtl)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 8:
+                    this._SMSchedulemeetingdtls = (System.Collections.Generic.IList<SMSchedulemeetingdtl>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 9:
+                    this._SMSchedulemeetinghosts = (System.Collections.Generic.IList<SMSchedulemeetinghost>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 10:
+                    this._SMSchedulemeetingsubdtls = (System.Collections.Generic.IList<SMSchedulemeetingsubdtl>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 11:
+                    this._SMSchedulmtngsections = (System.Collections.Generic.IList<SMSchedulmtngsection>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 12:
+                    this._SMSection = (SM.Models.SMSection)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 13:
+                    this._SMSubject = (SM.Models.SMSubject)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 14:
+                    this._Smstemplate = (SM.Models.Smstemplate)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 15:
+                    this._actendtime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 16:
+                    this._actstarttime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 17:
+                    this._baseonid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 18:
+                    this._clientid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 19:
+                    this._code = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 20:
+                    this._coordinatorid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 21:
+                    this._courseid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 22:
+                    this._employeeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 23:
+                    this._endtime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 24:
+                    this._entityid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 25:
+                    this._guesttypeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 26:
+                    this._hosttypeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 27:
+                    this._hour = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 28:
+                    this._inchargeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 29:
+                    this._lov = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 30:
+                    this._lov1 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 31:
+                    this._lov2 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 32:
+                    this._lov3 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 33:
+                    this._lov4 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 34:
+                    this._lov5 = (SM.Models.lov)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    break;
+                case 35:
+                    this._ltxt = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 36:
+                    this._meetingstartby = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 37:
+                    this._min = this.OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    break;
+                case 38:
+                    this._mtngstatusid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 39:
+                    this._mtngtypeid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 40:
+                    this._multiplesection = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 41:
+                    this._noofguest = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 42:
+                    this._roomname = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 43:
+                    this._sectionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 44:
+                    this._sendto = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 45:
+                    this._startdate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 46:
+                    this._starttime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 47:
+                    this._subjectid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 48:
+                    this._templateid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 49:
+                    this._topicdtlid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 50:
+                    this._topicname = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 51:
+                    this._utaddappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 52:
+                    this._utadddbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 53:
+                    this._utaddid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>(this, fieldNumber);
+                    break;
+                case 54:
+                    this._utaddip = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 55:
+                    this._utaddsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 56:
+                    this._utaddsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 57:
+                    this._utaddtime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 58:
+                    this._utadduser = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 59:
+                    this._utblock = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 60:
+                    this._utdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 61:
+                    this._uteditappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 62:
+                    this._uteditdbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 63:
+                    this._uteditid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>(this, fieldNumber);
+                    break;
+                case 64:
+                    this._uteditip = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 65:
+                    this._uteditsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 66:
+                    this._uteditsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 67:
+                    this._utedittime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    break;
+                case 68:
+                    this._utedituser = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    break;
+                case 69:
+                    this._utispartial = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                case 70:
+                    this._utrecordversion = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                    break;
+                case 71:
+                    this._utsubdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    break;
+                case 72:
+                    this._utsysgen = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                    break;
+                default:
+                    throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
+            }
+        }
         /// <summary>
         /// EditorBrowsableState.Never only hides the member from editor completion. It stays public
         /// and callable from any code.
@@ -27,19 +328,19 @@ namespace SM.Models
             switch (fieldNumber - SMSchedulemeetinghdr.OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    // Slots 0 to 3 hold the employeeInfo references. Like the other related
+                    // Slots 0 to 3 hold the EREmployeeinfohdr references. Like the other related
                     // objects and collections, they go through ProvidedObjectField, and a null
                     // reference is passed on as it is.
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.employeeInfo);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr);
                     break;
                 case 1:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.employeeInfo1);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr1);
                     break;
                 case 2:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.employeeInfo2);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr2);
                     break;
                 case 3:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.employeeInfo3);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr3);
                     break;
                 case 4:
                     // _Id and the other non-nullable value fields (the Boolean flags and
@@ -124,22 +425,22 @@ namespace SM.Models
                     this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.Int32>(this, fieldNumber, this._inchargeid);
                     break;
                 case 29:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._category);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov);
                     break;
                 case 30:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lookup1);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov1);
                     break;
                 case 31:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lookup2);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov2);
                     break;
                 case 32:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._location);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov3);
                     break;
                 case 33:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lookup4);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov4);
                     break;
                 case 34:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lookup5);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov5);
                     break;
                 case 35:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._ltxt);

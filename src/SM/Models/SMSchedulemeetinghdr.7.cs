@@ -1,5 +1,4 @@
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.Json.Converters;
 using Newtonsoft.Json;
 using System;
 using System.Xml.Serialization;

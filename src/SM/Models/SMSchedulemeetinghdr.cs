@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Newtonsoft.Json;
 using ESS.ServiceCommon;
@@ -86,33 +85,27 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
 
     private SM.Models.OrgLegalentity _OrgLegalentity;
 
-    /// <summary>
-    /// The reference field names here do not match the property names further down. For example,
-    /// Category goes through OpenAccessEnhancedGet_lov, and the lov1 to lov5 and EREmployeeinfohdr
-    /// properties use their own accessor names. Trace a reference by its accessor, not by its field
-    /// name.
-    /// </summary>
-    private SM.Models.EmployeeLookup _category;
+    private SM.Models.lov _lov;
 
-    private SM.Models.EmployeeLookup _lookup1;
+    private SM.Models.lov _lov1;
 
-    private SM.Models.EmployeeLookup _lookup2;
+    private SM.Models.lov _lov2;
 
-    private SM.Models.EmployeeLookup _location;
+    private SM.Models.lov _lov3;
 
-    private SM.Models.EmployeeLookup _lookup4;
+    private SM.Models.lov _lov4;
 
-    private SM.Models.EmployeeInfoHeader employeeInfo;
+    private SM.Models.EREmployeeinfohdr _EREmployeeinfohdr;
 
-    private SM.Models.EmployeeLookup _lookup5;
+    private SM.Models.lov _lov5;
 
     private SM.Models.Smstemplate _Smstemplate;
 
-    private SM.Models.EmployeeInfoHeader employeeInfo1;
+    private SM.Models.EREmployeeinfohdr _EREmployeeinfohdr1;
 
-    private SM.Models.EmployeeInfoHeader employeeInfo2;
+    private SM.Models.EREmployeeinfohdr _EREmployeeinfohdr2;
 
-    private SM.Models.EmployeeInfoHeader employeeInfo3;
+    private SM.Models.EREmployeeinfohdr _EREmployeeinfohdr3;
     /// <summary>
     /// _Delete is the only field here read and written directly rather than through the state
     /// manager's accessors.
@@ -276,11 +269,9 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
     }
 
     /// <summary>
-    /// Named Minutes, but it reads and writes through the _min accessors, so the property name and
-    /// the stored member name differ. It is a double while hour is an int, so only the minutes part
-    /// can hold a fraction.
+    /// It is a double while hour is an int, so only the minutes part can hold a fraction.
     /// </summary>
-    public System.Nullable<double> Minutes {
+    public System.Nullable<double> min {
         get
         {
             return OpenAccessEnhancedGet_min(this);
@@ -854,11 +845,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    /// <summary>
-    /// Category reads and writes through the lov accessors, not through anything named category, so
-    /// trace it by the accessor name.
-    /// </summary>
-    public SM.Models.EmployeeLookup Category {
+    public SM.Models.lov lov {
         get
         {
             return OpenAccessEnhancedGet_lov(this);
@@ -869,7 +856,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeLookup lov1 {
+    public SM.Models.lov lov1 {
         get
         {
             return OpenAccessEnhancedGet_lov1(this);
@@ -880,7 +867,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeLookup lov2 {
+    public SM.Models.lov lov2 {
         get
         {
             return OpenAccessEnhancedGet_lov2(this);
@@ -891,7 +878,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeLookup lov3 {
+    public SM.Models.lov lov3 {
         get
         {
             return OpenAccessEnhancedGet_lov3(this);
@@ -902,7 +889,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeLookup lov4 {
+    public SM.Models.lov lov4 {
         get
         {
             return OpenAccessEnhancedGet_lov4(this);
@@ -913,7 +900,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeInfoHeader EREmployeeinfohdr {
+    public SM.Models.EREmployeeinfohdr EREmployeeinfohdr {
         get
         {
             return OpenAccessEnhancedGet_EREmployeeinfohdr(this);
@@ -924,7 +911,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeLookup lov5 {
+    public SM.Models.lov lov5 {
         get
         {
             return OpenAccessEnhancedGet_lov5(this);
@@ -946,7 +933,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeInfoHeader EREmployeeinfohdr1 {
+    public SM.Models.EREmployeeinfohdr EREmployeeinfohdr1 {
         get
         {
             return OpenAccessEnhancedGet_EREmployeeinfohdr1(this);
@@ -957,7 +944,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeInfoHeader EREmployeeinfohdr2 {
+    public SM.Models.EREmployeeinfohdr EREmployeeinfohdr2 {
         get
         {
             return OpenAccessEnhancedGet_EREmployeeinfohdr2(this);
@@ -968,7 +955,7 @@ public partial class SMSchedulemeetinghdr : IModalBase, IStaticModalBase, IClien
         }
     }
 
-    public SM.Models.EmployeeInfoHeader EREmployeeinfohdr3 {
+    public SM.Models.EREmployeeinfohdr EREmployeeinfohdr3 {
         get
         {
             return OpenAccessEnhancedGet_EREmployeeinfohdr3(this);

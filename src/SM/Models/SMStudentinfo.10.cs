@@ -8,7 +8,7 @@ namespace SM.Models {
         /// through the property instead of calling this directly.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov5(SMStudentinfo owner, EmployeeLookup value) {
+        public static void OpenAccessEnhancedSet_lov5(SMStudentinfo owner, lov value) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager current = owner.OpenAccessEnhancedStateManager;
             if ((current != null)) {
                 // This setter never looks at the flags. Whenever a state manager is attached, the

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using ESS.ServiceCommon;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.SPI.dataobjects;
 using SM.Models;

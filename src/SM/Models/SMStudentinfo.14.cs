@@ -22,7 +22,7 @@ namespace SM.Models
             // fieldNumber minus the inherited count. With an inherited count of 0, fieldNumber 9
             // reads _Id; with 3, fieldNumber 12 reads _Id. The valid local range is 0 to 175, one
             // slot per case.
-            switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount) {
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount) {
                 // Each case number is the fixed slot of one field and has to match the slot the
                 // persistence runtime uses for it. Inserting, removing or reordering a case moves
                 // every later slot, and each read then returns a different field's value.

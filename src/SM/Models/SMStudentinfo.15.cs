@@ -13,6 +13,12 @@ namespace SM.Models
         /// Marked non-serialized so a serialized copy never carries the live state manager; a
         /// deserialized object starts detached with a null manager.
         /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedSlotCount;
+
         [global::System.NonSerialized]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         protected global::Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
@@ -72,6 +78,50 @@ namespace SM.Models
         private static global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
         {
             return new SMStudentinfo();
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(global::Telerik.OpenAccess.IObjectId id)
+        {
+            throw new global::System.MemberAccessException("Called CopyKeyFieldsToOjectId with Single Field Id.");
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId id)
+        {
+            global::Telerik.OpenAccess.RT.OID.IntIdentity oid = (global::Telerik.OpenAccess.RT.OID.IntIdentity)id;
+            this._Id = oid.getKey();
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
+        {
+            return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SMStudentinfo), this._Id);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
+        {
+            return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SMStudentinfo), idString);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, global::Telerik.OpenAccess.IObjectId id)
+        {
+            SMStudentinfo instance = new SMStudentinfo();
+            instance.OpenAccessEnhancedReplaceStateManager(stateManager);
+            instance.OpenAccessEnhancedReplaceFlags();
+            instance.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
+            return instance;
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+        {
+            SMStudentinfo instance = new SMStudentinfo();
+            instance.OpenAccessEnhancedReplaceStateManager(stateManager);
+            instance.OpenAccessEnhancedReplaceFlags();
+            return instance;
         }
 
         #endregion

@@ -2,13 +2,11 @@ namespace SM.Models {
 	using System;
 	using System.ComponentModel;
 	
-	using TELVILIO.ServiceCommon;
+	using ESS.ServiceCommon;
 	
 	
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Linq.Query;
 
     public partial class SMStudentinfo : IModalBase , IStaticModalBase, IClientEntity {
         #region Persistence capable interface

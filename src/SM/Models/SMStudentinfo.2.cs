@@ -11,112 +11,103 @@ namespace SM.Models
         /// Occupation and Occupation1 are two separate references of the same type. Each stands for
         /// its own link, so one must not be copied into the other or treated as interchangeable.
         /// </summary>
-        private Occupation _occupation;
         public Occupation Occupation
         { 
             get {
-                return this._occupation;
+                return OpenAccessEnhancedGet_Occupation(this);
             } 
             set {
-                this._occupation = value;
+                OpenAccessEnhancedSet_Occupation(this, value);
             } 
         }
         /// <summary>
         /// This is the second Occupation link, held apart from Occupation. Setting one leaves the
         /// other unchanged.
         /// </summary>
-        private Occupation _occupation1;
         public Occupation Occupation1
         { 
             get {
-                return this._occupation1;
+                return OpenAccessEnhancedGet_Occupation1(this);
             } 
             set {
-                this._occupation1 = value;
+                OpenAccessEnhancedSet_Occupation1(this, value);
             } 
         }
         /// <summary>
         /// lov3, lov4 and lov5 are three independent lookup references. Each setter replaces only
         /// its own field, so they can point to different lookup rows or be null on their own.
         /// </summary>
-        private lov _lov3;
         public lov lov3
         { 
             get {
-                return this._lov3;
+                return OpenAccessEnhancedGet_lov3(this);
             } 
             set {
-                this._lov3 = value;
+                OpenAccessEnhancedSet_lov3(this, value);
             } 
         }
-        private lov _lov4;
         public lov lov4
         { 
             get {
-                return this._lov4;
+                return OpenAccessEnhancedGet_lov4(this);
             } 
             set {
-                this._lov4 = value;
+                OpenAccessEnhancedSet_lov4(this, value);
             } 
         }
-        private lov _lov5;
         public lov lov5
         { 
             get {
-                return this._lov5;
+                return OpenAccessEnhancedGet_lov5(this);
             } 
             set {
-                this._lov5 = value;
+                OpenAccessEnhancedSet_lov5(this, value);
             } 
         }
         /// <summary>
         /// The academic year reference may be null until assigned, because the field has no
         /// initializer. Code reading SMAcademicYear should allow for that.
         /// </summary>
-        private SMAcademicYear _sMAcademicYear;
         public SMAcademicYear SMAcademicYear
         { 
             get {
-                return this._sMAcademicYear;
+                return OpenAccessEnhancedGet_SMAcademicYear(this);
             } 
             set {
-                this._sMAcademicYear = value;
+                OpenAccessEnhancedSet_SMAcademicYear(this, value);
             } 
         }
         /// <summary>
         /// Country has no initializer either and is null until set.
         /// </summary>
-        private Country _country;
         public Country Country
         { 
             get {
-                return this._country;
+                return OpenAccessEnhancedGet_Country(this);
             } 
             set {
-                this._country = value;
+                OpenAccessEnhancedSet_Country(this, value);
             } 
         }
-        private SMRelationtype _sMRelationtype;
         public SMRelationtype SMRelationtype
         { 
             get {
-                return this._sMRelationtype;
+                return OpenAccessEnhancedGet_SMRelationtype(this);
             } 
             set {
-                this._sMRelationtype = value;
+                OpenAccessEnhancedSet_SMRelationtype(this, value);
             } 
         }
         /// <summary>
         /// LANLEBEXEmpdatum is null until assigned. Nothing in this class requires it to be present.
         /// </summary>
-        private LANLEBEXEmpdatum _lanleBexEmpdatum;
         public LANLEBEXEmpdatum LANLEBEXEmpdatum
         { 
             get {
-                return this._lanleBexEmpdatum;
+                return OpenAccessEnhancedGet_LANLEBEXEmpdatum(this);
             } 
             set {
-                this._lanleBexEmpdatum = value;
+                OpenAccessEnhancedSet_LANLEBEXEmpdatum(this, value);
             } 
         }
         /// <summary>
@@ -125,7 +116,6 @@ namespace SM.Models
         /// Because the list instance cannot be swapped, replacing a student's fees means clearing
         /// and refilling this list rather than assigning a new one.
         /// </summary>
-        private IList<SMStudentfee> _sMStudentfees = new List<SMStudentfee>();
         /// <summary>
         /// Public collections such as fees, diseases, discounts, transport, documents and sections
         /// are serialized with the student. Each one that is loaded adds all of its child records
@@ -134,7 +124,7 @@ namespace SM.Models
         public IList<SMStudentfee> SMStudentfees
         { 
             get {
-                return this._sMStudentfees;
+                return OpenAccessEnhancedGet_SMStudentfees(this);
             } 
         }
         /// <summary>
@@ -143,67 +133,58 @@ namespace SM.Models
         /// JSON output. If one is made public, its whole contents start being serialized with the
         /// student.
         /// </summary>
-        private IList<SMVanattendance> _sMVanattendances = new List<SMVanattendance>();
         internal IList<SMVanattendance> SMVanattendances
         { 
             get {
-                return this._sMVanattendances;
+                return OpenAccessEnhancedGet_SMVanattendances(this);
             } 
         }
-        private IList<TMDrivernotifyhdr> _tMDrivernotifyhdrs = new List<TMDrivernotifyhdr>();
         internal IList<TMDrivernotifyhdr> TMDrivernotifyhdrs
         { 
             get {
-                return this._tMDrivernotifyhdrs;
+                return OpenAccessEnhancedGet_TMDrivernotifyhdrs(this);
             } 
         }
-        private IList<SMPTMrequest> _sMPTMrequests = new List<SMPTMrequest>();
         internal IList<SMPTMrequest> SMPTMrequests
         { 
             get {
-                return this._sMPTMrequests;
+                return OpenAccessEnhancedGet_SMPTMrequests(this);
             } 
         }
-        private IList<SMPTMdtl> _sMPTMdtls = new List<SMPTMdtl>();
         internal IList<SMPTMdtl> SMPTMdtls
         { 
             get {
-                return this._sMPTMdtls;
+                return OpenAccessEnhancedGet_SMPTMdtls(this);
             } 
         }
-        private IList<SMStudentdisease> _sMStudentdiseases = new List<SMStudentdisease>();
         public IList<SMStudentdisease> SMStudentdiseases
         { 
             get {
-                return this._sMStudentdiseases;
+                return OpenAccessEnhancedGet_SMStudentdiseases(this);
             } 
         }
-        private IList<SMStudentdiscount> _sMStudentdiscounts = new List<SMStudentdiscount>();
         public IList<SMStudentdiscount> SMStudentdiscounts
         { 
             get {
-                return this._sMStudentdiscounts;
+                return OpenAccessEnhancedGet_SMStudentdiscounts(this);
             } 
         }
-        private IList<SMStudentrollno> _sMStudentrollnos = new List<SMStudentrollno>();
         internal IList<SMStudentrollno> SMStudentrollnos
         { 
             get {
-                return this._sMStudentrollnos;
+                return OpenAccessEnhancedGet_SMStudentrollnos(this);
             } 
         }
-        private IList<SMStudenttransport> _sMStudenttransports = new List<SMStudenttransport>();
         public IList<SMStudenttransport> SMStudenttransports
         { 
             get {
-                return this._sMStudenttransports;
+                return OpenAccessEnhancedGet_SMStudenttransports(this);
             } 
         }
-        private IList<SMStudentguardian> _sMStudentguardians = new List<SMStudentguardian>();
         internal IList<SMStudentguardian> SMStudentguardians
         { 
             get {
-                return this._sMStudentguardians;
+                return OpenAccessEnhancedGet_SMStudentguardians(this);
             } 
         }
         /// <summary>
@@ -211,231 +192,199 @@ namespace SM.Models
         /// lists. Adding a record to one does not place it in the other, so code that gathers all
         /// sibling rows has to read both.
         /// </summary>
-        private IList<SMStudentSibling> _sMStudentSiblings = new List<SMStudentSibling>();
         internal IList<SMStudentSibling> SMStudentSiblings
         { 
             get {
-                return this._sMStudentSiblings;
+                return OpenAccessEnhancedGet_SMStudentSiblings(this);
             } 
         }
         /// <summary>
         /// This is the second sibling list, kept separately from SMStudentSiblings.
         /// </summary>
-        private IList<SMStudentSibling> _sMStudentSiblings1 = new List<SMStudentSibling>();
         internal IList<SMStudentSibling> SMStudentSiblings1
         { 
             get {
-                return this._sMStudentSiblings1;
+                return OpenAccessEnhancedGet_SMStudentSiblings1(this);
             } 
         }
-        private IList<SMStudentpersonal> _sMStudentpersonals = new List<SMStudentpersonal>();
         internal IList<SMStudentpersonal> SMStudentpersonals
         { 
             get {
-                return this._sMStudentpersonals;
+                return OpenAccessEnhancedGet_SMStudentpersonals(this);
             } 
         }
-        private IList<SMAssigmentsubmit> _sMAssigmentsubmits = new List<SMAssigmentsubmit>();
         internal IList<SMAssigmentsubmit> SMAssigmentsubmits
         { 
             get {
-                return this._sMAssigmentsubmits;
+                return OpenAccessEnhancedGet_SMAssigmentsubmits(this);
             } 
         }
-        private IList<SMSubjectattendance> _sMSubjectattendances = new List<SMSubjectattendance>();
         internal IList<SMSubjectattendance> SMSubjectattendances
         { 
             get {
-                return this._sMSubjectattendances;
+                return OpenAccessEnhancedGet_SMSubjectattendances(this);
             } 
         }
-        private IList<SMStudentleaving> _sMStudentleavings = new List<SMStudentleaving>();
         internal IList<SMStudentleaving> SMStudentleavings
         { 
             get {
-                return this._sMStudentleavings;
+                return OpenAccessEnhancedGet_SMStudentleavings(this);
             } 
         }
-        private IList<SMAcademic> _sMAcademics = new List<SMAcademic>();
         internal IList<SMAcademic> SMAcademics
         { 
             get {
-                return this._sMAcademics;
+                return OpenAccessEnhancedGet_SMAcademics(this);
             } 
         }
-        private IList<SMHoldhistory> _sMHoldhistories = new List<SMHoldhistory>();
         internal IList<SMHoldhistory> SMHoldhistories
         { 
             get {
-                return this._sMHoldhistories;
+                return OpenAccessEnhancedGet_SMHoldhistories(this);
             } 
         }
-        private IList<SMAssignmentMark> _sMAssignmentMarks = new List<SMAssignmentMark>();
         internal IList<SMAssignmentMark> SMAssignmentMarks
         { 
             get {
-                return this._sMAssignmentMarks;
+                return OpenAccessEnhancedGet_SMAssignmentMarks(this);
             } 
         }
-        private IList<SMFeechallanhdr> _sMFeechallanhdrs = new List<SMFeechallanhdr>();
         internal IList<SMFeechallanhdr> SMFeechallanhdrs
         { 
             get {
-                return this._sMFeechallanhdrs;
+                return OpenAccessEnhancedGet_SMFeechallanhdrs(this);
             } 
         }
-        private IList<SMComplaint> _sMComplaints = new List<SMComplaint>();
         internal IList<SMComplaint> SMComplaints
         { 
             get {
-                return this._sMComplaints;
+                return OpenAccessEnhancedGet_SMComplaints(this);
             } 
         }
-        private IList<SMMessagelog> _sMMessagelogs = new List<SMMessagelog>();
         internal IList<SMMessagelog> SMMessagelogs
         { 
             get {
-                return this._sMMessagelogs;
+                return OpenAccessEnhancedGet_SMMessagelogs(this);
             } 
         }
-        private IList<SMFeecollectionhdr> _sMFeecollectionhdrs = new List<SMFeecollectionhdr>();
         internal IList<SMFeecollectionhdr> SMFeecollectionhdrs
         { 
             get {
-                return this._sMFeecollectionhdrs;
+                return OpenAccessEnhancedGet_SMFeecollectionhdrs(this);
             } 
         }
-        private IList<Questranshdr> _questranshdrs = new List<Questranshdr>();
         internal IList<Questranshdr> Questranshdrs
         { 
             get {
-                return this._questranshdrs;
+                return OpenAccessEnhancedGet_Questranshdrs(this);
             } 
         }
-        private IList<SMStudentwithdrawal> _sMStudentwithdrawals = new List<SMStudentwithdrawal>();
         internal IList<SMStudentwithdrawal> SMStudentwithdrawals
         { 
             get {
-                return this._sMStudentwithdrawals;
+                return OpenAccessEnhancedGet_SMStudentwithdrawals(this);
             } 
         }
-        private IList<SMStudentleave> _sMStudentleaves = new List<SMStudentleave>();
         internal IList<SMStudentleave> SMStudentleaves
         { 
             get {
-                return this._sMStudentleaves;
+                return OpenAccessEnhancedGet_SMStudentleaves(this);
             } 
         }
-        private IList<SMStudentdocument> _sMStudentdocuments = new List<SMStudentdocument>();
         public IList<SMStudentdocument> SMStudentdocuments
         { 
             get {
-                return this._sMStudentdocuments;
+                return OpenAccessEnhancedGet_SMStudentdocuments(this);
             } 
         }
-        private IList<SMInstallmenthdr> _sMInstallmenthdrs = new List<SMInstallmenthdr>();
         internal IList<SMInstallmenthdr> SMInstallmenthdrs
         { 
             get {
-                return this._sMInstallmenthdrs;
+                return OpenAccessEnhancedGet_SMInstallmenthdrs(this);
             } 
         }
-        private IList<SMCertificatrequesthdr> _sMCertificatrequesthdrs = new List<SMCertificatrequesthdr>();
         internal IList<SMCertificatrequesthdr> SMCertificatrequesthdrs
         { 
             get {
-                return this._sMCertificatrequesthdrs;
+                return OpenAccessEnhancedGet_SMCertificatrequesthdrs(this);
             } 
         }
-        private IList<EREmployeeEnroll> _eREmployeeEnrolls = new List<EREmployeeEnroll>();
         internal IList<EREmployeeEnroll> EREmployeeEnrolls
         { 
             get {
-                return this._eREmployeeEnrolls;
+                return OpenAccessEnhancedGet_EREmployeeEnrolls(this);
             } 
         }
-        private IList<smstdsubjectallocation> _smstdsubjectallocations = new List<smstdsubjectallocation>();
         internal IList<smstdsubjectallocation> smstdsubjectallocations
         { 
             get {
-                return this._smstdsubjectallocations;
+                return OpenAccessEnhancedGet_smstdsubjectallocations(this);
             } 
         }
-        private IList<SMAdditionalFeedtl> _sMAdditionalFeedtls = new List<SMAdditionalFeedtl>();
         internal IList<SMAdditionalFeedtl> SMAdditionalFeedtls
         { 
             get {
-                return this._sMAdditionalFeedtls;
+                return OpenAccessEnhancedGet_SMAdditionalFeedtls(this);
             } 
         }
-        private IList<SMQuestranshdr> _sMQuestranshdrs = new List<SMQuestranshdr>();
         internal IList<SMQuestranshdr> SMQuestranshdrs
         { 
             get {
-                return this._sMQuestranshdrs;
+                return OpenAccessEnhancedGet_SMQuestranshdrs(this);
             } 
         }
-        private IList<SMStudentcocfee> _sMStudentcocfees = new List<SMStudentcocfee>();
         internal IList<SMStudentcocfee> SMStudentcocfees
         { 
             get {
-                return this._sMStudentcocfees;
+                return OpenAccessEnhancedGet_SMStudentcocfees(this);
             } 
         }
-        private IList<SMStuAttendancelog> _sMStuAttendancelogs = new List<SMStuAttendancelog>();
         internal IList<SMStuAttendancelog> SMStuAttendancelogs
         { 
             get {
-                return this._sMStuAttendancelogs;
+                return OpenAccessEnhancedGet_SMStuAttendancelogs(this);
             } 
         }
-        private IList<SMStudenttransfer> _sMStudenttransfers = new List<SMStudenttransfer>();
         internal IList<SMStudenttransfer> SMStudenttransfers
         { 
             get {
-                return this._sMStudenttransfers;
+                return OpenAccessEnhancedGet_SMStudenttransfers(this);
             } 
         }
-        private IList<SMStudentportfolio> _sMStudentportfolios = new List<SMStudentportfolio>();
         internal IList<SMStudentportfolio> SMStudentportfolios
         { 
             get {
-                return this._sMStudentportfolios;
+                return OpenAccessEnhancedGet_SMStudentportfolios(this);
             } 
         }
-        private IList<SMStudentSection> _sMStudentSections = new List<SMStudentSection>();
         public IList<SMStudentSection> SMStudentSections
         { 
             get {
-                return this._sMStudentSections;
+                return OpenAccessEnhancedGet_SMStudentSections(this);
             } 
         }
-        private IList<SMStuAttendance> _sMStuAttendances = new List<SMStuAttendance>();
         internal IList<SMStuAttendance> SMStuAttendances
         { 
             get {
-                return this._sMStuAttendances;
+                return OpenAccessEnhancedGet_SMStuAttendances(this);
             } 
         }
-        private IList<SMUnblockactivity> _sMUnblockactivities = new List<SMUnblockactivity>();
         internal IList<SMUnblockactivity> SMUnblockactivities
         { 
             get {
-                return this._sMUnblockactivities;
+                return OpenAccessEnhancedGet_SMUnblockactivities(this);
             } 
         }
-        private IList<FITransdtl> _fITransdtls = new List<FITransdtl>();
         internal IList<FITransdtl> FITransdtls
         { 
             get {
-                return this._fITransdtls;
+                return OpenAccessEnhancedGet_FITransdtls(this);
             } 
         }
-        private IList<SMDonordiscounthdr> _sMDonordiscounthdrs = new List<SMDonordiscounthdr>();
         internal IList<SMDonordiscounthdr> SMDonordiscounthdrs
         { 
             get {
-                return this._sMDonordiscounthdrs;
+                return OpenAccessEnhancedGet_SMDonordiscounthdrs(this);
             } 
         }
 

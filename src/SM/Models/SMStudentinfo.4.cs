@@ -3,16 +3,32 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Extensions;
 
 namespace SM.Models {
 	public partial class SMStudentinfo : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsPersistent() {
+			if ((object)this.OpenAccessEnhancedStateManager == null) {
+				return false;
+			}
+			return OpenAccessEnhancedStateManager.IsPersistent((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsTransactional() {
+			if ((object)this.OpenAccessEnhancedStateManager == null) {
+				return false;
+			}
+			return OpenAccessEnhancedStateManager.IsTransactional((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool OpenAccessEnhancedIsNew() {
+			if ((object)this.OpenAccessEnhancedStateManager == null) {
+				return false;
+			}
+			return OpenAccessEnhancedStateManager.IsNew((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsDirty(string fieldName) {
 			// When no state manager is attached, no field can be dirty, so this returns false

@@ -5,9 +5,7 @@ namespace SM.Models {
 	using System.Diagnostics.CodeAnalysis;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 
 	public partial class SMStudentinfo : global::ESS.ServiceCommon.IModalBase, global::ESS.ServiceCommon.IStaticModalBase, global::ESS.ServiceCommon.IClientEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
@@ -502,7 +500,7 @@ namespace SM.Models {
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static tmp::EmployeeLookup OpenAccessEnhancedGet_lov(SMStudentinfo owner)
+		public static tmp::lov OpenAccessEnhancedGet_lov(SMStudentinfo owner)
 		{
 			// Reference accessors skip the flags check. Whenever a state manager is present, an
 			// unloaded lookup is fetched through it, which is how each lookup loads on first use.
@@ -511,145 +509,145 @@ namespace SM.Models {
 			{
 				int index = 0x6C + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, index))
-					return (tmp::EmployeeLookup)sm.GetObjectField(owner, index, owner.lookup);
+					return (tmp::lov)sm.GetObjectField(owner, index, owner._lov);
 			}
-			return owner.lookup;
+			return owner._lov;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov(SMStudentinfo owner, tmp::EmployeeLookup value)
+		public static void OpenAccessEnhancedSet_lov(SMStudentinfo owner, tmp::lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
 				// Unlike the scalar setters, a reference write goes to the state manager even when
 				// the flags are zero, as long as one is attached.
-				sm.SetObjectField(owner, 0x6C + OpenAccessEnhancedInheritedFieldCount, owner.lookup, value);
+				sm.SetObjectField(owner, 0x6C + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
 				return;
 			}
-			owner.lookup = value;
+			owner._lov = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static tmp::EmployeeLookup OpenAccessEnhancedGet_lov1(SMStudentinfo owner)
+		public static tmp::lov OpenAccessEnhancedGet_lov1(SMStudentinfo owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
 				int index = 0x6D + OpenAccessEnhancedInheritedFieldCount;
 				// Each numbered lookup has its own offset and backing field. lov1 uses 0x6D with
-				// lookup1, and mixing them would fetch or overwrite the wrong lookup.
+				// _lov1, and mixing them would fetch or overwrite the wrong lookup.
 				if (!sm.IsLoaded(owner, index))
-					return (tmp::EmployeeLookup)sm.GetObjectField(owner, index, owner.lookup1);
+					return (tmp::lov)sm.GetObjectField(owner, index, owner._lov1);
 			}
-			return owner.lookup1;
+			return owner._lov1;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov1(SMStudentinfo owner, tmp::EmployeeLookup value)
+		public static void OpenAccessEnhancedSet_lov1(SMStudentinfo owner, tmp::lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
 				// The old reference is passed along with the new one, as in the scalar setters.
-				sm.SetObjectField(owner, 0x6D + OpenAccessEnhancedInheritedFieldCount, owner.lookup1, value);
+				sm.SetObjectField(owner, 0x6D + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
 				return;
 			}
-			owner.lookup1 = value;
+			owner._lov1 = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static tmp::EmployeeLookup OpenAccessEnhancedGet_lov2(SMStudentinfo owner)
+		public static tmp::lov OpenAccessEnhancedGet_lov2(SMStudentinfo owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				// lov2 uses offset 0x6E and the lookup2 field.
+				// lov2 uses offset 0x6E and the _lov2 field.
 				int index = 0x6E + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, index))
-					return (tmp::EmployeeLookup)sm.GetObjectField(owner, index, owner.lookup2);
+					return (tmp::lov)sm.GetObjectField(owner, index, owner._lov2);
 			}
-			return owner.lookup2;
+			return owner._lov2;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov2(SMStudentinfo owner, tmp::EmployeeLookup value)
+		public static void OpenAccessEnhancedSet_lov2(SMStudentinfo owner, tmp::lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 0x6E + OpenAccessEnhancedInheritedFieldCount, owner.lookup2, value);
+				sm.SetObjectField(owner, 0x6E + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
 				return;
 			}
-			owner.lookup2 = value;
+			owner._lov2 = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static tmp::EmployeeLookup OpenAccessEnhancedGet_lov3(SMStudentinfo owner)
+		public static tmp::lov OpenAccessEnhancedGet_lov3(SMStudentinfo owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				// lov3 uses offset 0x6F and the lookup3 field.
+				// lov3 uses offset 0x6F and the _lov3 field.
 				int index = 0x6F + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, index))
-					return (tmp::EmployeeLookup)sm.GetObjectField(owner, index, owner.lookup3);
+					return (tmp::lov)sm.GetObjectField(owner, index, owner._lov3);
 			}
-			return owner.lookup3;
+			return owner._lov3;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov3(SMStudentinfo owner, tmp::EmployeeLookup value)
+		public static void OpenAccessEnhancedSet_lov3(SMStudentinfo owner, tmp::lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 0x6F + OpenAccessEnhancedInheritedFieldCount, owner.lookup3, value);
+				sm.SetObjectField(owner, 0x6F + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
 				return;
 			}
-			owner.lookup3 = value;
+			owner._lov3 = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static tmp::EmployeeLookup OpenAccessEnhancedGet_lov4(SMStudentinfo owner)
+		public static tmp::lov OpenAccessEnhancedGet_lov4(SMStudentinfo owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				// lov4 uses offset 0x70 and the lookup4 field.
+				// lov4 uses offset 0x70 and the _lov4 field.
 				int index = 0x70 + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, index))
-					return (tmp::EmployeeLookup)sm.GetObjectField(owner, index, owner.lookup4);
+					return (tmp::lov)sm.GetObjectField(owner, index, owner._lov4);
 			}
-			return owner.lookup4;
+			return owner._lov4;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_lov4(SMStudentinfo owner, tmp::EmployeeLookup value)
+		public static void OpenAccessEnhancedSet_lov4(SMStudentinfo owner, tmp::lov value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 0x70 + OpenAccessEnhancedInheritedFieldCount, owner.lookup4, value);
+				sm.SetObjectField(owner, 0x70 + OpenAccessEnhancedInheritedFieldCount, owner._lov4, value);
 				return;
 			}
-			owner.lookup4 = value;
+			owner._lov4 = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static tmp::EmployeeLookup OpenAccessEnhancedGet_lov5(SMStudentinfo owner)
+		public static tmp::lov OpenAccessEnhancedGet_lov5(SMStudentinfo owner)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				// lov5 reads the lookupRef field at offset 0x71, the highest offset in this block.
+				// lov5 reads the _lov5 field at offset 0x71, the highest offset in this block.
 				int index = 0x71 + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, index))
-					return (tmp::EmployeeLookup)sm.GetObjectField(owner, index, owner.lookupRef);
+					return (tmp::lov)sm.GetObjectField(owner, index, owner._lov5);
 			}
 			// Without a state manager, or once loaded, the stored reference is returned as is, and
 			// it may be null.
-			return owner.lookupRef;
+			return owner._lov5;
 		}
 		#endregion
 

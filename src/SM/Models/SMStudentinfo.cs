@@ -1,9 +1,7 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using ESS.ServiceCommon;
 using SM.Models;
 namespace SM.Models
@@ -161,11 +159,11 @@ namespace SM.Models
             // object-relational mapper would not see the access.
             get
             {
-                return this.OpenAccessEnhancedGet_Id(this);
+                return OpenAccessEnhancedGet_Id(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_Id(this, value);
+                OpenAccessEnhancedSet_Id(this, value);
             }
         }
         
@@ -176,11 +174,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_studentno(this);
+                return OpenAccessEnhancedGet_studentno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_studentno(this, value);
+                OpenAccessEnhancedSet_studentno(this, value);
             }
         }
         
@@ -192,11 +190,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_appid(this);
+                return OpenAccessEnhancedGet_appid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_appid(this, value);
+                OpenAccessEnhancedSet_appid(this, value);
             }
         }
         
@@ -204,11 +202,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_admissionid(this);
+                return OpenAccessEnhancedGet_admissionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_admissionid(this, value);
+                OpenAccessEnhancedSet_admissionid(this, value);
             }
         }
         
@@ -216,11 +214,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_studenttypeid(this);
+                return OpenAccessEnhancedGet_studenttypeid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_studenttypeid(this, value);
+                OpenAccessEnhancedSet_studenttypeid(this, value);
             }
         }
         
@@ -228,11 +226,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_firstname(this);
+                return OpenAccessEnhancedGet_firstname(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_firstname(this, value);
+                OpenAccessEnhancedSet_firstname(this, value);
             }
         }
         
@@ -240,11 +238,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lastname(this);
+                return OpenAccessEnhancedGet_lastname(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lastname(this, value);
+                OpenAccessEnhancedSet_lastname(this, value);
             }
         }
         
@@ -255,11 +253,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_curcourseid(this);
+                return OpenAccessEnhancedGet_curcourseid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_curcourseid(this, value);
+                OpenAccessEnhancedSet_curcourseid(this, value);
             }
         }
         
@@ -270,11 +268,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cursectionid(this);
+                return OpenAccessEnhancedGet_cursectionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cursectionid(this, value);
+                OpenAccessEnhancedSet_cursectionid(this, value);
             }
         }
         
@@ -286,11 +284,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cursecgrpid(this);
+                return OpenAccessEnhancedGet_cursecgrpid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cursecgrpid(this, value);
+                OpenAccessEnhancedSet_cursecgrpid(this, value);
             }
         }
         
@@ -298,11 +296,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_shiftid(this);
+                return OpenAccessEnhancedGet_shiftid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_shiftid(this, value);
+                OpenAccessEnhancedSet_shiftid(this, value);
             }
         }
         
@@ -310,11 +308,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dateofbirth(this);
+                return OpenAccessEnhancedGet_dateofbirth(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dateofbirth(this, value);
+                OpenAccessEnhancedSet_dateofbirth(this, value);
             }
         }
         
@@ -322,11 +320,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_genderid(this);
+                return OpenAccessEnhancedGet_genderid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_genderid(this, value);
+                OpenAccessEnhancedSet_genderid(this, value);
             }
         }
         
@@ -334,11 +332,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathername(this);
+                return OpenAccessEnhancedGet_fathername(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathername(this, value);
+                OpenAccessEnhancedSet_fathername(this, value);
             }
         }
         
@@ -346,11 +344,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mothername(this);
+                return OpenAccessEnhancedGet_mothername(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mothername(this, value);
+                OpenAccessEnhancedSet_mothername(this, value);
             }
         }
         
@@ -358,11 +356,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_bloodgrpid(this);
+                return OpenAccessEnhancedGet_bloodgrpid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_bloodgrpid(this, value);
+                OpenAccessEnhancedSet_bloodgrpid(this, value);
             }
         }
         
@@ -370,11 +368,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_address(this);
+                return OpenAccessEnhancedGet_address(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_address(this, value);
+                OpenAccessEnhancedSet_address(this, value);
             }
         }
         
@@ -382,11 +380,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_countryid(this);
+                return OpenAccessEnhancedGet_countryid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_countryid(this, value);
+                OpenAccessEnhancedSet_countryid(this, value);
             }
         }
         
@@ -394,11 +392,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cityid(this);
+                return OpenAccessEnhancedGet_cityid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cityid(this, value);
+                OpenAccessEnhancedSet_cityid(this, value);
             }
         }
         
@@ -406,11 +404,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stateid(this);
+                return OpenAccessEnhancedGet_stateid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stateid(this, value);
+                OpenAccessEnhancedSet_stateid(this, value);
             }
         }
         
@@ -418,11 +416,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_zipcode(this);
+                return OpenAccessEnhancedGet_zipcode(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_zipcode(this, value);
+                OpenAccessEnhancedSet_zipcode(this, value);
             }
         }
         
@@ -430,11 +428,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_contactno(this);
+                return OpenAccessEnhancedGet_contactno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_contactno(this, value);
+                OpenAccessEnhancedSet_contactno(this, value);
             }
         }
         
@@ -442,11 +440,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mobile(this);
+                return OpenAccessEnhancedGet_mobile(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mobile(this, value);
+                OpenAccessEnhancedSet_mobile(this, value);
             }
         }
         
@@ -454,11 +452,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathermobile(this);
+                return OpenAccessEnhancedGet_fathermobile(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathermobile(this, value);
+                OpenAccessEnhancedSet_fathermobile(this, value);
             }
         }
         
@@ -466,11 +464,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mothermobile(this);
+                return OpenAccessEnhancedGet_mothermobile(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mothermobile(this, value);
+                OpenAccessEnhancedSet_mothermobile(this, value);
             }
         }
         
@@ -478,11 +476,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_emergencyno(this);
+                return OpenAccessEnhancedGet_emergencyno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_emergencyno(this, value);
+                OpenAccessEnhancedSet_emergencyno(this, value);
             }
         }
         
@@ -490,11 +488,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_email(this);
+                return OpenAccessEnhancedGet_email(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_email(this, value);
+                OpenAccessEnhancedSet_email(this, value);
             }
         }
         
@@ -505,11 +503,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_imageid(this);
+                return OpenAccessEnhancedGet_imageid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_imageid(this, value);
+                OpenAccessEnhancedSet_imageid(this, value);
             }
         }
         
@@ -521,11 +519,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_latitude(this);
+                return OpenAccessEnhancedGet_latitude(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_latitude(this, value);
+                OpenAccessEnhancedSet_latitude(this, value);
             }
         }
         
@@ -533,11 +531,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_longitude(this);
+                return OpenAccessEnhancedGet_longitude(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_longitude(this, value);
+                OpenAccessEnhancedSet_longitude(this, value);
             }
         }
         
@@ -545,11 +543,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_entityid(this);
+                return OpenAccessEnhancedGet_entityid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_entityid(this, value);
+                OpenAccessEnhancedSet_entityid(this, value);
             }
         }
         
@@ -560,11 +558,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_clientid(this);
+                return OpenAccessEnhancedGet_clientid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_clientid(this, value);
+                OpenAccessEnhancedSet_clientid(this, value);
             }
         }
         
@@ -578,11 +576,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utdoctype(this);
+                return OpenAccessEnhancedGet_utdoctype(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utdoctype(this, value);
+                OpenAccessEnhancedSet_utdoctype(this, value);
             }
         }
         
@@ -591,11 +589,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utsubdoctype(this);
+                return OpenAccessEnhancedGet_utsubdoctype(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utsubdoctype(this, value);
+                OpenAccessEnhancedSet_utsubdoctype(this, value);
             }
         }
         
@@ -608,11 +606,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utsysgen(this);
+                return OpenAccessEnhancedGet_utsysgen(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utsysgen(this, value);
+                OpenAccessEnhancedSet_utsysgen(this, value);
             }
         }
         
@@ -621,11 +619,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utblock(this);
+                return OpenAccessEnhancedGet_utblock(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utblock(this, value);
+                OpenAccessEnhancedSet_utblock(this, value);
             }
         }
         
@@ -634,11 +632,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utispartial(this);
+                return OpenAccessEnhancedGet_utispartial(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utispartial(this, value);
+                OpenAccessEnhancedSet_utispartial(this, value);
             }
         }
         
@@ -651,11 +649,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddtime(this);
+                return OpenAccessEnhancedGet_utaddtime(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddtime(this, value);
+                OpenAccessEnhancedSet_utaddtime(this, value);
             }
         }
         
@@ -664,11 +662,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utadduser(this);
+                return OpenAccessEnhancedGet_utadduser(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utadduser(this, value);
+                OpenAccessEnhancedSet_utadduser(this, value);
             }
         }
         
@@ -677,11 +675,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddsystem(this);
+                return OpenAccessEnhancedGet_utaddsystem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddsystem(this, value);
+                OpenAccessEnhancedSet_utaddsystem(this, value);
             }
         }
         
@@ -690,11 +688,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddip(this);
+                return OpenAccessEnhancedGet_utaddip(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddip(this, value);
+                OpenAccessEnhancedSet_utaddip(this, value);
             }
         }
         
@@ -703,11 +701,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddappversion(this);
+                return OpenAccessEnhancedGet_utaddappversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddappversion(this, value);
+                OpenAccessEnhancedSet_utaddappversion(this, value);
             }
         }
         
@@ -716,11 +714,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utadddbversion(this);
+                return OpenAccessEnhancedGet_utadddbversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utadddbversion(this, value);
+                OpenAccessEnhancedSet_utadddbversion(this, value);
             }
         }
         
@@ -732,11 +730,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddid(this);
+                return OpenAccessEnhancedGet_utaddid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddid(this, value);
+                OpenAccessEnhancedSet_utaddid(this, value);
             }
         }
         
@@ -745,11 +743,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utaddsessionid(this);
+                return OpenAccessEnhancedGet_utaddsessionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utaddsessionid(this, value);
+                OpenAccessEnhancedSet_utaddsessionid(this, value);
             }
         }
         
@@ -762,11 +760,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utedittime(this);
+                return OpenAccessEnhancedGet_utedittime(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utedittime(this, value);
+                OpenAccessEnhancedSet_utedittime(this, value);
             }
         }
         
@@ -775,11 +773,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utedituser(this);
+                return OpenAccessEnhancedGet_utedituser(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utedituser(this, value);
+                OpenAccessEnhancedSet_utedituser(this, value);
             }
         }
         
@@ -788,11 +786,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditsystem(this);
+                return OpenAccessEnhancedGet_uteditsystem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditsystem(this, value);
+                OpenAccessEnhancedSet_uteditsystem(this, value);
             }
         }
         
@@ -801,11 +799,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditip(this);
+                return OpenAccessEnhancedGet_uteditip(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditip(this, value);
+                OpenAccessEnhancedSet_uteditip(this, value);
             }
         }
         
@@ -814,11 +812,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditappversion(this);
+                return OpenAccessEnhancedGet_uteditappversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditappversion(this, value);
+                OpenAccessEnhancedSet_uteditappversion(this, value);
             }
         }
         
@@ -827,11 +825,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditdbversion(this);
+                return OpenAccessEnhancedGet_uteditdbversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditdbversion(this, value);
+                OpenAccessEnhancedSet_uteditdbversion(this, value);
             }
         }
         
@@ -843,11 +841,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditid(this);
+                return OpenAccessEnhancedGet_uteditid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditid(this, value);
+                OpenAccessEnhancedSet_uteditid(this, value);
             }
         }
         
@@ -856,11 +854,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uteditsessionid(this);
+                return OpenAccessEnhancedGet_uteditsessionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uteditsessionid(this, value);
+                OpenAccessEnhancedSet_uteditsessionid(this, value);
             }
         }
         
@@ -873,11 +871,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utrecordversion(this);
+                return OpenAccessEnhancedGet_utrecordversion(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utrecordversion(this, value);
+                OpenAccessEnhancedSet_utrecordversion(this, value);
             }
         }
         
@@ -885,11 +883,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motheremail(this);
+                return OpenAccessEnhancedGet_motheremail(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motheremail(this, value);
+                OpenAccessEnhancedSet_motheremail(this, value);
             }
         }
         
@@ -897,11 +895,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatheremail(this);
+                return OpenAccessEnhancedGet_fatheremail(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatheremail(this, value);
+                OpenAccessEnhancedSet_fatheremail(this, value);
             }
         }
         
@@ -909,11 +907,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lovactivityid(this);
+                return OpenAccessEnhancedGet_lovactivityid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lovactivityid(this, value);
+                OpenAccessEnhancedSet_lovactivityid(this, value);
             }
         }
         
@@ -921,11 +919,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mothercnic(this);
+                return OpenAccessEnhancedGet_mothercnic(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mothercnic(this, value);
+                OpenAccessEnhancedSet_mothercnic(this, value);
             }
         }
         
@@ -933,11 +931,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathercnic(this);
+                return OpenAccessEnhancedGet_fathercnic(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathercnic(this, value);
+                OpenAccessEnhancedSet_fathercnic(this, value);
             }
         }
         
@@ -945,11 +943,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motherimageid(this);
+                return OpenAccessEnhancedGet_motherimageid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motherimageid(this, value);
+                OpenAccessEnhancedSet_motherimageid(this, value);
             }
         }
         
@@ -957,11 +955,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatherimageid(this);
+                return OpenAccessEnhancedGet_fatherimageid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatherimageid(this, value);
+                OpenAccessEnhancedSet_fatherimageid(this, value);
             }
         }
         
@@ -969,11 +967,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_studentcategoryid(this);
+                return OpenAccessEnhancedGet_studentcategoryid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_studentcategoryid(this, value);
+                OpenAccessEnhancedSet_studentcategoryid(this, value);
             }
         }
         
@@ -981,11 +979,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motheroccupationid(this);
+                return OpenAccessEnhancedGet_motheroccupationid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motheroccupationid(this, value);
+                OpenAccessEnhancedSet_motheroccupationid(this, value);
             }
         }
         
@@ -993,11 +991,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatheroccupationid(this);
+                return OpenAccessEnhancedGet_fatheroccupationid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatheroccupationid(this, value);
+                OpenAccessEnhancedSet_fatheroccupationid(this, value);
             }
         }
         
@@ -1005,11 +1003,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lovstatusid(this);
+                return OpenAccessEnhancedGet_lovstatusid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lovstatusid(this, value);
+                OpenAccessEnhancedSet_lovstatusid(this, value);
             }
         }
         
@@ -1017,11 +1015,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_bformno(this);
+                return OpenAccessEnhancedGet_bformno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_bformno(this, value);
+                OpenAccessEnhancedSet_bformno(this, value);
             }
         }
         
@@ -1032,11 +1030,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_regdate(this);
+                return OpenAccessEnhancedGet_regdate(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_regdate(this, value);
+                OpenAccessEnhancedSet_regdate(this, value);
             }
         }
         
@@ -1048,11 +1046,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_isgurdian(this);
+                return OpenAccessEnhancedGet_isgurdian(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_isgurdian(this, value);
+                OpenAccessEnhancedSet_isgurdian(this, value);
             }
         }
         
@@ -1060,11 +1058,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stdstatusid(this);
+                return OpenAccessEnhancedGet_stdstatusid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stdstatusid(this, value);
+                OpenAccessEnhancedSet_stdstatusid(this, value);
             }
         }
         
@@ -1075,11 +1073,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_grno(this);
+                return OpenAccessEnhancedGet_grno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_grno(this, value);
+                OpenAccessEnhancedSet_grno(this, value);
             }
         }
         
@@ -1087,11 +1085,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mothwhatsappno(this);
+                return OpenAccessEnhancedGet_mothwhatsappno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mothwhatsappno(this, value);
+                OpenAccessEnhancedSet_mothwhatsappno(this, value);
             }
         }
         
@@ -1099,11 +1097,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathwhatsappno(this);
+                return OpenAccessEnhancedGet_fathwhatsappno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathwhatsappno(this, value);
+                OpenAccessEnhancedSet_fathwhatsappno(this, value);
             }
         }
         
@@ -1111,11 +1109,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathqualificationid(this);
+                return OpenAccessEnhancedGet_fathqualificationid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathqualificationid(this, value);
+                OpenAccessEnhancedSet_fathqualificationid(this, value);
             }
         }
         
@@ -1127,11 +1125,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatherincome(this);
+                return OpenAccessEnhancedGet_fatherincome(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatherincome(this, value);
+                OpenAccessEnhancedSet_fatherincome(this, value);
             }
         }
         
@@ -1139,11 +1137,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motherqualificationid(this);
+                return OpenAccessEnhancedGet_motherqualificationid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motherqualificationid(this, value);
+                OpenAccessEnhancedSet_motherqualificationid(this, value);
             }
         }
         
@@ -1151,11 +1149,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_machinecode(this);
+                return OpenAccessEnhancedGet_machinecode(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_machinecode(this, value);
+                OpenAccessEnhancedSet_machinecode(this, value);
             }
         }
         
@@ -1166,11 +1164,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_joiningdate(this);
+                return OpenAccessEnhancedGet_joiningdate(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_joiningdate(this, value);
+                OpenAccessEnhancedSet_joiningdate(this, value);
             }
         }
         
@@ -1178,11 +1176,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lovdocstatusid(this);
+                return OpenAccessEnhancedGet_lovdocstatusid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lovdocstatusid(this, value);
+                OpenAccessEnhancedSet_lovdocstatusid(this, value);
             }
         }
         
@@ -1190,11 +1188,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stdstxt(this);
+                return OpenAccessEnhancedGet_stdstxt(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stdstxt(this, value);
+                OpenAccessEnhancedSet_stdstxt(this, value);
             }
         }
         
@@ -1205,11 +1203,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ismother_gurdian(this);
+                return OpenAccessEnhancedGet_ismother_gurdian(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_ismother_gurdian(this, value);
+                OpenAccessEnhancedSet_ismother_gurdian(this, value);
             }
         }
         
@@ -1217,11 +1215,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stdmohallano(this);
+                return OpenAccessEnhancedGet_stdmohallano(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stdmohallano(this, value);
+                OpenAccessEnhancedSet_stdmohallano(this, value);
             }
         }
         
@@ -1229,11 +1227,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stditcno(this);
+                return OpenAccessEnhancedGet_stditcno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stditcno(this, value);
+                OpenAccessEnhancedSet_stditcno(this, value);
             }
         }
         
@@ -1241,11 +1239,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_stdfamilyno(this);
+                return OpenAccessEnhancedGet_stdfamilyno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_stdfamilyno(this, value);
+                OpenAccessEnhancedSet_stdfamilyno(this, value);
             }
         }
         
@@ -1253,11 +1251,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motitcno(this);
+                return OpenAccessEnhancedGet_motitcno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motitcno(this, value);
+                OpenAccessEnhancedSet_motitcno(this, value);
             }
         }
         
@@ -1265,11 +1263,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatitcno(this);
+                return OpenAccessEnhancedGet_fatitcno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatitcno(this, value);
+                OpenAccessEnhancedSet_fatitcno(this, value);
             }
         }
         
@@ -1277,11 +1275,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_acdyearid(this);
+                return OpenAccessEnhancedGet_acdyearid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_acdyearid(this, value);
+                OpenAccessEnhancedSet_acdyearid(this, value);
             }
         }
         
@@ -1289,11 +1287,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_religionid(this);
+                return OpenAccessEnhancedGet_religionid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_religionid(this, value);
+                OpenAccessEnhancedSet_religionid(this, value);
             }
         }
         
@@ -1301,11 +1299,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motmohallano(this);
+                return OpenAccessEnhancedGet_motmohallano(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motmohallano(this, value);
+                OpenAccessEnhancedSet_motmohallano(this, value);
             }
         }
         
@@ -1313,11 +1311,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motfamilyno(this);
+                return OpenAccessEnhancedGet_motfamilyno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motfamilyno(this, value);
+                OpenAccessEnhancedSet_motfamilyno(this, value);
             }
         }
         
@@ -1325,11 +1323,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatmohallanno(this);
+                return OpenAccessEnhancedGet_fatmohallanno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatmohallanno(this, value);
+                OpenAccessEnhancedSet_fatmohallanno(this, value);
             }
         }
         
@@ -1337,11 +1335,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatfamilyno(this);
+                return OpenAccessEnhancedGet_fatfamilyno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatfamilyno(this, value);
+                OpenAccessEnhancedSet_fatfamilyno(this, value);
             }
         }
         
@@ -1349,11 +1347,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motherofficeadd(this);
+                return OpenAccessEnhancedGet_motherofficeadd(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motherofficeadd(this, value);
+                OpenAccessEnhancedSet_motherofficeadd(this, value);
             }
         }
         
@@ -1361,11 +1359,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatherofficeadd(this);
+                return OpenAccessEnhancedGet_fatherofficeadd(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatherofficeadd(this, value);
+                OpenAccessEnhancedSet_fatherofficeadd(this, value);
             }
         }
         
@@ -1373,11 +1371,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mthdep(this);
+                return OpenAccessEnhancedGet_mthdep(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mthdep(this, value);
+                OpenAccessEnhancedSet_mthdep(this, value);
             }
         }
         
@@ -1385,11 +1383,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mthdeg(this);
+                return OpenAccessEnhancedGet_mthdeg(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mthdeg(this, value);
+                OpenAccessEnhancedSet_mthdeg(this, value);
             }
         }
         
@@ -1397,11 +1395,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fthdep(this);
+                return OpenAccessEnhancedGet_fthdep(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fthdep(this, value);
+                OpenAccessEnhancedSet_fthdep(this, value);
             }
         }
         
@@ -1409,11 +1407,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fthdeg(this);
+                return OpenAccessEnhancedGet_fthdeg(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fthdeg(this, value);
+                OpenAccessEnhancedSet_fthdeg(this, value);
             }
         }
         
@@ -1421,11 +1419,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_onlinepayno(this);
+                return OpenAccessEnhancedGet_onlinepayno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_onlinepayno(this, value);
+                OpenAccessEnhancedSet_onlinepayno(this, value);
             }
         }
         
@@ -1433,11 +1431,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_joincourse(this);
+                return OpenAccessEnhancedGet_joincourse(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_joincourse(this, value);
+                OpenAccessEnhancedSet_joincourse(this, value);
             }
         }
         
@@ -1445,11 +1443,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motherpgno(this);
+                return OpenAccessEnhancedGet_motherpgno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_motherpgno(this, value);
+                OpenAccessEnhancedSet_motherpgno(this, value);
             }
         }
         
@@ -1457,11 +1455,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fatherpgno(this);
+                return OpenAccessEnhancedGet_fatherpgno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fatherpgno(this, value);
+                OpenAccessEnhancedSet_fatherpgno(this, value);
             }
         }
         
@@ -1469,11 +1467,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_relationid(this);
+                return OpenAccessEnhancedGet_relationid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_relationid(this, value);
+                OpenAccessEnhancedSet_relationid(this, value);
             }
         }
         
@@ -1481,11 +1479,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nigrannumber(this);
+                return OpenAccessEnhancedGet_nigrannumber(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nigrannumber(this, value);
+                OpenAccessEnhancedSet_nigrannumber(this, value);
             }
         }
         
@@ -1493,11 +1491,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nigranname(this);
+                return OpenAccessEnhancedGet_nigranname(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nigranname(this, value);
+                OpenAccessEnhancedSet_nigranname(this, value);
             }
         }
         
@@ -1505,11 +1503,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_emergencyname(this);
+                return OpenAccessEnhancedGet_emergencyname(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_emergencyname(this, value);
+                OpenAccessEnhancedSet_emergencyname(this, value);
             }
         }
         
@@ -1517,11 +1515,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_emergencycontact(this);
+                return OpenAccessEnhancedGet_emergencycontact(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_emergencycontact(this, value);
+                OpenAccessEnhancedSet_emergencycontact(this, value);
             }
         }
         
@@ -1529,11 +1527,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_emergencyaddress(this);
+                return OpenAccessEnhancedGet_emergencyaddress(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_emergencyaddress(this, value);
+                OpenAccessEnhancedSet_emergencyaddress(this, value);
             }
         }
         
@@ -1544,11 +1542,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mothercaano(this);
+                return OpenAccessEnhancedGet_mothercaano(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mothercaano(this, value);
+                OpenAccessEnhancedSet_mothercaano(this, value);
             }
         }
         
@@ -1556,11 +1554,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mothercaaempid(this);
+                return OpenAccessEnhancedGet_mothercaaempid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mothercaaempid(this, value);
+                OpenAccessEnhancedSet_mothercaaempid(this, value);
             }
         }
         
@@ -1571,11 +1569,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathercaano(this);
+                return OpenAccessEnhancedGet_fathercaano(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathercaano(this, value);
+                OpenAccessEnhancedSet_fathercaano(this, value);
             }
         }
         
@@ -1583,11 +1581,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fathercaaempid(this);
+                return OpenAccessEnhancedGet_fathercaaempid(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_fathercaaempid(this, value);
+                OpenAccessEnhancedSet_fathercaaempid(this, value);
             }
         }
         
@@ -1599,11 +1597,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_State(this);
+                return OpenAccessEnhancedGet_State(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_State(this, value);
+                OpenAccessEnhancedSet_State(this, value);
             }
         }
         
@@ -1615,11 +1613,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSectionGroup(this);
+                return OpenAccessEnhancedGet_SMSectionGroup(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMSectionGroup(this, value);
+                OpenAccessEnhancedSet_SMSectionGroup(this, value);
             }
         }
         
@@ -1631,11 +1629,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMSection(this);
+                return OpenAccessEnhancedGet_SMSection(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMSection(this, value);
+                OpenAccessEnhancedSet_SMSection(this, value);
             }
         }
         
@@ -1647,11 +1645,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMCourse(this);
+                return OpenAccessEnhancedGet_SMCourse(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMCourse(this, value);
+                OpenAccessEnhancedSet_SMCourse(this, value);
             }
         }
         
@@ -1663,11 +1661,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_OrgLegalentity(this);
+                return OpenAccessEnhancedGet_OrgLegalentity(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_OrgLegalentity(this, value);
+                OpenAccessEnhancedSet_OrgLegalentity(this, value);
             }
         }
         
@@ -1679,11 +1677,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov1(this);
+                return OpenAccessEnhancedGet_lov1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov1(this, value);
+                OpenAccessEnhancedSet_lov1(this, value);
             }
         }
         
@@ -1694,11 +1692,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov2(this);
+                return OpenAccessEnhancedGet_lov2(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov2(this, value);
+                OpenAccessEnhancedSet_lov2(this, value);
             }
         }
         
@@ -1710,11 +1708,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_GNImage(this);
+                return OpenAccessEnhancedGet_GNImage(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_GNImage(this, value);
+                OpenAccessEnhancedSet_GNImage(this, value);
             }
         }
         
@@ -1726,11 +1724,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_Country1(this);
+                return OpenAccessEnhancedGet_Country1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_Country1(this, value);
+                OpenAccessEnhancedSet_Country1(this, value);
             }
         }
         
@@ -1741,11 +1739,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_City(this);
+                return OpenAccessEnhancedGet_City(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_City(this, value);
+                OpenAccessEnhancedSet_City(this, value);
             }
         }
         
@@ -1756,11 +1754,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lov(this);
+                return OpenAccessEnhancedGet_lov(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lov(this, value);
+                OpenAccessEnhancedSet_lov(this, value);
             }
         }
         
@@ -1771,11 +1769,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_GNImage1(this);
+                return OpenAccessEnhancedGet_GNImage1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_GNImage1(this, value);
+                OpenAccessEnhancedSet_GNImage1(this, value);
             }
         }
         
@@ -1786,11 +1784,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_GNImage2(this);
+                return OpenAccessEnhancedGet_GNImage2(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_GNImage2(this, value);
+                OpenAccessEnhancedSet_GNImage2(this, value);
             }
         }
         
@@ -1801,11 +1799,11 @@ namespace SM.Models
         {
             get
             {
-                return this.OpenAccessEnhancedGet_SMStudentCat(this);
+                return OpenAccessEnhancedGet_SMStudentCat(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_SMStudentCat(this, value);
+                OpenAccessEnhancedSet_SMStudentCat(this, value);
             }
         }
     }

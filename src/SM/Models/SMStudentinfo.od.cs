@@ -5,7 +5,6 @@ using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using ESS.ServiceCommon;
 using SM;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using System.ComponentModel;
 

@@ -623,28 +623,5 @@ namespace SM.Models
             }
         }
 
-        /// <summary>
-        /// Getter for scheduled meeting headers, slot 31, the highest slot here. With no inherited
-        /// fields this gives nineteen slots, from 13 to 31.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static IList<SMSchedulemeetinghdr> OpenAccessEnhancedGet_SMSchedulemeetinghdrs(SMSubject owner)
-        {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager openAccessEnhancedStateManager = owner.OpenAccessEnhancedStateManager;
-            if (openAccessEnhancedStateManager != null)
-            {
-                // Slot 31. Any new field added after this one would take slot 32 plus the
-                // inherited count.
-                int fieldIndex = 31 + OpenAccessEnhancedInheritedFieldCount;
-                if (!openAccessEnhancedStateManager.IsLoaded(owner, fieldIndex))
-                {
-                    return (IList<SMSchedulemeetinghdr>)openAccessEnhancedStateManager.GetObjectField(owner, fieldIndex, owner._SMSchedulemeetinghdrs);
-                }
-            }
-            // Like every getter above, this returns the raw field when nothing is tracking the
-            // object, and that can be null.
-            return owner._SMSchedulemeetinghdrs;
-        }
-
     }
 }

@@ -549,7 +549,7 @@ namespace SM.Models
         /// the flags hold.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov(SMSubject owner)
+        public static lov OpenAccessEnhancedGet_lov(SMSubject owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -557,8 +557,8 @@ namespace SM.Models
                 int index_of_field = 62 + OpenAccessEnhancedInheritedFieldCount;
                 if (!manager.IsLoaded(owner, index_of_field))
                 {
-                    // GetObjectField returns object, so the result is cast back to EmployeeLookup.
-                    return (EmployeeLookup)manager.GetObjectField(owner, index_of_field, owner._lov);
+                    // GetObjectField returns object, so the result is cast back to lov.
+                    return (lov)manager.GetObjectField(owner, index_of_field, owner._lov);
                 }
             }
             return owner._lov;
@@ -569,7 +569,7 @@ namespace SM.Models
         /// flags. Only an object without a manager gets the direct assignment.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov(SMSubject owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov(SMSubject owner, lov value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -587,7 +587,7 @@ namespace SM.Models
         /// Getter for _lov1, slot 63. It has the same flag-free lookup and cast as lov.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov1(SMSubject owner)
+        public static lov OpenAccessEnhancedGet_lov1(SMSubject owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -595,7 +595,7 @@ namespace SM.Models
                 int index_of_field = 63 + OpenAccessEnhancedInheritedFieldCount;
                 if (!manager.IsLoaded(owner, index_of_field))
                 {
-                    return (EmployeeLookup)manager.GetObjectField(owner, index_of_field, owner._lov1);
+                    return (lov)manager.GetObjectField(owner, index_of_field, owner._lov1);
                 }
             }
             return owner._lov1;
@@ -605,7 +605,7 @@ namespace SM.Models
         /// Setter for _lov1, slot 63.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov1(SMSubject owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov1(SMSubject owner, lov value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -623,7 +623,7 @@ namespace SM.Models
         /// Getter for _lov2, slot 64. It has the same flag-free lookup and cast as lov.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov2(SMSubject owner)
+        public static lov OpenAccessEnhancedGet_lov2(SMSubject owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -631,7 +631,7 @@ namespace SM.Models
                 int index_of_field = 64 + OpenAccessEnhancedInheritedFieldCount;
                 if (!manager.IsLoaded(owner, index_of_field))
                 {
-                    return (EmployeeLookup)manager.GetObjectField(owner, index_of_field, owner._lov2);
+                    return (lov)manager.GetObjectField(owner, index_of_field, owner._lov2);
                 }
             }
             return owner._lov2;
@@ -641,7 +641,7 @@ namespace SM.Models
         /// Setter for _lov2, slot 64.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov2(SMSubject owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov2(SMSubject owner, lov value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -659,7 +659,7 @@ namespace SM.Models
         /// Getter for _lov3, slot 65. It has the same flag-free lookup and cast as lov.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov3(SMSubject owner)
+        public static lov OpenAccessEnhancedGet_lov3(SMSubject owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -667,7 +667,7 @@ namespace SM.Models
                 int index_of_field = 65 + OpenAccessEnhancedInheritedFieldCount;
                 if (!manager.IsLoaded(owner, index_of_field))
                 {
-                    return (EmployeeLookup)manager.GetObjectField(owner, index_of_field, owner._lov3);
+                    return (lov)manager.GetObjectField(owner, index_of_field, owner._lov3);
                 }
             }
             return owner._lov3;
@@ -677,7 +677,7 @@ namespace SM.Models
         /// Setter for _lov3, slot 65.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov3(SMSubject owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov3(SMSubject owner, lov value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -695,7 +695,7 @@ namespace SM.Models
         /// Getter for _lov4, slot 66. It has the same flag-free lookup and cast as lov.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static EmployeeLookup OpenAccessEnhancedGet_lov4(SMSubject owner)
+        public static lov OpenAccessEnhancedGet_lov4(SMSubject owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -703,7 +703,7 @@ namespace SM.Models
                 int index_of_field = 66 + OpenAccessEnhancedInheritedFieldCount;
                 if (!manager.IsLoaded(owner, index_of_field))
                 {
-                    return (EmployeeLookup)manager.GetObjectField(owner, index_of_field, owner._lov4);
+                    return (lov)manager.GetObjectField(owner, index_of_field, owner._lov4);
                 }
             }
             return owner._lov4;
@@ -713,7 +713,7 @@ namespace SM.Models
         /// Setter for _lov4, slot 66.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_lov4(SMSubject owner, EmployeeLookup value)
+        public static void OpenAccessEnhancedSet_lov4(SMSubject owner, lov value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
             if (manager != null)
@@ -729,7 +729,7 @@ namespace SM.Models
 
         /// <summary>
         /// Getter for _lovsubjecttypeid, slot 67. This is a nullable int key, separate from the
-        /// EmployeeLookup references above.
+        /// lov references above.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Nullable<int> OpenAccessEnhancedGet_lovsubjecttypeid(SMSubject owner)
@@ -835,6 +835,337 @@ namespace SM.Models
             return owner._periodsperweek;
         }
         #endregion
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((EREmployeeinfohdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._EREmployeeinfohdr));
+            }
+            return owner._EREmployeeinfohdr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_EREmployeeinfohdr(SMSubject owner, EREmployeeinfohdr value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr, value);
+                return;
+            }
+            owner._EREmployeeinfohdr = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr1(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((EREmployeeinfohdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._EREmployeeinfohdr1));
+            }
+            return owner._EREmployeeinfohdr1;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_EREmployeeinfohdr1(SMSubject owner, EREmployeeinfohdr value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr1, value);
+                return;
+            }
+            owner._EREmployeeinfohdr1 = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.FOAdmEnquirysubdtl> OpenAccessEnhancedGet_FOAdmEnquirysubdtls(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.FOAdmEnquirysubdtl>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._FOAdmEnquirysubdtls));
+            }
+            return owner._FOAdmEnquirysubdtls;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_FOAdmEnquirysubdtls(SMSubject owner, System.Collections.Generic.IList<SM.Models.FOAdmEnquirysubdtl> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._FOAdmEnquirysubdtls, value);
+                return;
+            }
+            owner._FOAdmEnquirysubdtls = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGet_Id(SMSubject owner)
+        {
+            return owner._Id;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Id(SMSubject owner, int value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetField<int>(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
+                return;
+            }
+            owner._Id = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static OrgLanguage OpenAccessEnhancedGet_OrgLanguage(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 4 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((OrgLanguage)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._OrgLanguage));
+            }
+            return owner._OrgLanguage;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_OrgLanguage(SMSubject owner, OrgLanguage value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLanguage, value);
+                return;
+            }
+            owner._OrgLanguage = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Questionnairehdr OpenAccessEnhancedGet_Questionnairehdr(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((Questionnairehdr)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._Questionnairehdr));
+            }
+            return owner._Questionnairehdr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairehdr(SMSubject owner, Questionnairehdr value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairehdr, value);
+                return;
+            }
+            owner._Questionnairehdr = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.Questionnairehdr> OpenAccessEnhancedGet_Questionnairehdrs(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.Questionnairehdr>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._Questionnairehdrs));
+            }
+            return owner._Questionnairehdrs;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairehdrs(SMSubject owner, System.Collections.Generic.IList<SM.Models.Questionnairehdr> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairehdrs, value);
+                return;
+            }
+            owner._Questionnairehdrs = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.Questionnairetemplatehdr> OpenAccessEnhancedGet_Questionnairetemplatehdrs(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 7 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.Questionnairetemplatehdr>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._Questionnairetemplatehdrs));
+            }
+            return owner._Questionnairetemplatehdrs;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionnairetemplatehdrs(SMSubject owner, System.Collections.Generic.IList<SM.Models.Questionnairetemplatehdr> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._Questionnairetemplatehdrs, value);
+                return;
+            }
+            owner._Questionnairetemplatehdrs = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.Question> OpenAccessEnhancedGet_Questions(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 8 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.Question>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._Questions));
+            }
+            return owner._Questions;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questions(SMSubject owner, System.Collections.Generic.IList<SM.Models.Question> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._Questions, value);
+                return;
+            }
+            owner._Questions = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.Questionsubject> OpenAccessEnhancedGet_Questionsubjects(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 9 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.Questionsubject>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._Questionsubjects));
+            }
+            return owner._Questionsubjects;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_Questionsubjects(SMSubject owner, System.Collections.Generic.IList<SM.Models.Questionsubject> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._Questionsubjects, value);
+                return;
+            }
+            owner._Questionsubjects = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.SMAssignmentTemplate> OpenAccessEnhancedGet_SMAssignmentTemplates(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.SMAssignmentTemplate>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._SMAssignmentTemplates));
+            }
+            return owner._SMAssignmentTemplates;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMAssignmentTemplates(SMSubject owner, System.Collections.Generic.IList<SM.Models.SMAssignmentTemplate> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._SMAssignmentTemplates, value);
+                return;
+            }
+            owner._SMAssignmentTemplates = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.SMAssignment> OpenAccessEnhancedGet_SMAssignments(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.SMAssignment>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._SMAssignments));
+            }
+            return owner._SMAssignments;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMAssignments(SMSubject owner, System.Collections.Generic.IList<SM.Models.SMAssignment> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._SMAssignments, value);
+                return;
+            }
+            owner._SMAssignments = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.Generic.IList<SM.Models.SMBook> OpenAccessEnhancedGet_SMBooks(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((System.Collections.Generic.IList<SM.Models.SMBook>)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._SMBooks));
+            }
+            return owner._SMBooks;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_SMBooks(SMSubject owner, System.Collections.Generic.IList<SM.Models.SMBook> value)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                _om.SetObjectField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._SMBooks, value);
+                return;
+            }
+            owner._SMBooks = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static SMCourse OpenAccessEnhancedGet_SMCourse(SMSubject owner)
+        {
+            var _om = owner.OpenAccessEnhancedStateManager;
+            if (_om != null)
+            {
+                var __openAccessCurrentFieldIndex = 13 + OpenAccessEnhancedInheritedFieldCount;
+                if (!_om.IsLoaded(owner, __openAccessCurrentFieldIndex))
+                    return ((SMCourse)_om.GetObjectField(owner, __openAccessCurrentFieldIndex, owner._SMCourse));
+            }
+            return owner._SMCourse;
+        }
         #endregion
     }
 }

@@ -387,6 +387,120 @@ namespace SM.Models
             owner._utsysgen = value;
         }
         
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private static readonly int OpenAccessEnhancedSlotCount;
+
+        [global::System.NonSerialized()]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected global::Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
+
+        [global::System.NonSerialized()]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected short OpenAccessEnhancedFlags;
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsPersistent()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsPersistent(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsTransactional()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsTransactional(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsNew()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsNew(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDirty(string fieldName)
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDeleted()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return false;
+            return this.OpenAccessEnhancedStateManager.IsDeleted(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public void OpenAccessEnhancedMakeDirty(string fieldName)
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return;
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public global::Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetObjectId(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedPreSerialize()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return;
+            this.OpenAccessEnhancedStateManager.PreSerialize(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceFlags()
+        {
+            if (this.OpenAccessEnhancedStateManager == null)
+                return;
+            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceFields(int[] fieldNumbers)
+        {
+            for (int i = 0; i < fieldNumbers.Length; i++)
+                this.OpenAccessEnhancedReplaceField(fieldNumbers[i]);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedProvideFields(int[] fieldNumbers)
+        {
+            for (int i = 0; i < fieldNumbers.Length; i++)
+                this.OpenAccessEnhancedProvideField(fieldNumbers[i]);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private static global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
+        {
+            return new SMSubject();
+        }
+
         /// <summary>
         /// Replaces the state manager through which the accessors above route their reads and
         /// writes.

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {
@@ -153,6 +151,114 @@ namespace SM.Models
                 // leaving a field stale. When fields are added, the range grows and new cases must
                 // be added before this default.
                 default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
+			}
+		}
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedProvideField(int fieldNumber)
+		{
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
+			{
+                case 0: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr); break;
+                case 1: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._EREmployeeinfohdr1); break;
+                case 2: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._FOAdmEnquirysubdtls); break;
+                case 3: this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._Id); break;
+                case 4: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._OrgLanguage); break;
+                case 5: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairehdr); break;
+                case 6: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairehdrs); break;
+                case 7: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionnairetemplatehdrs); break;
+                case 8: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questions); break;
+                case 9: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._Questionsubjects); break;
+                case 10: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMAssignmentTemplates); break;
+                case 11: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMAssignments); break;
+                case 12: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMBooks); break;
+                case 13: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourse); break;
+                case 14: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourseSubjectdtls); break;
+                case 15: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCoursehomeworkdtls); break;
+                case 16: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourseoutlinehdrs); break;
+                case 17: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMCourseoutlinesubdtls); break;
+                case 18: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMExamScheduledtls); break;
+                case 19: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMExamSchedulesubdtls); break;
+                case 20: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMExamsyllabus); break;
+                case 21: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMExamtypedtls); break;
+                case 22: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMFeechallansubdtls); break;
+                case 23: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMFeeprofsubdtls); break;
+                case 24: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMLessonplanhdrs); break;
+                case 25: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMLessonplansubdtls); break;
+                case 26: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMMarksregisterdtls); break;
+                case 27: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMMarksregistersubdtls); break;
+                case 28: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMPTMrequests); break;
+                case 29: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMPublishdocumenthdrs); break;
+                case 30: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMQuestranshdrs); break;
+                case 31: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSchedulemeetinghdrs); break;
+                case 32: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSchedulemeetinghosts); break;
+                case 33: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSectionsubjects); break;
+                case 34: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMStudentportfolios); break;
+                case 35: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubjectAllocatedtls); break;
+                case 36: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubjectattendances); break;
+                case 37: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubjectdtls); break;
+                case 38: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubjectextends); break;
+                case 39: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMSubjecttype); break;
+                case 40: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMTestsyllabushdrs); break;
+                case 41: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMTimeTableperiods); break;
+                case 42: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMTopicextends); break;
+                case 43: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMTopicextendtls); break;
+                case 44: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._SMTopiclogs); break;
+                case 45: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._assessmenttypeid); break;
+                case 46: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._clientid); break;
+                case 47: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._code); break;
+                case 48: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._colorcode); break;
+                case 49: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._colorid); break;
+                case 50: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._complusoryid); break;
+                case 51: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._coordinatorid); break;
+                case 52: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._cordinatorid); break;
+                case 53: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._courseid); break;
+                case 54: this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this._creditpoints); break;
+                case 55: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._inchargeid); break;
+                case 56: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._indx); break;
+                case 57: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._isortal); break;
+                case 58: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._ispractical); break;
+                case 59: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._istheory); break;
+                case 60: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._iswritten); break;
+                case 61: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._languageid); break;
+                case 62: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov); break;
+                case 63: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov1); break;
+                case 64: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov2); break;
+                case 65: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov3); break;
+                case 66: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._lov4); break;
+                case 67: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._lovsubjecttypeid); break;
+                case 68: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._ltxt); break;
+                case 69: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._periodsperweek); break;
+                case 70: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._questionnaireid); break;
+                case 71: this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._smstdsubjectallocations); break;
+                case 72: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._stxt); break;
+                case 73: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._subjectcatid); break;
+                case 74: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._subjectclassid); break;
+                case 75: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._subjectid); break;
+                case 76: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._subjecttypeid); break;
+                case 77: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddappversion); break;
+                case 78: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utadddbversion); break;
+                case 79: this.OpenAccessEnhancedStateManager.ProvidedNullableField<long>(this, fieldNumber, this._utaddid); break;
+                case 80: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddip); break;
+                case 81: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._utaddsessionid); break;
+                case 82: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddsystem); break;
+                case 83: this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this._utaddtime); break;
+                case 84: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utadduser); break;
+                case 85: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._utblock); break;
+                case 86: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._utdoctype); break;
+                case 87: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditappversion); break;
+                case 88: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditdbversion); break;
+                case 89: this.OpenAccessEnhancedStateManager.ProvidedNullableField<long>(this, fieldNumber, this._uteditid); break;
+                case 90: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditip); break;
+                case 91: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._uteditsessionid); break;
+                case 92: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditsystem); break;
+                case 93: this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this._utedittime); break;
+                case 94: this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utedituser); break;
+                case 95: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._utispartial); break;
+                case 96: this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._utrecordversion); break;
+                case 97: this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._utsubdoctype); break;
+                case 98: this.OpenAccessEnhancedStateManager.ProvidedField<bool>(this, fieldNumber, this._utsysgen); break;
+                default: throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
 			}
 		}
 	}

@@ -486,8 +486,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_SMCourse(this, value);
 			}
 		}
-		private EmployeeLookup _lov;
-		public EmployeeLookup SubjectLov {
+		private lov _lov;
+		public lov lov {
 			get {
 				return OpenAccessEnhancedGet_lov(this);
 			}
@@ -513,8 +513,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_OrgLanguage(this, value);
 			}
 		}
-		private EmployeeInfoHeader _EREmployeeinfohdr;
-		public EmployeeInfoHeader Employee {
+		private EREmployeeinfohdr _EREmployeeinfohdr;
+		public EREmployeeinfohdr EREmployeeinfohdr {
 			get {
 				return OpenAccessEnhancedGet_EREmployeeinfohdr(this);
 			}
@@ -522,8 +522,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_EREmployeeinfohdr(this, value);
 			}
 		}
-		private EmployeeInfoHeader _EREmployeeinfohdr1;
-		public EmployeeInfoHeader SecondaryEmployee {
+		private EREmployeeinfohdr _EREmployeeinfohdr1;
+		public EREmployeeinfohdr EREmployeeinfohdr1 {
 			get {
 				return OpenAccessEnhancedGet_EREmployeeinfohdr1(this);
 			}
@@ -531,8 +531,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_EREmployeeinfohdr1(this, value);
 			}
 		}
-		private EmployeeLookup _lov1;
-		public EmployeeLookup AuxLov1 {
+		private lov _lov1;
+		public lov lov1 {
 			get {
 				return OpenAccessEnhancedGet_lov1(this);
 			}
@@ -540,8 +540,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_lov1(this, value);
 			}
 		}
-		private EmployeeLookup _lov2;
-		public EmployeeLookup AuxLov2 {
+		private lov _lov2;
+		public lov lov2 {
 			get {
 				return OpenAccessEnhancedGet_lov2(this);
 			}
@@ -549,8 +549,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_lov2(this, value);
 			}
 		}
-		private EmployeeLookup _lov3;
-		public EmployeeLookup AuxLov3 {
+		private lov _lov3;
+		public lov lov3 {
 			get {
 				return OpenAccessEnhancedGet_lov3(this);
 			}
@@ -558,8 +558,8 @@ namespace SM.Models {
 				OpenAccessEnhancedSet_lov3(this, value);
 			}
 		}
-		private EmployeeLookup _lov4;
-		public EmployeeLookup AuxLov4 {
+		private lov _lov4;
+		public lov lov4 {
 			get {
 				return OpenAccessEnhancedGet_lov4(this);
 			}

@@ -1,16 +1,11 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using System.Data.SqlTypes;
-using Telerik.OpenAccess.SPI.Persistable;
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.CodeGenerator.QueryHelper;
 using Newtonsoft.Json;
 
 namespace SM.Models

@@ -8,7 +8,6 @@ namespace SM.Models
 	using System.Collections.Generic;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using System.Linq;
 	using System.Xml.Serialization;

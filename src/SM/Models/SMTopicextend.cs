@@ -8,8 +8,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Linq;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Data.Common;
 
 namespace SM.Models
 {

@@ -5,11 +5,8 @@ namespace SM.Models
     using System.Collections.Generic;
     using System.Linq;
     using System.ComponentModel;
-    using ESS.ServiceCommon.ModalExtended;
     using ESS.ServiceCommon;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.FetchOptimization;
-    using ESS.ServiceCommon.Helpers;
     using System.Collections;
     using Newtonsoft.Json;
 

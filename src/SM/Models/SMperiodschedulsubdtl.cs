@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TELVILIO.ServiceCommon;
+using ESS.ServiceCommon;
 using SM.Models;
 
 namespace SM.Models

@@ -2,11 +2,8 @@ namespace SM.Models {
     using System;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using System.Collections.Generic;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Query.Execution;
     using Newtonsoft.Json;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SM.Bll;
 using System.Collections;
 
 namespace SM.Models

@@ -1,4 +1,3 @@
-using SM.Bll;
 
 namespace SM.Models
 {

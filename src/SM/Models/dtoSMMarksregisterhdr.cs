@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SM.BussinessObjects;
 using System.Xml.Serialization;
-using ESS.ServiceCommon.API;
-using ESS.DataModel;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SM.Data;
 namespace SM.Models
 {
     /// <summary>

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using SM.Data;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;

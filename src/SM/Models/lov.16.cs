@@ -6,8 +6,6 @@ namespace SM.Models {
     using System.ComponentModel;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Internal;
     using Telerik.OpenAccess.SPI.dataobjects;
     
     

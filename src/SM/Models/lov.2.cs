@@ -15,7 +15,7 @@ get
   // The getter goes through the enhanced accessor rather than a backing field so the persistence
   // layer can intercept the read and load the child rows for this entry when needed. Reading a
   // plain field here would skip that step and could return an unloaded collection.
-  return this.OpenAccessEnhancedGet_FADepreciationprocessdtls(this);
+  return OpenAccessEnhancedGet_FADepreciationprocessdtls(this);
 }
 }
 /// <summary>
@@ -25,7 +25,7 @@ internal System.Collections.Generic.IList<FADepreciationprocess> FADepreciationp
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FADepreciationprocesses(this);
+  return OpenAccessEnhancedGet_FADepreciationprocesses(this);
 }
 }
 /// <summary>
@@ -38,7 +38,7 @@ get
   // The numeric suffix separates a second relation from the same child type to lov. Each suffix
   // maps to a different referring column, so this list and FADepreciationprocesses can hold
   // different rows for the same entry.
-  return this.OpenAccessEnhancedGet_FADepreciationprocesses1(this);
+  return OpenAccessEnhancedGet_FADepreciationprocesses1(this);
 }
 }
 /// <summary>
@@ -48,7 +48,7 @@ internal System.Collections.Generic.IList<SMAdditionalFee> SMAdditionalFees
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAdditionalFees(this);
+  return OpenAccessEnhancedGet_SMAdditionalFees(this);
 }
 }
 /// <summary>
@@ -60,7 +60,7 @@ get
 {
   // The numeric suffix carries no ordering or priority. It only tells apart relations whose child
   // type would otherwise give the same property name.
-  return this.OpenAccessEnhancedGet_SMMarksregisterhdrs1(this);
+  return OpenAccessEnhancedGet_SMMarksregisterhdrs1(this);
 }
 }
 /// <summary>
@@ -70,7 +70,7 @@ internal System.Collections.Generic.IList<SMQuestranshdr> SMQuestranshdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMQuestranshdrs(this);
+  return OpenAccessEnhancedGet_SMQuestranshdrs(this);
 }
 }
 /// <summary>
@@ -80,7 +80,7 @@ internal System.Collections.Generic.IList<SMStudentcocfee> SMStudentcocfees
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMStudentcocfees(this);
+  return OpenAccessEnhancedGet_SMStudentcocfees(this);
 }
 }
 /// <summary>
@@ -90,7 +90,7 @@ internal System.Collections.Generic.IList<EPEarningtype> EPEarningtypes2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EPEarningtypes2(this);
+  return OpenAccessEnhancedGet_EPEarningtypes2(this);
 }
 }
 /// <summary>
@@ -100,7 +100,7 @@ internal System.Collections.Generic.IList<EPEarningtype> EPEarningtypes3
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EPEarningtypes3(this);
+  return OpenAccessEnhancedGet_EPEarningtypes3(this);
 }
 }
 /// <summary>
@@ -110,7 +110,7 @@ internal System.Collections.Generic.IList<SMApprovallog> SMApprovallogs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMApprovallogs(this);
+  return OpenAccessEnhancedGet_SMApprovallogs(this);
 }
 }
 /// <summary>
@@ -120,7 +120,7 @@ internal System.Collections.Generic.IList<SMExternalDrive> SMExternalDrives
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMExternalDrives(this);
+  return OpenAccessEnhancedGet_SMExternalDrives(this);
 }
 }
 /// <summary>
@@ -132,7 +132,7 @@ get
 {
   // This is the second relation from SMExternalDrive to lov. Choose between SMExternalDrives and
   // SMExternalDrives1 by the referring column, not by the name.
-  return this.OpenAccessEnhancedGet_SMExternalDrives1(this);
+  return OpenAccessEnhancedGet_SMExternalDrives1(this);
 }
 }
 /// <summary>
@@ -142,7 +142,7 @@ internal System.Collections.Generic.IList<SMperiodschedulsubdtl> SMperiodschedul
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMperiodschedulsubdtls(this);
+  return OpenAccessEnhancedGet_SMperiodschedulsubdtls(this);
 }
 }
 /// <summary>
@@ -152,7 +152,7 @@ internal System.Collections.Generic.IList<SMperiodschedulsubdtl> SMperiodschedul
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMperiodschedulsubdtls1(this);
+  return OpenAccessEnhancedGet_SMperiodschedulsubdtls1(this);
 }
 }
 /// <summary>
@@ -162,7 +162,7 @@ internal System.Collections.Generic.IList<SMQuestiontypeshareddtl> SMQuestiontyp
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMQuestiontypeshareddtls(this);
+  return OpenAccessEnhancedGet_SMQuestiontypeshareddtls(this);
 }
 }
 /// <summary>
@@ -172,7 +172,7 @@ internal System.Collections.Generic.IList<SMSPolicysubdtl> SMSPolicysubdtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSPolicysubdtls(this);
+  return OpenAccessEnhancedGet_SMSPolicysubdtls(this);
 }
 }
 /// <summary>
@@ -182,7 +182,7 @@ internal System.Collections.Generic.IList<SMSPolicysubdtl> SMSPolicysubdtls1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSPolicysubdtls1(this);
+  return OpenAccessEnhancedGet_SMSPolicysubdtls1(this);
 }
 }
 /// <summary>
@@ -192,7 +192,7 @@ internal System.Collections.Generic.IList<SMSPolicydtl> SMSPolicydtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSPolicydtls(this);
+  return OpenAccessEnhancedGet_SMSPolicydtls(this);
 }
 }
 /// <summary>
@@ -202,7 +202,7 @@ internal System.Collections.Generic.IList<SMSPolicydtl> SMSPolicydtls1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSPolicydtls1(this);
+  return OpenAccessEnhancedGet_SMSPolicydtls1(this);
 }
 }
 /// <summary>
@@ -212,7 +212,7 @@ internal System.Collections.Generic.IList<SMQuestiontypesharedsubdtl> SMQuestion
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMQuestiontypesharedsubdtls(this);
+  return OpenAccessEnhancedGet_SMQuestiontypesharedsubdtls(this);
 }
 }
 /// <summary>
@@ -222,7 +222,7 @@ internal System.Collections.Generic.IList<SMDocumenttypesharedtl> SMDocumenttype
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMDocumenttypesharedtls(this);
+  return OpenAccessEnhancedGet_SMDocumenttypesharedtls(this);
 }
 }
 /// <summary>
@@ -232,7 +232,7 @@ internal System.Collections.Generic.IList<AtnAcitvityBind> AtnAcitvityBinds
 {
 get
 {
-  return this.OpenAccessEnhancedGet_AtnAcitvityBinds(this);
+  return OpenAccessEnhancedGet_AtnAcitvityBinds(this);
 }
 }
 /// <summary>
@@ -244,7 +244,7 @@ get
 {
   // This is the third SMSPolicysubdtl relation, next to SMSPolicysubdtls and SMSPolicysubdtls1. A
   // row shows up here only when it refers to this entry through this relation's own column.
-  return this.OpenAccessEnhancedGet_SMSPolicysubdtls2(this);
+  return OpenAccessEnhancedGet_SMSPolicysubdtls2(this);
 }
 }
 /// <summary>
@@ -254,7 +254,7 @@ internal System.Collections.Generic.IList<ETSchedulehdr> ETSchedulehdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ETSchedulehdrs(this);
+  return OpenAccessEnhancedGet_ETSchedulehdrs(this);
 }
 }
 /// <summary>
@@ -264,7 +264,7 @@ internal System.Collections.Generic.IList<AREntitycustomer> AREntitycustomers
 {
 get
 {
-  return this.OpenAccessEnhancedGet_AREntitycustomers(this);
+  return OpenAccessEnhancedGet_AREntitycustomers(this);
 }
 }
 /// <summary>
@@ -274,7 +274,7 @@ internal System.Collections.Generic.IList<APEntityvendor> APEntityvendors
 {
 get
 {
-  return this.OpenAccessEnhancedGet_APEntityvendors(this);
+  return OpenAccessEnhancedGet_APEntityvendors(this);
 }
 }
 /// <summary>
@@ -284,7 +284,7 @@ internal System.Collections.Generic.IList<EREmpCard> EREmpCards2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EREmpCards2(this);
+  return OpenAccessEnhancedGet_EREmpCards2(this);
 }
 }
 /// <summary>
@@ -294,7 +294,7 @@ internal System.Collections.Generic.IList<EREmpAuthority> EREmpAuthorities
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EREmpAuthorities(this);
+  return OpenAccessEnhancedGet_EREmpAuthorities(this);
 }
 }
 /// <summary>
@@ -304,7 +304,7 @@ internal System.Collections.Generic.IList<ARRoyaltygrpsubdtl> ARRoyaltygrpsubdtl
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyaltygrpsubdtls(this);
+  return OpenAccessEnhancedGet_ARRoyaltygrpsubdtls(this);
 }
 }
 /// <summary>
@@ -314,7 +314,7 @@ internal System.Collections.Generic.IList<ARRoyaltygrphdr> ARRoyaltygrphdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyaltygrphdrs(this);
+  return OpenAccessEnhancedGet_ARRoyaltygrphdrs(this);
 }
 }
 /// <summary>
@@ -324,7 +324,7 @@ internal System.Collections.Generic.IList<EREmppayroll> EREmppayrolls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EREmppayrolls(this);
+  return OpenAccessEnhancedGet_EREmppayrolls(this);
 }
 }
 /// <summary>
@@ -334,7 +334,7 @@ internal System.Collections.Generic.IList<EREmppayroll> EREmppayrolls1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EREmppayrolls1(this);
+  return OpenAccessEnhancedGet_EREmppayrolls1(this);
 }
 }
 /// <summary>
@@ -347,7 +347,7 @@ get
   // EREmppayrolls, EREmppayrolls1 and EREmppayrolls2 are three separate relations of one child
   // type. One payroll row can appear in several of them if it refers to this entry through more
   // than one column.
-  return this.OpenAccessEnhancedGet_EREmppayrolls2(this);
+  return OpenAccessEnhancedGet_EREmppayrolls2(this);
 }
 }
 /// <summary>
@@ -357,7 +357,7 @@ internal System.Collections.Generic.IList<OrgLegalentity> OrgLegalentities3
 {
 get
 {
-  return this.OpenAccessEnhancedGet_OrgLegalentities3(this);
+  return OpenAccessEnhancedGet_OrgLegalentities3(this);
 }
 }
 /// <summary>
@@ -367,7 +367,7 @@ internal System.Collections.Generic.IList<OrgLegalentity> OrgLegalentities4
 {
 get
 {
-  return this.OpenAccessEnhancedGet_OrgLegalentities4(this);
+  return OpenAccessEnhancedGet_OrgLegalentities4(this);
 }
 }
 /// <summary>
@@ -377,7 +377,7 @@ internal System.Collections.Generic.IList<SMFeetype> SMFeetypes1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMFeetypes1(this);
+  return OpenAccessEnhancedGet_SMFeetypes1(this);
 }
 }
 /// <summary>
@@ -387,7 +387,7 @@ internal System.Collections.Generic.IList<ETLeaveadjpolicydtl> ETLeaveadjpolicyd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ETLeaveadjpolicydtls(this);
+  return OpenAccessEnhancedGet_ETLeaveadjpolicydtls(this);
 }
 }
 /// <summary>
@@ -397,7 +397,7 @@ internal System.Collections.Generic.IList<ETLeaveadjpolicydtl> ETLeaveadjpolicyd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ETLeaveadjpolicydtls1(this);
+  return OpenAccessEnhancedGet_ETLeaveadjpolicydtls1(this);
 }
 }
 /// <summary>
@@ -407,7 +407,7 @@ internal System.Collections.Generic.IList<ETLeaveadjpolicydtl> ETLeaveadjpolicyd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ETLeaveadjpolicydtls2(this);
+  return OpenAccessEnhancedGet_ETLeaveadjpolicydtls2(this);
 }
 }
 /// <summary>
@@ -417,7 +417,7 @@ internal System.Collections.Generic.IList<SMCertificatrequesthdr> SMCertificatre
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMCertificatrequesthdrs1(this);
+  return OpenAccessEnhancedGet_SMCertificatrequesthdrs1(this);
 }
 }
 /// <summary>
@@ -427,7 +427,7 @@ internal System.Collections.Generic.IList<ARTranshdr> ARTranshdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARTranshdrs(this);
+  return OpenAccessEnhancedGet_ARTranshdrs(this);
 }
 }
 /// <summary>
@@ -437,7 +437,7 @@ internal System.Collections.Generic.IList<ARTransdtl> ARTransdtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARTransdtls(this);
+  return OpenAccessEnhancedGet_ARTransdtls(this);
 }
 }
 /// <summary>
@@ -447,7 +447,7 @@ internal System.Collections.Generic.IList<ARTranshdr> ARTranshdrs1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARTranshdrs1(this);
+  return OpenAccessEnhancedGet_ARTranshdrs1(this);
 }
 }
 /// <summary>
@@ -457,7 +457,7 @@ internal System.Collections.Generic.IList<PSResourcetype> PSResourcetypes
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PSResourcetypes(this);
+  return OpenAccessEnhancedGet_PSResourcetypes(this);
 }
 }
 /// <summary>
@@ -467,7 +467,7 @@ internal System.Collections.Generic.IList<SMAttachment> SMAttachments2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAttachments2(this);
+  return OpenAccessEnhancedGet_SMAttachments2(this);
 }
 }
 /// <summary>
@@ -477,7 +477,7 @@ internal System.Collections.Generic.IList<FILedgerregister> FILedgerregisters1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FILedgerregisters1(this);
+  return OpenAccessEnhancedGet_FILedgerregisters1(this);
 }
 }
 /// <summary>
@@ -487,7 +487,7 @@ internal System.Collections.Generic.IList<SMStudenttransfer> SMStudenttransfers
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMStudenttransfers(this);
+  return OpenAccessEnhancedGet_SMStudenttransfers(this);
 }
 }
 /// <summary>
@@ -497,7 +497,7 @@ internal System.Collections.Generic.IList<SMStudenttransfer> SMStudenttransfers1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMStudenttransfers1(this);
+  return OpenAccessEnhancedGet_SMStudenttransfers1(this);
 }
 }
 /// <summary>
@@ -507,7 +507,7 @@ internal System.Collections.Generic.IList<SMStudenttransfer> SMStudenttransfers2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMStudenttransfers2(this);
+  return OpenAccessEnhancedGet_SMStudenttransfers2(this);
 }
 }
 /// <summary>
@@ -517,7 +517,7 @@ internal System.Collections.Generic.IList<SMCoursehomeworkhdr> SMCoursehomeworkh
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMCoursehomeworkhdrs(this);
+  return OpenAccessEnhancedGet_SMCoursehomeworkhdrs(this);
 }
 }
 /// <summary>
@@ -527,7 +527,7 @@ internal System.Collections.Generic.IList<SMCoursehomeworkhdr> SMCoursehomeworkh
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMCoursehomeworkhdrs1(this);
+  return OpenAccessEnhancedGet_SMCoursehomeworkhdrs1(this);
 }
 }
 /// <summary>
@@ -537,7 +537,7 @@ internal System.Collections.Generic.IList<SMReasontype> SMReasontypes
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMReasontypes(this);
+  return OpenAccessEnhancedGet_SMReasontypes(this);
 }
 }
 /// <summary>
@@ -547,7 +547,7 @@ internal System.Collections.Generic.IList<SMMachineRegistration> SMMachineRegist
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMMachineRegistrations1(this);
+  return OpenAccessEnhancedGet_SMMachineRegistrations1(this);
 }
 }
 /// <summary>
@@ -557,7 +557,7 @@ internal System.Collections.Generic.IList<OrgStorearea> OrgStoreareas
 {
 get
 {
-  return this.OpenAccessEnhancedGet_OrgStoreareas(this);
+  return OpenAccessEnhancedGet_OrgStoreareas(this);
 }
 }
 /// <summary>
@@ -567,7 +567,7 @@ internal System.Collections.Generic.IList<IMItempolicy> IMItempolicies
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMItempolicies(this);
+  return OpenAccessEnhancedGet_IMItempolicies(this);
 }
 }
 /// <summary>
@@ -577,7 +577,7 @@ internal System.Collections.Generic.IList<SMSharedPofiledtl> SMSharedPofiledtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSharedPofiledtls(this);
+  return OpenAccessEnhancedGet_SMSharedPofiledtls(this);
 }
 }
 /// <summary>
@@ -587,7 +587,7 @@ internal System.Collections.Generic.IList<IMTrackDimdtl> IMTrackDimdtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMTrackDimdtls(this);
+  return OpenAccessEnhancedGet_IMTrackDimdtls(this);
 }
 }
 /// <summary>
@@ -597,7 +597,7 @@ internal System.Collections.Generic.IList<IMStorageDimdtl> IMStorageDimdtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMStorageDimdtls(this);
+  return OpenAccessEnhancedGet_IMStorageDimdtls(this);
 }
 }
 /// <summary>
@@ -607,7 +607,7 @@ internal System.Collections.Generic.IList<OrgImportconfighdr> OrgImportconfighdr
 {
 get
 {
-  return this.OpenAccessEnhancedGet_OrgImportconfighdrs(this);
+  return OpenAccessEnhancedGet_OrgImportconfighdrs(this);
 }
 }
 /// <summary>
@@ -617,7 +617,7 @@ internal System.Collections.Generic.IList<SMDocumentheading> SMDocumentheadings2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMDocumentheadings2(this);
+  return OpenAccessEnhancedGet_SMDocumentheadings2(this);
 }
 }
 /// <summary>
@@ -627,7 +627,7 @@ internal System.Collections.Generic.IList<SMDocumentheading> SMDocumentheadings3
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMDocumentheadings3(this);
+  return OpenAccessEnhancedGet_SMDocumentheadings3(this);
 }
 }
 /// <summary>
@@ -637,7 +637,7 @@ internal System.Collections.Generic.IList<Orgdefaulttemplate> Orgdefaulttemplate
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Orgdefaulttemplates(this);
+  return OpenAccessEnhancedGet_Orgdefaulttemplates(this);
 }
 }
 /// <summary>
@@ -647,7 +647,7 @@ internal System.Collections.Generic.IList<Questionnairehdr> Questionnairehdrs4
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairehdrs4(this);
+  return OpenAccessEnhancedGet_Questionnairehdrs4(this);
 }
 }
 /// <summary>
@@ -657,7 +657,7 @@ internal System.Collections.Generic.IList<Questionnaireshrddtl> Questionnaireshr
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnaireshrddtls(this);
+  return OpenAccessEnhancedGet_Questionnaireshrddtls(this);
 }
 }
 /// <summary>
@@ -667,7 +667,7 @@ internal System.Collections.Generic.IList<Questionnaireshrddtl> Questionnaireshr
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnaireshrddtls1(this);
+  return OpenAccessEnhancedGet_Questionnaireshrddtls1(this);
 }
 }
 /// <summary>
@@ -677,7 +677,7 @@ internal System.Collections.Generic.IList<IMItemreqhdr> IMItemreqhdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMItemreqhdrs(this);
+  return OpenAccessEnhancedGet_IMItemreqhdrs(this);
 }
 }
 /// <summary>
@@ -687,7 +687,7 @@ internal System.Collections.Generic.IList<IMItemreqhdr> IMItemreqhdrs1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMItemreqhdrs1(this);
+  return OpenAccessEnhancedGet_IMItemreqhdrs1(this);
 }
 }
 /// <summary>
@@ -697,7 +697,7 @@ internal System.Collections.Generic.IList<PSCategory> PSCategories
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PSCategories(this);
+  return OpenAccessEnhancedGet_PSCategories(this);
 }
 }
 /// <summary>
@@ -707,7 +707,7 @@ internal System.Collections.Generic.IList<PSCatgroup> PSCatgroups
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PSCatgroups(this);
+  return OpenAccessEnhancedGet_PSCatgroups(this);
 }
 }
 /// <summary>
@@ -717,7 +717,7 @@ internal System.Collections.Generic.IList<PMPurchasereqhdr> PMPurchasereqhdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PMPurchasereqhdrs(this);
+  return OpenAccessEnhancedGet_PMPurchasereqhdrs(this);
 }
 }
 /// <summary>
@@ -727,7 +727,7 @@ internal System.Collections.Generic.IList<PMPurchasereqhdr> PMPurchasereqhdrs1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PMPurchasereqhdrs1(this);
+  return OpenAccessEnhancedGet_PMPurchasereqhdrs1(this);
 }
 }
 /// <summary>
@@ -737,7 +737,7 @@ internal System.Collections.Generic.IList<PMPurchasereqhdr> PMPurchasereqhdrs2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PMPurchasereqhdrs2(this);
+  return OpenAccessEnhancedGet_PMPurchasereqhdrs2(this);
 }
 }
 /// <summary>
@@ -747,7 +747,7 @@ internal System.Collections.Generic.IList<PSResource> PSResources
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PSResources(this);
+  return OpenAccessEnhancedGet_PSResources(this);
 }
 }
 /// <summary>
@@ -757,7 +757,7 @@ internal System.Collections.Generic.IList<PSProjectgrp> PSProjectgrps
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PSProjectgrps(this);
+  return OpenAccessEnhancedGet_PSProjectgrps(this);
 }
 }
 /// <summary>
@@ -769,7 +769,7 @@ get
 {
   // The suffix 5 and the other higher suffixes are kept as they stand. Renaming a property breaks
   // every internal caller that reads it.
-  return this.OpenAccessEnhancedGet_SMStudentinfos5(this);
+  return OpenAccessEnhancedGet_SMStudentinfos5(this);
 }
 }
 /// <summary>
@@ -779,7 +779,7 @@ internal System.Collections.Generic.IList<Questionnaireshrddtl> Questionnaireshr
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnaireshrddtls2(this);
+  return OpenAccessEnhancedGet_Questionnaireshrddtls2(this);
 }
 }
 /// <summary>
@@ -789,7 +789,7 @@ internal System.Collections.Generic.IList<SMExamtype> SMExamtypes1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMExamtypes1(this);
+  return OpenAccessEnhancedGet_SMExamtypes1(this);
 }
 }
 /// <summary>
@@ -799,7 +799,7 @@ internal System.Collections.Generic.IList<FMExpensehdr> FMExpensehdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FMExpensehdrs(this);
+  return OpenAccessEnhancedGet_FMExpensehdrs(this);
 }
 }
 /// <summary>
@@ -809,7 +809,7 @@ internal System.Collections.Generic.IList<SMStudentdiscount> SMStudentdiscounts
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMStudentdiscounts(this);
+  return OpenAccessEnhancedGet_SMStudentdiscounts(this);
 }
 }
 /// <summary>
@@ -819,7 +819,7 @@ internal System.Collections.Generic.IList<FIPCRequesthdr> FIPCRequesthdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FIPCRequesthdrs(this);
+  return OpenAccessEnhancedGet_FIPCRequesthdrs(this);
 }
 }
 /// <summary>
@@ -829,7 +829,7 @@ internal System.Collections.Generic.IList<FIPCRequesthdr> FIPCRequesthdrs1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FIPCRequesthdrs1(this);
+  return OpenAccessEnhancedGet_FIPCRequesthdrs1(this);
 }
 }
 /// <summary>
@@ -839,7 +839,7 @@ internal System.Collections.Generic.IList<ARRoyaltygrpdtl> ARRoyaltygrpdtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyaltygrpdtls(this);
+  return OpenAccessEnhancedGet_ARRoyaltygrpdtls(this);
 }
 }
 /// <summary>
@@ -849,7 +849,7 @@ internal System.Collections.Generic.IList<ARRoyaltygrphdr> ARRoyaltygrphdrs1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyaltygrphdrs1(this);
+  return OpenAccessEnhancedGet_ARRoyaltygrphdrs1(this);
 }
 }
 /// <summary>
@@ -859,7 +859,7 @@ internal System.Collections.Generic.IList<SMCoursehomeworkdtl> SMCoursehomeworkd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMCoursehomeworkdtls(this);
+  return OpenAccessEnhancedGet_SMCoursehomeworkdtls(this);
 }
 }
 /// <summary>
@@ -869,7 +869,7 @@ internal System.Collections.Generic.IList<SMCoursehomeworkdtl> SMCoursehomeworkd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMCoursehomeworkdtls1(this);
+  return OpenAccessEnhancedGet_SMCoursehomeworkdtls1(this);
 }
 }
 /// <summary>
@@ -879,7 +879,7 @@ internal System.Collections.Generic.IList<SMAssignment> SMAssignments5
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAssignments5(this);
+  return OpenAccessEnhancedGet_SMAssignments5(this);
 }
 }
 /// <summary>
@@ -889,7 +889,7 @@ internal System.Collections.Generic.IList<ARRoyatygrpconddtl> ARRoyatygrpconddtl
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyatygrpconddtls(this);
+  return OpenAccessEnhancedGet_ARRoyatygrpconddtls(this);
 }
 }
 /// <summary>
@@ -899,7 +899,7 @@ internal System.Collections.Generic.IList<ARRoyatygrpconddtl> ARRoyatygrpconddtl
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyatygrpconddtls1(this);
+  return OpenAccessEnhancedGet_ARRoyatygrpconddtls1(this);
 }
 }
 /// <summary>
@@ -909,7 +909,7 @@ internal System.Collections.Generic.IList<ARRoyatygrpconddtl> ARRoyatygrpconddtl
 {
 get
 {
-  return this.OpenAccessEnhancedGet_ARRoyatygrpconddtls2(this);
+  return OpenAccessEnhancedGet_ARRoyatygrpconddtls2(this);
 }
 }
 /// <summary>
@@ -921,7 +921,7 @@ get
 {
   // The four ARRoyatygrpconddtl lists each follow their own referring column. Merge them only
   // after removing duplicates, because one condition row can appear in more than one list.
-  return this.OpenAccessEnhancedGet_ARRoyatygrpconddtls3(this);
+  return OpenAccessEnhancedGet_ARRoyatygrpconddtls3(this);
 }
 }
 /// <summary>
@@ -931,7 +931,7 @@ internal System.Collections.Generic.IList<Questionnairetemplateshrddtl> Question
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplateshrddtls(this);
+  return OpenAccessEnhancedGet_Questionnairetemplateshrddtls(this);
 }
 }
 /// <summary>
@@ -941,7 +941,7 @@ internal System.Collections.Generic.IList<Questionnairetemplateshrddtl> Question
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplateshrddtls1(this);
+  return OpenAccessEnhancedGet_Questionnairetemplateshrddtls1(this);
 }
 }
 /// <summary>
@@ -951,7 +951,7 @@ internal System.Collections.Generic.IList<Questionnairetemplateshrddtl> Question
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplateshrddtls2(this);
+  return OpenAccessEnhancedGet_Questionnairetemplateshrddtls2(this);
 }
 }
 /// <summary>
@@ -961,7 +961,7 @@ internal System.Collections.Generic.IList<Questionnairetemplateshrddtl> Question
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplateshrddtls3(this);
+  return OpenAccessEnhancedGet_Questionnairetemplateshrddtls3(this);
 }
 }
 /// <summary>
@@ -971,7 +971,7 @@ internal System.Collections.Generic.IList<Questionnairetemplateshrddtl> Question
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplateshrddtls4(this);
+  return OpenAccessEnhancedGet_Questionnairetemplateshrddtls4(this);
 }
 }
 /// <summary>
@@ -981,7 +981,7 @@ internal System.Collections.Generic.IList<Questionnairetemplaterslt> Questionnai
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplaterslts(this);
+  return OpenAccessEnhancedGet_Questionnairetemplaterslts(this);
 }
 }
 /// <summary>
@@ -991,7 +991,7 @@ internal System.Collections.Generic.IList<Questionnairetemplatehdr> Questionnair
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs(this);
+  return OpenAccessEnhancedGet_Questionnairetemplatehdrs(this);
 }
 }
 /// <summary>
@@ -1001,7 +1001,7 @@ internal System.Collections.Generic.IList<Questionnairetemplatehdr> Questionnair
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs1(this);
+  return OpenAccessEnhancedGet_Questionnairetemplatehdrs1(this);
 }
 }
 /// <summary>
@@ -1011,7 +1011,7 @@ internal System.Collections.Generic.IList<Questionnairetemplatehdr> Questionnair
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs2(this);
+  return OpenAccessEnhancedGet_Questionnairetemplatehdrs2(this);
 }
 }
 /// <summary>
@@ -1021,7 +1021,7 @@ internal System.Collections.Generic.IList<Questionnairetemplatehdr> Questionnair
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs3(this);
+  return OpenAccessEnhancedGet_Questionnairetemplatehdrs3(this);
 }
 }
 /// <summary>
@@ -1033,7 +1033,7 @@ get
 {
   // The Questionnairetemplatehdrs lists run from no suffix up to 4. Each one passes this instance
   // to its own enhanced accessor, so changing the suffix in the call reads a different relation.
-  return this.OpenAccessEnhancedGet_Questionnairetemplatehdrs4(this);
+  return OpenAccessEnhancedGet_Questionnairetemplatehdrs4(this);
 }
 }
 /// <summary>
@@ -1043,7 +1043,7 @@ internal System.Collections.Generic.IList<SMQuestiontypeshareddtl> SMQuestiontyp
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMQuestiontypeshareddtls1(this);
+  return OpenAccessEnhancedGet_SMQuestiontypeshareddtls1(this);
 }
 }
 /// <summary>
@@ -1053,7 +1053,7 @@ internal System.Collections.Generic.IList<SMInstallmenthdr> SMInstallmenthdrs
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMInstallmenthdrs(this);
+  return OpenAccessEnhancedGet_SMInstallmenthdrs(this);
 }
 }
 /// <summary>
@@ -1063,7 +1063,7 @@ internal System.Collections.Generic.IList<Orgroom> Orgrooms1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Orgrooms1(this);
+  return OpenAccessEnhancedGet_Orgrooms1(this);
 }
 }
 /// <summary>
@@ -1073,7 +1073,7 @@ internal System.Collections.Generic.IList<HRAtnintout> HRAtnintouts
 {
 get
 {
-  return this.OpenAccessEnhancedGet_HRAtnintouts(this);
+  return OpenAccessEnhancedGet_HRAtnintouts(this);
 }
 }
 /// <summary>
@@ -1083,7 +1083,7 @@ internal System.Collections.Generic.IList<EREmployeeinfohdr> EREmployeeinfohdrs8
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EREmployeeinfohdrs8(this);
+  return OpenAccessEnhancedGet_EREmployeeinfohdrs8(this);
 }
 }
 /// <summary>
@@ -1093,7 +1093,7 @@ internal System.Collections.Generic.IList<SMperiodschedulhdr> SMperiodschedulhdr
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMperiodschedulhdrs(this);
+  return OpenAccessEnhancedGet_SMperiodschedulhdrs(this);
 }
 }
 /// <summary>
@@ -1103,7 +1103,7 @@ internal System.Collections.Generic.IList<SMFeediscountdtl> SMFeediscountdtls1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMFeediscountdtls1(this);
+  return OpenAccessEnhancedGet_SMFeediscountdtls1(this);
 }
 }
 /// <summary>
@@ -1113,7 +1113,7 @@ internal System.Collections.Generic.IList<SMperiodscheduldtl> SMperiodscheduldtl
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMperiodscheduldtls(this);
+  return OpenAccessEnhancedGet_SMperiodscheduldtls(this);
 }
 }
 /// <summary>
@@ -1123,7 +1123,7 @@ internal System.Collections.Generic.IList<SMAssigmentsubmit> SMAssigmentsubmits
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAssigmentsubmits(this);
+  return OpenAccessEnhancedGet_SMAssigmentsubmits(this);
 }
 }
 /// <summary>
@@ -1133,7 +1133,7 @@ internal System.Collections.Generic.IList<HRdailyattendance> HRdailyattendances
 {
 get
 {
-  return this.OpenAccessEnhancedGet_HRdailyattendances(this);
+  return OpenAccessEnhancedGet_HRdailyattendances(this);
 }
 }
 /// <summary>
@@ -1143,7 +1143,7 @@ internal System.Collections.Generic.IList<HRdailyattendance> HRdailyattendances1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_HRdailyattendances1(this);
+  return OpenAccessEnhancedGet_HRdailyattendances1(this);
 }
 }
 /// <summary>
@@ -1153,7 +1153,7 @@ internal System.Collections.Generic.IList<SMAssignmentMark> SMAssignmentMarks
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAssignmentMarks(this);
+  return OpenAccessEnhancedGet_SMAssignmentMarks(this);
 }
 }
 /// <summary>
@@ -1163,7 +1163,7 @@ internal System.Collections.Generic.IList<SMAssigmentsubmit> SMAssigmentsubmits1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAssigmentsubmits1(this);
+  return OpenAccessEnhancedGet_SMAssigmentsubmits1(this);
 }
 }
 /// <summary>
@@ -1173,7 +1173,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetinghdr> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetinghdrs(this);
 }
 }
 /// <summary>
@@ -1183,7 +1183,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetinghdr> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs1(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetinghdrs1(this);
 }
 }
 /// <summary>
@@ -1193,7 +1193,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetinghdr> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs2(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetinghdrs2(this);
 }
 }
 /// <summary>
@@ -1203,7 +1203,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetinghdr> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs3(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetinghdrs3(this);
 }
 }
 /// <summary>
@@ -1215,7 +1215,7 @@ get
 {
   // The meeting header relations run from SMSchedulemeetinghdrs up to SMSchedulemeetinghdrs5, with
   // 5 declared further down. Each property must call the accessor with the matching suffix.
-  return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs4(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetinghdrs4(this);
 }
 }
 /// <summary>
@@ -1225,7 +1225,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetingdtl> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetingdtls(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetingdtls(this);
 }
 }
 /// <summary>
@@ -1235,7 +1235,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetingdtl> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetingdtls1(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetingdtls1(this);
 }
 }
 /// <summary>
@@ -1245,7 +1245,7 @@ internal System.Collections.Generic.IList<OrgLegalentitypvdtl> OrgLegalentitypvd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_OrgLegalentitypvdtls(this);
+  return OpenAccessEnhancedGet_OrgLegalentitypvdtls(this);
 }
 }
 /// <summary>
@@ -1255,7 +1255,7 @@ internal System.Collections.Generic.IList<SMAssignment> SMAssignments6
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAssignments6(this);
+  return OpenAccessEnhancedGet_SMAssignments6(this);
 }
 }
 /// <summary>
@@ -1265,7 +1265,7 @@ internal System.Collections.Generic.IList<SMMessage> SMMessages5
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMMessages5(this);
+  return OpenAccessEnhancedGet_SMMessages5(this);
 }
 }
 /// <summary>
@@ -1275,7 +1275,7 @@ internal System.Collections.Generic.IList<SMAdditionalregistration> SMAdditional
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAdditionalregistrations(this);
+  return OpenAccessEnhancedGet_SMAdditionalregistrations(this);
 }
 }
 /// <summary>
@@ -1285,7 +1285,7 @@ internal System.Collections.Generic.IList<SMAdditionalinfoconfig> SMAdditionalin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMAdditionalinfoconfigs(this);
+  return OpenAccessEnhancedGet_SMAdditionalinfoconfigs(this);
 }
 }
 /// <summary>
@@ -1295,7 +1295,7 @@ internal System.Collections.Generic.IList<Questionnairehdr> Questionnairehdrs5
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairehdrs5(this);
+  return OpenAccessEnhancedGet_Questionnairehdrs5(this);
 }
 }
 /// <summary>
@@ -1305,7 +1305,7 @@ internal System.Collections.Generic.IList<PaymentVendorsubdtl> PaymentVendorsubd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PaymentVendorsubdtls(this);
+  return OpenAccessEnhancedGet_PaymentVendorsubdtls(this);
 }
 }
 /// <summary>
@@ -1315,7 +1315,7 @@ internal System.Collections.Generic.IList<PaymentVendordtl> PaymentVendordtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_PaymentVendordtls(this);
+  return OpenAccessEnhancedGet_PaymentVendordtls(this);
 }
 }
 /// <summary>
@@ -1325,7 +1325,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetinghdr> SMSchedulemeetin
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetinghdrs5(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetinghdrs5(this);
 }
 }
 /// <summary>
@@ -1335,7 +1335,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetingsubdtl> SMSchedulemee
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetingsubdtls(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetingsubdtls(this);
 }
 }
 /// <summary>
@@ -1345,7 +1345,7 @@ internal System.Collections.Generic.IList<SMSchedulemeetingsubdtl> SMSchedulemee
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMSchedulemeetingsubdtls1(this);
+  return OpenAccessEnhancedGet_SMSchedulemeetingsubdtls1(this);
 }
 }
 /// <summary>
@@ -1355,7 +1355,7 @@ internal System.Collections.Generic.IList<SMBlockactivity> SMBlockactivities1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMBlockactivities1(this);
+  return OpenAccessEnhancedGet_SMBlockactivities1(this);
 }
 }
 /// <summary>
@@ -1365,7 +1365,7 @@ internal System.Collections.Generic.IList<SMmeetinghostinfo> SMmeetinghostinfos
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMmeetinghostinfos(this);
+  return OpenAccessEnhancedGet_SMmeetinghostinfos(this);
 }
 }
 /// <summary>
@@ -1375,7 +1375,7 @@ internal System.Collections.Generic.IList<SMVideointegration> SMVideointegration
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMVideointegrations(this);
+  return OpenAccessEnhancedGet_SMVideointegrations(this);
 }
 }
 /// <summary>
@@ -1385,7 +1385,7 @@ internal System.Collections.Generic.IList<SMPolicy> SMPolicies
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMPolicies(this);
+  return OpenAccessEnhancedGet_SMPolicies(this);
 }
 }
 /// <summary>
@@ -1395,7 +1395,7 @@ internal System.Collections.Generic.IList<EREmployeeinfohdr> EREmployeeinfohdrs9
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EREmployeeinfohdrs9(this);
+  return OpenAccessEnhancedGet_EREmployeeinfohdrs9(this);
 }
 }
 /// <summary>
@@ -1405,7 +1405,7 @@ internal System.Collections.Generic.IList<SMBatchappstatusdtl> SMBatchappstatusd
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMBatchappstatusdtls(this);
+  return OpenAccessEnhancedGet_SMBatchappstatusdtls(this);
 }
 }
 /// <summary>
@@ -1415,7 +1415,7 @@ internal System.Collections.Generic.IList<SMFeegrphdr> SMFeegrphdrs3
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMFeegrphdrs3(this);
+  return OpenAccessEnhancedGet_SMFeegrphdrs3(this);
 }
 }
 /// <summary>
@@ -1425,7 +1425,7 @@ internal System.Collections.Generic.IList<FITransdtl> FITransdtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FITransdtls(this);
+  return OpenAccessEnhancedGet_FITransdtls(this);
 }
 }
 /// <summary>
@@ -1435,7 +1435,7 @@ internal System.Collections.Generic.IList<SMFeetype> SMFeetypes2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMFeetypes2(this);
+  return OpenAccessEnhancedGet_SMFeetypes2(this);
 }
 }
 /// <summary>
@@ -1445,7 +1445,7 @@ internal System.Collections.Generic.IList<FILedgerregister> FILedgerregisters2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_FILedgerregisters2(this);
+  return OpenAccessEnhancedGet_FILedgerregisters2(this);
 }
 }
 /// <summary>
@@ -1455,7 +1455,7 @@ internal System.Collections.Generic.IList<SMFeediscount> SMFeediscounts1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMFeediscounts1(this);
+  return OpenAccessEnhancedGet_SMFeediscounts1(this);
 }
 }
 /// <summary>
@@ -1465,7 +1465,7 @@ internal System.Collections.Generic.IList<IMRelatedProduct> IMRelatedProducts
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMRelatedProducts(this);
+  return OpenAccessEnhancedGet_IMRelatedProducts(this);
 }
 }
 /// <summary>
@@ -1475,7 +1475,7 @@ internal System.Collections.Generic.IList<IMRelatedProduct> IMRelatedProducts1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMRelatedProducts1(this);
+  return OpenAccessEnhancedGet_IMRelatedProducts1(this);
 }
 }
 /// <summary>
@@ -1485,7 +1485,7 @@ internal System.Collections.Generic.IList<IMPurchaseSale> IMPurchaseSales
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMPurchaseSales(this);
+  return OpenAccessEnhancedGet_IMPurchaseSales(this);
 }
 }
 /// <summary>
@@ -1495,7 +1495,7 @@ internal System.Collections.Generic.IList<IMPurchaseSale> IMPurchaseSales1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMPurchaseSales1(this);
+  return OpenAccessEnhancedGet_IMPurchaseSales1(this);
 }
 }
 /// <summary>
@@ -1505,7 +1505,7 @@ internal System.Collections.Generic.IList<IMPurchaseSale> IMPurchaseSales2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMPurchaseSales2(this);
+  return OpenAccessEnhancedGet_IMPurchaseSales2(this);
 }
 }
 /// <summary>
@@ -1515,7 +1515,7 @@ internal System.Collections.Generic.IList<IMPurchaseSale> IMPurchaseSales3
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMPurchaseSales3(this);
+  return OpenAccessEnhancedGet_IMPurchaseSales3(this);
 }
 }
 /// <summary>
@@ -1527,7 +1527,7 @@ get
 {
   // IMPurchaseSales up to IMPurchaseSales4 are five separate relations to one child type. The
   // property name and the accessor suffix must stay in step.
-  return this.OpenAccessEnhancedGet_IMPurchaseSales4(this);
+  return OpenAccessEnhancedGet_IMPurchaseSales4(this);
 }
 }
 /// <summary>
@@ -1537,7 +1537,7 @@ internal System.Collections.Generic.IList<IMItemunit> IMItemunits
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMItemunits(this);
+  return OpenAccessEnhancedGet_IMItemunits(this);
 }
 }
 /// <summary>
@@ -1547,7 +1547,7 @@ internal System.Collections.Generic.IList<IMItem> IMItems
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMItems(this);
+  return OpenAccessEnhancedGet_IMItems(this);
 }
 }
 /// <summary>
@@ -1557,7 +1557,7 @@ internal System.Collections.Generic.IList<IMItem> IMItems1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_IMItems1(this);
+  return OpenAccessEnhancedGet_IMItems1(this);
 }
 }
 /// <summary>
@@ -1567,7 +1567,7 @@ internal System.Collections.Generic.IList<EPOTratepolicydtl> EPOTratepolicydtls
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EPOTratepolicydtls(this);
+  return OpenAccessEnhancedGet_EPOTratepolicydtls(this);
 }
 }
 /// <summary>
@@ -1577,7 +1577,7 @@ internal System.Collections.Generic.IList<EPOTratepolicydtl> EPOTratepolicydtls1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EPOTratepolicydtls1(this);
+  return OpenAccessEnhancedGet_EPOTratepolicydtls1(this);
 }
 }
 /// <summary>
@@ -1587,7 +1587,7 @@ internal System.Collections.Generic.IList<EPOTratepolicydtl> EPOTratepolicydtls2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EPOTratepolicydtls2(this);
+  return OpenAccessEnhancedGet_EPOTratepolicydtls2(this);
 }
 }
 /// <summary>
@@ -1597,7 +1597,7 @@ internal System.Collections.Generic.IList<SMQuestranshdr> SMQuestranshdrs1
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMQuestranshdrs1(this);
+  return OpenAccessEnhancedGet_SMQuestranshdrs1(this);
 }
 }
 /// <summary>
@@ -1609,7 +1609,7 @@ get
 {
   // The element type here is Questranshdr, not SMQuestranshdr as in SMQuestranshdrs and
   // SMQuestranshdrs1. The two types are distinct, so their lists do not share rows.
-  return this.OpenAccessEnhancedGet_Questranshdrs2(this);
+  return OpenAccessEnhancedGet_Questranshdrs2(this);
 }
 }
 /// <summary>
@@ -1619,7 +1619,7 @@ internal System.Collections.Generic.IList<EPLoanrequest> EPLoanrequests3
 {
 get
 {
-  return this.OpenAccessEnhancedGet_EPLoanrequests3(this);
+  return OpenAccessEnhancedGet_EPLoanrequests3(this);
 }
 }
 /// <summary>
@@ -1629,7 +1629,7 @@ internal System.Collections.Generic.IList<Questionnairehdr> Questionnairehdrs6
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Questionnairehdrs6(this);
+  return OpenAccessEnhancedGet_Questionnairehdrs6(this);
 }
 }
 /// <summary>
@@ -1639,7 +1639,7 @@ internal System.Collections.Generic.IList<SMFeediscount> SMFeediscounts2
 {
 get
 {
-  return this.OpenAccessEnhancedGet_SMFeediscounts2(this);
+  return OpenAccessEnhancedGet_SMFeediscounts2(this);
 }
 }
 /// <summary>
@@ -1649,7 +1649,7 @@ internal System.Collections.Generic.IList<Orgonlinepayment> Orgonlinepayments
 {
 get
 {
-  return this.OpenAccessEnhancedGet_Orgonlinepayments(this);
+  return OpenAccessEnhancedGet_Orgonlinepayments(this);
 }
 }
 /// <summary>
@@ -1662,7 +1662,7 @@ get
   // Every child collection property in this class follows the same pattern. It passes this
   // instance to the matching enhanced accessor and returns its list unchanged, with no filtering
   // or copying here.
-  return this.OpenAccessEnhancedGet_HRpayrollprocesses(this);
+  return OpenAccessEnhancedGet_HRpayrollprocesses(this);
 }
 }
 }

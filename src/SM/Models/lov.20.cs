@@ -12,8 +12,8 @@ namespace SM.Models
     {
 
         /// <summary>
-        /// Backing field for Id; the property reads and writes it directly with no checks, so any
-        /// integer, including zero or negative, is stored as given.
+        /// Backing field for Id; the property reads and writes it through the enhanced accessors
+        /// with no checks, so any integer, including zero or negative, is stored as given.
         /// </summary>
         private int _Id;
 
@@ -27,13 +27,13 @@ namespace SM.Models
         {
             get
             {
-                return this._Id;
+                return OpenAccessEnhancedGet_Id(this);
             }
             set
             {
                 // No validation or change notification happens here, so callers assigning a new
                 // key get no event.
-                this._Id = value;
+                OpenAccessEnhancedSet_Id(this, value);
             }
         }
 

@@ -8,9 +8,7 @@ namespace SM.Models
     using System.Collections.Generic;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
     public partial class lov : IStaticModalBase

@@ -4,10 +4,7 @@ namespace SM.Models
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.FetchOptimization;
-	using Telerik.OpenAccess.RuntimeTypeModel;
 	using Telerik.OpenAccess.SPI;
 	using System.Xml.Serialization;
 	using System.ServiceModel;

@@ -7,9 +7,6 @@ namespace SM.Models
     using System.ComponentModel;
 
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.FetchOptimization;
     
     using Newtonsoft.Json;
     using ESS.ServiceCommon;

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Objects.DataClasses;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;

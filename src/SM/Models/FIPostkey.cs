@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using ESS.ServiceCommon;
+using Newtonsoft.Json;
+using Telerik.OpenAccess;
+
+namespace SM.Models {
+	/// <summary>
+	/// Finance posting key record, with audit fields.
+	/// </summary>
+	public class FIPostkey : IModalBase, IStaticModalBase {
+		private int _Id;
+		private string _code;
+		private string _stxt;
+		private string _ltxt;
+		private bool _utblock;
+		private bool _utsysgen;
+		private int? _utsubdoctype;
+		private int _utrecordversion;
+		private bool _utispartial;
+		private string _utedituser;
+		private DateTime? _utedittime;
+		private string _uteditsystem;
+		private int? _uteditsessionid;
+		private string _uteditip;
+		private long? _uteditid;
+		private string _uteditdbversion;
+		private string _uteditappversion;
+		private int? _utdoctype;
+		private string _utadduser;
+		private DateTime? _utaddtime;
+		private string _utaddsystem;
+		private int? _utaddsessionid;
+		private string _utaddip;
+		private long? _utaddid;
+		private string _utadddbversion;
+		private string _utaddappversion;
+		private IList<ARTransdtl> _ARTransdtls = new List<ARTransdtl>();
+		private IList<FICOAPostkey> _FICOAPostkeys = new List<FICOAPostkey>();
+		private IList<FICOA> _FICOAs = new List<FICOA>();
+		private IList<FILedgerpostkeydtl> _FILedgerpostkeydtls = new List<FILedgerpostkeydtl>();
+		private IList<FIPostinggrpdtl> _FIPostinggrpdtls = new List<FIPostinggrpdtl>();
+		private IList<FIPostkeydtl> _FIPostkeydtls = new List<FIPostkeydtl>();
+		private IList<FITransdtl> _FITransdtls = new List<FITransdtl>();
+		private IList<FMExpensedtl> _FMExpensedtls = new List<FMExpensedtl>();
+
+		public int Id {
+			get { return _Id; }
+			set { _Id = value; }
+		}
+
+		public string code {
+			get { return _code; }
+			set { _code = value; }
+		}
+
+		public string stxt {
+			get { return _stxt; }
+			set { _stxt = value; }
+		}
+
+		public string ltxt {
+			get { return _ltxt; }
+			set { _ltxt = value; }
+		}
+
+		[JsonIgnore]
+		public bool utblock {
+			get { return _utblock; }
+			set { _utblock = value; }
+		}
+
+		[JsonIgnore]
+		public bool utsysgen {
+			get { return _utsysgen; }
+			set { _utsysgen = value; }
+		}
+
+		[JsonIgnore]
+		public int? utsubdoctype {
+			get { return _utsubdoctype; }
+			set { _utsubdoctype = value; }
+		}
+
+		[JsonIgnore]
+		public int utrecordversion {
+			get { return _utrecordversion; }
+			set { _utrecordversion = value; }
+		}
+
+		[JsonIgnore]
+		public bool utispartial {
+			get { return _utispartial; }
+			set { _utispartial = value; }
+		}
+
+		[JsonIgnore]
+		public string utedituser {
+			get { return _utedituser; }
+			set { _utedituser = value; }
+		}
+
+		[JsonIgnore]
+		public DateTime? utedittime {
+			get { return _utedittime; }
+			set { _utedittime = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditsystem {
+			get { return _uteditsystem; }
+			set { _uteditsystem = value; }
+		}
+
+		[JsonIgnore]
+		public int? uteditsessionid {
+			get { return _uteditsessionid; }
+			set { _uteditsessionid = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditip {
+			get { return _uteditip; }
+			set { _uteditip = value; }
+		}
+
+		[JsonIgnore]
+		public long? uteditid {
+			get { return _uteditid; }
+			set { _uteditid = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditdbversion {
+			get { return _uteditdbversion; }
+			set { _uteditdbversion = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditappversion {
+			get { return _uteditappversion; }
+			set { _uteditappversion = value; }
+		}
+
+		[JsonIgnore]
+		public int? utdoctype {
+			get { return _utdoctype; }
+			set { _utdoctype = value; }
+		}
+
+		[JsonIgnore]
+		public string utadduser {
+			get { return _utadduser; }
+			set { _utadduser = value; }
+		}
+
+		[JsonIgnore]
+		public DateTime? utaddtime {
+			get { return _utaddtime; }
+			set { _utaddtime = value; }
+		}
+
+		[JsonIgnore]
+		public string utaddsystem {
+			get { return _utaddsystem; }
+			set { _utaddsystem = value; }
+		}
+
+		[JsonIgnore]
+		public int? utaddsessionid {
+			get { return _utaddsessionid; }
+			set { _utaddsessionid = value; }
+		}
+
+		[JsonIgnore]
+		public string utaddip {
+			get { return _utaddip; }
+			set { _utaddip = value; }
+		}
+
+		[JsonIgnore]
+		public long? utaddid {
+			get { return _utaddid; }
+			set { _utaddid = value; }
+		}
+
+		[JsonIgnore]
+		public string utadddbversion {
+			get { return _utadddbversion; }
+			set { _utadddbversion = value; }
+		}
+
+		[JsonIgnore]
+		public string utaddappversion {
+			get { return _utaddappversion; }
+			set { _utaddappversion = value; }
+		}
+
+		internal IList<ARTransdtl> ARTransdtls {
+			get { return _ARTransdtls; }
+		}
+
+		internal IList<FICOAPostkey> FICOAPostkeys {
+			get { return _FICOAPostkeys; }
+		}
+
+		internal IList<FICOA> FICOAs {
+			get { return _FICOAs; }
+		}
+
+		internal IList<FILedgerpostkeydtl> FILedgerpostkeydtls {
+			get { return _FILedgerpostkeydtls; }
+		}
+
+		internal IList<FIPostinggrpdtl> FIPostinggrpdtls {
+			get { return _FIPostinggrpdtls; }
+		}
+
+		public IList<FIPostkeydtl> FIPostkeydtls {
+			get { return _FIPostkeydtls; }
+		}
+
+		internal IList<FITransdtl> FITransdtls {
+			get { return _FITransdtls; }
+		}
+
+		internal IList<FMExpensedtl> FMExpensedtls {
+			get { return _FMExpensedtls; }
+		}
+
+		[JsonIgnore]
+		public string PrimaryKey {
+			get {
+				return "Id";
+			}
+		}
+
+		public object PrimaryKeyValue {
+			get {
+				return Id;
+			}
+		}
+
+		private bool _Delete;
+
+		[JsonIgnore()]
+		public bool Delete {
+			get { return _Delete; }
+			set { _Delete = value; }
+		}
+
+		public void Map(IStaticModalBase model, bool mapUtFields = false) {
+			FIPostkey o = (FIPostkey)model;
+			o.Id = Id;
+			o.code = code;
+			o.stxt = stxt;
+			o.ltxt = ltxt;
+
+			if (mapUtFields) {
+				o.utblock = utblock;
+				o.utsysgen = utsysgen;
+				o.utsubdoctype = utsubdoctype;
+				o.utrecordversion = utrecordversion;
+				o.utispartial = utispartial;
+				o.utedituser = utedituser;
+				o.utedittime = utedittime;
+				o.uteditsystem = uteditsystem;
+				o.uteditsessionid = uteditsessionid;
+				o.uteditip = uteditip;
+				o.uteditid = uteditid;
+				o.uteditdbversion = uteditdbversion;
+				o.uteditappversion = uteditappversion;
+				o.utdoctype = utdoctype;
+				o.utadduser = utadduser;
+				o.utaddtime = utaddtime;
+				o.utaddsystem = utaddsystem;
+				o.utaddsessionid = utaddsessionid;
+				o.utaddip = utaddip;
+				o.utaddid = utaddid;
+				o.utadddbversion = utadddbversion;
+				o.utaddappversion = utaddappversion;
+			}
+		}
+	}
+}

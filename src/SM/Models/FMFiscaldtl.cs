@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using ESS.ServiceCommon;
+using Newtonsoft.Json;
+using Telerik.OpenAccess;
+
+namespace SM.Models {
+	/// <summary>
+	/// Finance fiscal line record, with audit fields.
+	/// </summary>
+	public class FMFiscaldtl : IModalBase, IStaticModalBase {
+		private int _id;
+		private int? _fiscalid;
+		private int? _lineindex;
+		private int? _period;
+		private string _periodstxt;
+		private DateTime? _startdate;
+		private DateTime? _enddate;
+		private bool? _fiscalclosed;
+		private bool? _transclosed;
+		private int? _utdoctype;
+		private int? _utsubdoctype;
+		private bool _utsysgen;
+		private bool _utblock;
+		private bool _utispartial;
+		private DateTime? _utaddtime;
+		private long? _utaddid;
+		private DateTime? _utedittime;
+		private long? _uteditid;
+		private int _utrecordversion;
+		private string _utadduser;
+		private string _utaddsystem;
+		private string _utaddip;
+		private string _utaddappversion;
+		private string _utadddbversion;
+		private string _utedituser;
+		private string _uteditsystem;
+		private string _uteditip;
+		private string _uteditappversion;
+		private string _uteditdbversion;
+		private int? _uteditsessionid;
+		private int? _utaddsessionid;
+		private FMFiscalhdr _FMFiscalhdr;
+		private IList<FMExpensehdr> _FMExpensehdrs = new List<FMExpensehdr>();
+
+		public int id {
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		public int? fiscalid {
+			get { return _fiscalid; }
+			set { _fiscalid = value; }
+		}
+
+		public int? lineindex {
+			get { return _lineindex; }
+			set { _lineindex = value; }
+		}
+
+		public int? period {
+			get { return _period; }
+			set { _period = value; }
+		}
+
+		public string periodstxt {
+			get { return _periodstxt; }
+			set { _periodstxt = value; }
+		}
+
+		public DateTime? startdate {
+			get { return _startdate; }
+			set { _startdate = value; }
+		}
+
+		public DateTime? enddate {
+			get { return _enddate; }
+			set { _enddate = value; }
+		}
+
+		public bool? fiscalclosed {
+			get { return _fiscalclosed; }
+			set { _fiscalclosed = value; }
+		}
+
+		public bool? transclosed {
+			get { return _transclosed; }
+			set { _transclosed = value; }
+		}
+
+		[JsonIgnore]
+		public int? utdoctype {
+			get { return _utdoctype; }
+			set { _utdoctype = value; }
+		}
+
+		[JsonIgnore]
+		public int? utsubdoctype {
+			get { return _utsubdoctype; }
+			set { _utsubdoctype = value; }
+		}
+
+		[JsonIgnore]
+		public bool utsysgen {
+			get { return _utsysgen; }
+			set { _utsysgen = value; }
+		}
+
+		[JsonIgnore]
+		public bool utblock {
+			get { return _utblock; }
+			set { _utblock = value; }
+		}
+
+		[JsonIgnore]
+		public bool utispartial {
+			get { return _utispartial; }
+			set { _utispartial = value; }
+		}
+
+		[JsonIgnore]
+		public DateTime? utaddtime {
+			get { return _utaddtime; }
+			set { _utaddtime = value; }
+		}
+
+		[JsonIgnore]
+		public long? utaddid {
+			get { return _utaddid; }
+			set { _utaddid = value; }
+		}
+
+		[JsonIgnore]
+		public DateTime? utedittime {
+			get { return _utedittime; }
+			set { _utedittime = value; }
+		}
+
+		[JsonIgnore]
+		public long? uteditid {
+			get { return _uteditid; }
+			set { _uteditid = value; }
+		}
+
+		[JsonIgnore]
+		public int utrecordversion {
+			get { return _utrecordversion; }
+			set { _utrecordversion = value; }
+		}
+
+		[JsonIgnore]
+		public string utadduser {
+			get { return _utadduser; }
+			set { _utadduser = value; }
+		}
+
+		[JsonIgnore]
+		public string utaddsystem {
+			get { return _utaddsystem; }
+			set { _utaddsystem = value; }
+		}
+
+		[JsonIgnore]
+		public string utaddip {
+			get { return _utaddip; }
+			set { _utaddip = value; }
+		}
+
+		[JsonIgnore]
+		public string utaddappversion {
+			get { return _utaddappversion; }
+			set { _utaddappversion = value; }
+		}
+
+		[JsonIgnore]
+		public string utadddbversion {
+			get { return _utadddbversion; }
+			set { _utadddbversion = value; }
+		}
+
+		[JsonIgnore]
+		public string utedituser {
+			get { return _utedituser; }
+			set { _utedituser = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditsystem {
+			get { return _uteditsystem; }
+			set { _uteditsystem = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditip {
+			get { return _uteditip; }
+			set { _uteditip = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditappversion {
+			get { return _uteditappversion; }
+			set { _uteditappversion = value; }
+		}
+
+		[JsonIgnore]
+		public string uteditdbversion {
+			get { return _uteditdbversion; }
+			set { _uteditdbversion = value; }
+		}
+
+		[JsonIgnore]
+		public int? uteditsessionid {
+			get { return _uteditsessionid; }
+			set { _uteditsessionid = value; }
+		}
+
+		[JsonIgnore]
+		public int? utaddsessionid {
+			get { return _utaddsessionid; }
+			set { _utaddsessionid = value; }
+		}
+
+		internal IList<FMExpensehdr> FMExpensehdrs {
+			get { return _FMExpensehdrs; }
+		}
+
+		public FMFiscalhdr FMFiscalhdr {
+			get { return _FMFiscalhdr; }
+			set { _FMFiscalhdr = value; }
+		}
+
+		[JsonIgnore]
+		public string PrimaryKey {
+			get {
+				return "id";
+			}
+		}
+
+		public object PrimaryKeyValue {
+			get {
+				return id;
+			}
+		}
+
+		private bool _Delete;
+
+		[JsonIgnore()]
+		public bool Delete {
+			get { return _Delete; }
+			set { _Delete = value; }
+		}
+
+		public void Map(IStaticModalBase model, bool mapUtFields = false) {
+			FMFiscaldtl o = (FMFiscaldtl)model;
+			o.id = id;
+			o.fiscalid = fiscalid;
+			o.lineindex = lineindex;
+			o.period = period;
+			o.periodstxt = periodstxt;
+			o.startdate = startdate;
+			o.enddate = enddate;
+			o.fiscalclosed = fiscalclosed;
+			o.transclosed = transclosed;
+
+			if (mapUtFields) {
+				o.utdoctype = utdoctype;
+				o.utsubdoctype = utsubdoctype;
+				o.utsysgen = utsysgen;
+				o.utblock = utblock;
+				o.utispartial = utispartial;
+				o.utaddtime = utaddtime;
+				o.utaddid = utaddid;
+				o.utedittime = utedittime;
+				o.uteditid = uteditid;
+				o.utrecordversion = utrecordversion;
+				o.utadduser = utadduser;
+				o.utaddsystem = utaddsystem;
+				o.utaddip = utaddip;
+				o.utaddappversion = utaddappversion;
+				o.utadddbversion = utadddbversion;
+				o.utedituser = utedituser;
+				o.uteditsystem = uteditsystem;
+				o.uteditip = uteditip;
+				o.uteditappversion = uteditappversion;
+				o.uteditdbversion = uteditdbversion;
+				o.uteditsessionid = uteditsessionid;
+				o.utaddsessionid = utaddsessionid;
+			}
+		}
+	}
+}
