@@ -1,13 +1,9 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
 
-using Telerik.OpenAccess.Metadata.Extended;namespace SM.Models
+namespace SM.Models
 {
     #region OpenAccess Metadata Source
 

@@ -1,10 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced.Extensions;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping.Extensions;
 using System.Data.Common;
 using System.Linq.Expressions;
 namespace SM

@@ -1,10 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Metadata.Storage;
 
 namespace SM.Models
 {

@@ -2,11 +2,9 @@ namespace SM.Models
 {
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using ESS.ServiceCommon.Data.EntityAttributes;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -3,7 +3,6 @@ namespace SM.Models
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query.Dynamic;
 
     #pragma warning disable 1591
 

@@ -11,7 +11,7 @@ namespace SM.Models {
     /// never the references, so the target's related objects are left as they were until they are
     /// reloaded.
     /// </summary>
-    public class FADepreciationprocess : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity {
+    public partial class FADepreciationprocess : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, ESS.ServiceCommon.IClientEntity {
         
         private int _Id;
         

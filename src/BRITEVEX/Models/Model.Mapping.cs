@@ -1,4 +1,3 @@
-using ESS.ServiceCommon.Meta;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
 

@@ -1,4 +1,3 @@
-using BRITEVEX.Models;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;

@@ -1,17 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Atlas;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.Visitors;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Internal;
-using Telerik.OpenAccess.Extensibility.Mapping;
-using Telerik.OpenAccess.Extensibility.Mapping.Annotation;
-using Telerik.OpenAccess.Extensibility.Mapping.Handlers;
 #pragma warning disable 1591
 
 namespace SM.Models {

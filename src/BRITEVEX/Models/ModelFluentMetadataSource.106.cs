@@ -1,9 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata.Relational;
-using BRITEVEX.Models;
 namespace SM.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

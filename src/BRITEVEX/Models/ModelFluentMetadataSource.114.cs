@@ -1,13 +1,8 @@
 namespace SM.Models {
-    using BRITEVEX.Models;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using ESS.ServiceCommon;
-    using ESS.ServiceCommon.Contracts.Data;
-    using ESS.ServiceCommon.Util;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
         /// <summary>

@@ -1,11 +1,6 @@
-using ESS.ServiceCommonUtil.DbUtil;
-using ESS.ServiceCommonUtil.DbUtil.Serialize;
-using ESS.ServiceCommonUtil.DbUtil.Serialize.Converters;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Fluent.TypedQueries;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Services;
+using Telerik.OpenAccess.Metadata;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

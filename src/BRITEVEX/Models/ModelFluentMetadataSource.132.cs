@@ -7,7 +7,6 @@ namespace SM.Models
 {
     using System.Linq.Expressions;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

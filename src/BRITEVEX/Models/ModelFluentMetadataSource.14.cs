@@ -1,6 +1,3 @@
-using ESS.ServiceCommon.ModelTool;
-using ESS.ServiceCommon.ModelTool.MetaData215;
-using BRITEVEX.Models;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;

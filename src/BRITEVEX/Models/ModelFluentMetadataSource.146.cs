@@ -2,8 +2,6 @@ using System.Linq;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using ESS.ServiceCommon.Localization;
 
 namespace SM.Models
 {

@@ -2,8 +2,6 @@ namespace SM.Models {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.Annotations;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
         /// <summary>

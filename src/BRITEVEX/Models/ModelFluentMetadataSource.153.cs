@@ -2,11 +2,6 @@ namespace SM.Models
 {
    using Telerik.OpenAccess;
    using Telerik.OpenAccess.Metadata.Fluent;
-   using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-   using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-   using Telerik.OpenAccess.Metadata.Fluent.Runtime;
-   using Telerik.OpenAccess.Metadata.Fluent.Validation;
-   using BRITEVEX.Models;
 
    public partial class ModelFluentMetadataSource : FluentMetadataSource
    {

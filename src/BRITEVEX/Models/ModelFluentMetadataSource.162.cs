@@ -1,13 +1,9 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.ExternalTypes; 
-using BRITEVEX.Models;
 using System.Xml.Serialization;
 using System.Linq.Expressions; 
 
-using BRITEVEX.Model;
 
 
 

@@ -4,10 +4,7 @@ using System.Data.SqlClient;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-using BRITEVEX.Models;
-using BRITEVEX.HelperClass;
 
 namespace SM.Models
 {

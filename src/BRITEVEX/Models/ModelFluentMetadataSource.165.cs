@@ -1,10 +1,8 @@
 namespace SM.Models
 {
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
 	
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -1,8 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using ESS.Shared.Entities;
 using System.Collections.Concurrent;
 using System.Linq.Expressions;
 namespace SM.Models

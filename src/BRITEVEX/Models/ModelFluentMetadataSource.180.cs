@@ -1,5 +1,3 @@
-using ESS.Framework.Entity;
-using ESS.Framework.Extensions;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource

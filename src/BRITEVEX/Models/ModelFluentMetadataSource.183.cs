@@ -1,9 +1,7 @@
 namespace SM.Models
 {
     using System.Linq.Expressions;
-    using BRITEVEX.Entity;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
 

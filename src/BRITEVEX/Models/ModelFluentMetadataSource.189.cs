@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata.Relational;
-using Telerik.OpenAccess.Metadata.Relational.Advanced;
 
 namespace SM.Models
 {

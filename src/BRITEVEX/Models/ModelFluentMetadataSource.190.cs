@@ -1,8 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using BRITEVEX.Models;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -1,7 +1,5 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using BRITEVEX.Models;
 
 namespace SM.Models
 {

@@ -2,9 +2,6 @@ using System.Collections.Concurrent;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using BRITEVEX.Model;
-using ESS.Shared;
 
 namespace SM.Models
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using ESS.ServiceCommon.Validation;
 
 
 namespace SM.Models

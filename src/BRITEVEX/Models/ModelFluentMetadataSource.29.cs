@@ -1,6 +1,5 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using BRITEVEX.Models;
+using Telerik.OpenAccess.Metadata;
 
 namespace SM.Models
 {

@@ -1,9 +1,5 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Conventions;
-using Telerik.OpenAccess.Metadata.Fluent.ExtensionPersistent;
-using Telerik.OpenAccess.Metadata.Fluent.Modifiers;
 
 namespace SM.Models
 {

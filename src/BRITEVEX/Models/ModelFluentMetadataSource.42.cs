@@ -1,6 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
 
 
 

@@ -1,9 +1,7 @@
 using System.Data.SqlClient;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using BRITEVEX.Models;
 
 namespace SM.Models
 {

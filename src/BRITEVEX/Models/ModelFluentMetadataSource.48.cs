@@ -1,9 +1,7 @@
 using System.Collections.Concurrent;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
+using Telerik.OpenAccess;
 
 namespace SM.Models
 {

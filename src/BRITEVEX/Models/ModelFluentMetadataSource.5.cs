@@ -3,7 +3,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 namespace SM.Models
 {
-	using BRITEVEX.Models;
 
 	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{		

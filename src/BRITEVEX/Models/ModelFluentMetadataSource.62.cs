@@ -4,10 +4,7 @@ namespace SM.Models
 	using System.Xml.Serialization;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using Telerik.OpenAccess.Query.Fluent;
     
 	/// <summary>
 	/// OpenAccess MetadataSource which contains the mapping between the domain model classes and underlying persistent data model.

@@ -2,7 +2,6 @@ namespace SM.Models
 {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
     /// <summary>
     /// The Fluent API metadata source for the Model.rlinq file.

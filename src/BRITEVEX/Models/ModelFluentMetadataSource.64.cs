@@ -1,8 +1,6 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using BRITEVEX.Model.Data;
-using BRITEVEX.Model.Data.Entities;
+using Telerik.OpenAccess;
 
 namespace SM.Models
 {

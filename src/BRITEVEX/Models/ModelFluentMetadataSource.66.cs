@@ -5,9 +5,6 @@ namespace SM.Models
 	using global::Telerik.OpenAccess;
 	using global::Telerik.OpenAccess.Metadata;
 	using global::Telerik.OpenAccess.Metadata.Fluent;
-	using global::Telerik.OpenAccess.Query.Dynamic;
-	using global::Telerik.OpenAccess.Metadata.Fluent.Advanced;	
-	using global::Telerik.OpenAccess.Linq;
 	
 	
 	public partial class ModelFluentMetadataSource : FluentMetadataSource

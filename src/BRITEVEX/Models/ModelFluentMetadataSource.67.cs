@@ -1,8 +1,6 @@
-using ESS.Shared.Expression;
-using ESS.Utilities.Automation;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query;
+using Telerik.OpenAccess.Metadata;
 
 namespace SM.Models
 {

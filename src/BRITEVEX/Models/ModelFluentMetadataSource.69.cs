@@ -4,8 +4,6 @@ using System.Data.Common;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using BRITEVEX.Models;
 
 public partial class ModelFluentMetadataSource : FluentMetadataSource 
     {

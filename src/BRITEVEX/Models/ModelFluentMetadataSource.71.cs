@@ -1,7 +1,5 @@
 namespace SM.Models
 {
-    using TELVILIO.ServiceCommon.Base;
-    using TELVILIO.ServiceCommon.Utility;
     using Newtonsoft.Json;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;

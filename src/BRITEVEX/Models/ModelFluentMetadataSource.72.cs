@@ -3,9 +3,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

@@ -1,13 +1,8 @@
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced.Interfaces;
 
 
-using BRITEVEX.Models;
 
 namespace SM.Models
 {

@@ -1,7 +1,6 @@
 namespace SM.Models
 {
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         /// <summary>

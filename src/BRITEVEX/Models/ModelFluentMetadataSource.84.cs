@@ -1,11 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Services;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
 
 namespace SM.Models
 {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 
 #pragma warning disable 1591

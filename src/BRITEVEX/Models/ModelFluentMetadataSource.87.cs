@@ -1,6 +1,5 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using BRITEVEX.Models;
 namespace SM.Models {
         public partial class ModelFluentMetadataSource : FluentMetadataSource
         {

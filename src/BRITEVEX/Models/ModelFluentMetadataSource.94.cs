@@ -1,6 +1,5 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using BRITEVEX.Models;
 
 namespace SM.Models
 {

@@ -4,7 +4,6 @@ namespace SM.Models {
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	
 	public partial class ModelFluentMetadataSource : FluentMetadataSource {
 		

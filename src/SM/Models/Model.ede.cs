@@ -5,19 +5,13 @@ namespace SM.Models {
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Linq.Expressions;
     using System.Data.Common;
-    using System.Data.Objects.DataClasses;
     using System.Collections.Generic;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query.Fluent;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Spatial;
     using ESS.ServiceCommon;
     using Newtonsoft.Json;
     using System.Xml.Serialization;
-    using Telerik.OpenAccess.Extensions;
-    using Telerik.OpenAccess.Metadata.Fluent.Conversion;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
         private void PrepareFIPostinggrphdrAssociationConfigurations(MappingConfiguration<FIPostinggrphdr> configuration) {

@@ -1,10 +1,8 @@
 using System.Linq.Expressions;
 using System.Timers;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

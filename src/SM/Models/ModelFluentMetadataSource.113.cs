@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess.Metadata;
 using SM.Models;
 
 namespace SM.Models 

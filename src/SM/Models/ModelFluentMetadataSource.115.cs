@@ -1,5 +1,5 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using Telerik.OpenAccess;
 
 
 

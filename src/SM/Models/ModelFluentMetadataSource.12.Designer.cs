@@ -1,14 +1,9 @@
 using System.Xml.Serialization;
 using System.Timers;
-using TELVILIO.Shared;
-using TELVILIO.Data.Core;
-using TELVILIO.Shared.Collections;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
 
 namespace SM.Models
 {

@@ -1,14 +1,8 @@
 namespace SM.Models
 {
-    using TELVILIO.ServiceCommon.Serializer;
-    using TELVILIO.ServiceCommon.Serializer.Formatters;
-    using TELVILIO.ServiceCommon.DataServices;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Annotations;
-    using Telerik.OpenAccess.Data.Common;
     using System.ComponentModel.DataAnnotations;
 
 

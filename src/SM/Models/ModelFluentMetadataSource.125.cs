@@ -1,6 +1,5 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
 
 namespace SM.Models

@@ -1,7 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Modifiers;
 using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess;
 using System.Linq.Expressions;
 
 namespace SM.Models

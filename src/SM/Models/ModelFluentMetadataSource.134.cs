@@ -3,11 +3,7 @@ using System.Data.Sql;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Base;
-using ESS.ServiceCommon.CommonDataNamespace;
 using Newtonsoft.Json;
 
 

@@ -2,11 +2,8 @@
 
 namespace SM.Models {
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using Telerik.OpenAccess.Query.Fluent;
 	
 	
     public partial class ModelFluentMetadataSource : FluentMetadataSource

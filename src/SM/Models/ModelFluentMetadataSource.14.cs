@@ -7,7 +7,6 @@ namespace SM.Models
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
     #endregion
     #pragma warning disable 1591

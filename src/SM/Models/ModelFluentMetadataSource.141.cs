@@ -1,11 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query.LinqConsistencyChecker;
-using Telerik.OpenAccess.Query.Expressions.Consistency;
 using System.Linq.Expressions;
-using SM.Models.CompModel;
 
 namespace SM.Models
 {

@@ -2,7 +2,6 @@ using System.Data.Common;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
 namespace SM.Models{ 
 	using System.Data.Common;

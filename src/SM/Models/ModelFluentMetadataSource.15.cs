@@ -1,7 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using Telerik.OpenAccess;
 
 namespace SM.Models
 {

@@ -1,13 +1,8 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common.Mapping;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Linq;
 
 
 namespace SM.Models

@@ -1,9 +1,7 @@
 using System.Linq.Expressions;
-using ESS.Utilities;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

@@ -1,9 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Extended;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 
 namespace SM.Models
 {

@@ -1,16 +1,10 @@
 #pragma warning disable 1591
 
 namespace SM.Models {
-	using System.Data.Linq;
-	using ESS.Library.Core.Data;
-	using ESS.Library.Core.Data.Transform;
-	using ESS.Library.Core.Data.Validation;
-	using ESS.Library.Core.Entity;
 	using Newtonsoft.Json;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     	
 	public partial class ModelFluentMetadataSource : FluentMetadataSource {
 

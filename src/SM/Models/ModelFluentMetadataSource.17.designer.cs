@@ -2,9 +2,7 @@ using Newtonsoft.Json;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -1,5 +1,4 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
 namespace SM.Models
 {

@@ -2,12 +2,8 @@ namespace SM.Models
 {
     using System.Xml.Serialization;
     using System.ServiceModel;
-    using ESS.Utilities.Extension;
     using ESS.ServiceCommon;
-    using ESS.ServiceCommon.BaseClass;
-    using ESS.ServiceCommon.Extension;
     using Newtonsoft.Json.Linq;
-    using ESS.Utilities.Common;
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;

@@ -1,5 +1,4 @@
 using System.Linq.Expressions;
-using System.Data.Entity;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;

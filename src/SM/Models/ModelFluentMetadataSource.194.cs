@@ -1,8 +1,6 @@
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Spatial;
 
 namespace SM.Models
 {

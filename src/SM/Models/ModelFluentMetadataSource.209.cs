@@ -1,8 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Data.Common;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
+using Telerik.OpenAccess.Metadata;
 
 
 namespace SM.Models

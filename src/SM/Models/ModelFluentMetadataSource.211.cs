@@ -1,9 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata.Extensions;
 using SM.Models;
 using ESS.ServiceCommon;
 using SM.Models;

@@ -1,12 +1,7 @@
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
 	public partial class ModelFluentMetadataSource  : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource

@@ -1,6 +1,6 @@
 namespace SM.Models {
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+    using Telerik.OpenAccess.Metadata;
     
     
     /// <summary>

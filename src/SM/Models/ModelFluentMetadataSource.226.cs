@@ -2,11 +2,6 @@ using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-using Telerik.OpenAccess.Metadata.Fluent.Modeling;
-using Telerik.OpenAccess.Metadata.Fluent.Modeling.Builders;
-using Telerik.OpenAccess.Metadata.Fluent.Modeling.Configuration;
 using _System = System;
 using _Enumerable = System.Linq.Enumerable;
 namespace SM.Models {

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
-using ESS.Utilities.Model;
  
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
  

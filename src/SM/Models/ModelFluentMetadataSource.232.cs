@@ -1,7 +1,5 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using ESS.SharedModel.Models;
 using Telerik.OpenAccess;
 
 

@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace SM.Models

@@ -2,7 +2,7 @@ namespace SM.Models
 {
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+	using Telerik.OpenAccess;
 	using SM.Models;
 	
 	public partial class ModelFluentMetadataSource : FluentMetadataSource

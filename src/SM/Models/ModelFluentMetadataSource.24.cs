@@ -1,5 +1,6 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess;
 		
 namespace SM.Models
 {

@@ -1,4 +1,3 @@
-using SM.Models.SM.Schema;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;

@@ -1,6 +1,4 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
 public partial class ModelFluentMetadataSource : FluentMetadataSource

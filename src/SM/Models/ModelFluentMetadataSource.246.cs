@@ -1,12 +1,6 @@
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Core.Data.Common;
-using Telerik.OpenAccess.Core.Fetch;
-using Telerik.OpenAccess.Infrastructure;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Atlas;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

@@ -1,6 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using Telerik.OpenAccess.Metadata;
 
 namespace SM.Models
 {

@@ -1,10 +1,5 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced.Conventions;
-using Telerik.OpenAccess.Metadata.Fluent.Conventions;
-using Telerik.OpenAccess.Metadata.Attributes;
-using Telerik.OpenAccess.Metadata.Fluent.Modifiers;
 using Telerik.OpenAccess;
 
 namespace SM.Models

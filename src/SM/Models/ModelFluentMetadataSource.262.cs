@@ -1,10 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using ESS.Service.DTO;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Metadata.Fluent.Conventions;
 
 namespace SM.Models{
     #region Fluent metadata source

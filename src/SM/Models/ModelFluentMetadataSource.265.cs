@@ -4,10 +4,6 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query.Fetch;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.FetchOptimization;
 namespace SM.Models
 {
     #region FluentConfiguration

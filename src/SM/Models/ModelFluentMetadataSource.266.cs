@@ -1,9 +1,7 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Data.Common;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Descriptors;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource

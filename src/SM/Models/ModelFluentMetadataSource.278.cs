@@ -2,7 +2,7 @@ namespace SM.Models {
     using System.Linq.Expressions;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+    using Telerik.OpenAccess;
     
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource {

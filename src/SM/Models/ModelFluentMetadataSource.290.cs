@@ -3,8 +3,6 @@ namespace SM.Models
     using System.Data.Common;
     using System.Transactions;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
 

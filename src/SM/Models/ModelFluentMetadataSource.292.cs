@@ -2,7 +2,6 @@ using System.Xml.Schema;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models {
     // base fluent API metadata definition for your context

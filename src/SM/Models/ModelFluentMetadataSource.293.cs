@@ -3,7 +3,6 @@ namespace SM.Models
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	using ESSSCHEMA = SM.Models;
 	
     

@@ -5,7 +5,6 @@ using Telerik.OpenAccess.Metadata;
 using System.Data.Common;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
-using Telerik.OpenAccess.Data.Common;
 
 namespace SM.Models
 {

@@ -1,14 +1,6 @@
-using ESS.Shared.Expressions;
-using DataModel;
-using DataModel.Hris;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using ESS.Utilities;
-using ESS.Models.Entities;
+using Telerik.OpenAccess.Metadata;
 using System.ComponentModel.DataAnnotations.Schema;
-using ESS.Shared.Serialization;
-using ESS.Shared.Models;
-using ESS.Shared.Models.Entities;
 
 namespace SM.Models
 {

@@ -3,11 +3,7 @@ using System.IO.Compression;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-using ESS.ServiceCommon.Serialization;
-using ESS.ServiceCommon.Common;
-using ESS.ServiceCommon.LogManagement;
 
 namespace SM.Models
 {

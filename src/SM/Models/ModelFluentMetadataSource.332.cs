@@ -5,8 +5,6 @@ namespace SM.Models
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using EssInstituteData;
 	
 	
 	public partial class ModelFluentMetadataSource : FluentMetadataSource

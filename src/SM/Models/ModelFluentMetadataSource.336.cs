@@ -1,7 +1,6 @@
 namespace SM.Models
 {
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -7,9 +7,9 @@ namespace SM.Models
     {
         private void PrepareSMPersonAssociationConfigurations(MappingConfiguration<SMPerson> configuration)
         {
-            // The persontypeid column joins to EmployeeLookup.Id, held in field _lov, with
+            // The persontypeid column joins to lov.Id, held in field _lov, with
             // SMPeople as the reverse collection.
-            configuration.HasAssociation<EmployeeLookup>(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.SMPeople).ToColumn("persontypeid").HasConstraint((x, y) => x.persontypeid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+            configuration.HasAssociation<lov>(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.SMPeople).ToColumn("persontypeid").HasConstraint((x, y) => x.persontypeid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
         }
         private MappingConfiguration<EPLoanrequest> GetEPLoanrequestMappingConfiguration()
         {

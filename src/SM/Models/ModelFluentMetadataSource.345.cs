@@ -1,8 +1,6 @@
 using Newtonsoft.Json.Converters;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Conventions;
 namespace SM.Models
 {
 	public partial class ModelFluentMetadataSource: FluentMetadataSource

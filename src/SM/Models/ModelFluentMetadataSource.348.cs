@@ -6,9 +6,6 @@ namespace SM.Models
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Query;
     
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource

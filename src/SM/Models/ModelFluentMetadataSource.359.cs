@@ -2,10 +2,7 @@ using System.Linq.Expressions;
 using System.Reflection.Emit;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.FluentAPI.Meta;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.FluentAPI.Mapping;
 using SM.Models;
 
 namespace SM.Models

@@ -1,12 +1,9 @@
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.EdmLinq;
 using System.Data.SqlClient;
 using Telerik.OpenAccess;
 using Newtonsoft.Json;
-using System.ServiceModel.Activation;
 
 namespace SM.Models
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using Telerik.OpenAccess.Metadata;
 
 namespace SM.Models
 {

@@ -1,13 +1,9 @@
 namespace SM.Models
 {
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Info;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess.SPI;
-    using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Query.Fluent;
     
     #pragma warning disable
 

@@ -1,13 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.ModelSource;
-using Telerik.OpenAccess.Metadata.Decoupled;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
 
 namespace SM.Models
 {

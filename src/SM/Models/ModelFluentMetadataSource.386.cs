@@ -5,7 +5,6 @@ namespace SM.Models
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	using System.Xml.Serialization;
 	using System.ComponentModel.DataAnnotations;
 	using System.Linq.Expressions;

@@ -1,11 +1,7 @@
 using System.Linq;
-using ESS.Domain.DataObjects;
-using ESS.Domain.Model;
-using ESS.Domain.Model.Security;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -1,8 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace SM.Models {
     /// <summary>
     /// A class representing the Telerik ORM metadata source obtained through the fluent API code first approach.

@@ -3,9 +3,6 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent.Load;
 using System.Collections.Generic;
 namespace SM.Models
 {

@@ -1,12 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.ComplexTypes;
-using Telerik.OpenAccess.Metadata.Fluent.ForeignKeys;
-using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
-using Telerik.OpenAccess.Metadata.Fluent.Queries;
-using Telerik.OpenAccess.Metadata.Fluent.Relations;
 
 namespace SM.Models
 {

@@ -2,12 +2,9 @@ namespace SM.Models
 {
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
         
-    using ESS.Shared.Data.FluentAPI;
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,4 +1,5 @@
 using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess.Metadata;
 
 namespace SM.Models
 {

@@ -1,10 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-using SM.BaseCRM.Entity;
-using SM.Model.EntityBase;
 
 namespace SM.Models
 {

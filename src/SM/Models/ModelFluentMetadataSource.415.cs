@@ -3,7 +3,6 @@ using System.Resources;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 
 // Code behind file containing Fluent API mappings

@@ -4,17 +4,8 @@ using System.Xml.Xsl;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.Exceptions;
 using System.Data.Common;
-using Telerik.OpenAccess.Query.ExpressionTreeVisitors;
-using Telerik.OpenAccess.Query.ExpressionTreeVisitors.Relational;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query.ExpressionTreeVisitors.Optimization;
-using Telerik.OpenAccess.Feed;            
 using System.Runtime.CompilerServices;
 using System.Data.SqlTypes;
 namespace SM.Models

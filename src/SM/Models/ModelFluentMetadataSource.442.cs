@@ -1,6 +1,5 @@
 namespace SM.Models {
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using SM.Models;
     
     

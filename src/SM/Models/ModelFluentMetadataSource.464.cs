@@ -1,9 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
-using ESS.ServiceCommon.Managers;
 
 namespace SM.Models
 {

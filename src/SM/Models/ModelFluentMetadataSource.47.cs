@@ -3,7 +3,6 @@ namespace SM.Models
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
     /// <summary>
     /// Fluent mapping source for the stored-image model; column names, SQL types and lengths here

@@ -1,5 +1,4 @@
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 

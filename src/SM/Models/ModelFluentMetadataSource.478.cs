@@ -2,7 +2,6 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using SM.Models;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
  
 namespace SM.Models{
 /// <summary>

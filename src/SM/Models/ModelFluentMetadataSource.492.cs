@@ -1,7 +1,6 @@
 namespace SM.Models {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Conventions;
     
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource {

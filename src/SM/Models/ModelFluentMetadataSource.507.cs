@@ -1,7 +1,5 @@
 using System.Linq;
-using Telerik.OpenAccess.Metadata.Configuration;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 namespace SM.Models
 {

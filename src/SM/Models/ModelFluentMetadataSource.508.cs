@@ -2,11 +2,7 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
  using Newtonsoft.Json;
-using ESS.ServiceCommon.Entity;
-using Telerik.OpenAccess.Metadata.Fluent.DTO;
-using Telerik.OpenAccess.Metadata.Fluent.DTO.Extenders;
 namespace SM.Models
 {
   /// <summary>

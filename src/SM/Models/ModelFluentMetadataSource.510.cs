@@ -5,9 +5,7 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 #region Switch based on OpenAccess.Version.Major
-using Telerik.OpenAccess.Activation;
 #endregion
 
 namespace SM.Models

@@ -4,10 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query.Dynamic;
 
 using SM.Models;
 

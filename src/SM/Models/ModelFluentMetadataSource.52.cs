@@ -2,11 +2,7 @@ namespace SM.Models {
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-    using Telerik.OpenAccess.Metadata.Fluent.Persistence;
 
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource {

@@ -4,9 +4,7 @@ namespace SM.Models
     using System.ComponentModel.DataAnnotations;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 
     /// <summary>

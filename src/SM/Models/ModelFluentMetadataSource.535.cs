@@ -1,7 +1,8 @@
 namespace SM.Models
 {
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+    using Telerik.OpenAccess;
+    using Telerik.OpenAccess.Metadata;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,5 +1,4 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess;
 namespace SM.Models
 {

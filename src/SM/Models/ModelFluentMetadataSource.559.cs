@@ -1,8 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Runtime;
 using Telerik.OpenAccess.Metadata;
 

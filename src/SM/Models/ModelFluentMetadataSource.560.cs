@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using ESS.ERP.Core.Enums;
-using ESS.ERP.Core.Model;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
 

@@ -1,12 +1,10 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
 
 namespace SM.Models
 {
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
     /// <summary>

@@ -1,7 +1,7 @@
 using ESS.ServiceCommon;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess;
 
 namespace SM.Models
 {

@@ -1,5 +1,4 @@
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace SM.Models

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using SM.Models;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

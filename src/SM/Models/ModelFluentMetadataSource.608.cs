@@ -3,8 +3,6 @@ namespace SM.Models
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using Telerik.OpenAccess.Metadata.Fluent.Extensions;
 	
 	
 	/// <summary>Represents all mapping details for the OpenAccess model 'Model'.</summary>

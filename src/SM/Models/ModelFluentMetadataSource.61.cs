@@ -4,7 +4,6 @@ namespace SM.Models
 
     using System.Linq.Expressions;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess;
     
     #endregion

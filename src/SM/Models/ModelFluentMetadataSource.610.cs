@@ -1,13 +1,8 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using SelnezaSMServices;
 using System.Linq.Expressions;
 using System.Transactions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Metadata.Atributes;
 
 namespace SM.Models
 {

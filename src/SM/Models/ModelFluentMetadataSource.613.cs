@@ -1,17 +1,8 @@
-using TELVILIO.Shared;
 using Newtonsoft.Json;
-using TELVILIO.Plugin.Data;
-using TELVILIO.ServiceCommon;
 using Newtonsoft.Json.Linq;
-using TELVILIO.Framework.WCF;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
-using TELVILIO.Shared.Entities;
 
 namespace SM.Models 
 {

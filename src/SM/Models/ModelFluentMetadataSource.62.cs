@@ -1,15 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-using Telerik.OpenAccess.Metadata.Fluent.InheritanceStrategies;
-using SM.Models.Catalog;
 using SM.Models;
-using SM.Models.IO;
-using SM.Models.Assets;
-using SM.Models.Validation;
-using SM.Models.RegisterClassroom;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource

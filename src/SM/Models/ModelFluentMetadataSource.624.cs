@@ -1,8 +1,6 @@
-using ESS.Utilities.ORM;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 
 namespace SM.Models

@@ -1,7 +1,4 @@
 namespace SM.Models {
-    using SM.BusinessObject;
-    using SM.BusinessObject.FeeManagement;
-    using SM.BusinessObject.StudentsManagement;
     using SM.Models;
     using Telerik.OpenAccess.Metadata.Fluent;
 

@@ -1,12 +1,9 @@
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
 
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 
 namespace SM.Models

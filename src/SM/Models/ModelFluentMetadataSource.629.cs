@@ -7,7 +7,6 @@ namespace SM.Models
     using global::Telerik.OpenAccess;
     using global::Telerik.OpenAccess.Metadata;
     using global::Telerik.OpenAccess.Metadata.Fluent;
-    using global::Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using System.Linq.Expressions;
 
     #endregion

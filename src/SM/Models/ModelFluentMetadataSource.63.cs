@@ -1,6 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
 
 namespace SM.Models
 {

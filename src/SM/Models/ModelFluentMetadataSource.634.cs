@@ -3,7 +3,6 @@ using Telerik.OpenAccess.Metadata;
 using System.Linq.Expressions;
 
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

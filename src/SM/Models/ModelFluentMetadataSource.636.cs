@@ -1,9 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Inheritance;
-using Telerik.OpenAccess.Metadata.Fluent.Model;
 using System.Linq.Expressions;
 
 namespace SM.Models

@@ -3,7 +3,6 @@ namespace SM.Models
     #region
 
     using System.Linq.Expressions;
-    using ESS.DataAccess;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata.Fluent;
 

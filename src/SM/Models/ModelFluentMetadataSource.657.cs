@@ -1,9 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace SM.Models
 {

@@ -6,9 +6,7 @@ namespace SM.Models
 	using System.Transactions;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	
 	/// <summary>
 	/// Om-metadata source class for Model.

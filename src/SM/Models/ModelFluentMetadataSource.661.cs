@@ -2,16 +2,12 @@ namespace SM.Models
 {
     using Telerik.OpenAccess.Metadata.Fluent;
 
-    using ESS.Shared.Attributes;
 
-    using Migrations.SystemSetup;
 
-    using SM.Shared.Constants;
 
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Data.Common;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
 

@@ -1,12 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
 
 namespace SM.Models
 {

@@ -1,12 +1,9 @@
 using System.Linq.Expressions;
 
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-using SM.Models.Entities;
 
 namespace SM.Models
 {

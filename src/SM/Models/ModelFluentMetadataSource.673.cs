@@ -3,7 +3,6 @@ using System.Timers;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query.Struct;
 using ESS.ServiceCommon;
 namespace SM.Models
 {

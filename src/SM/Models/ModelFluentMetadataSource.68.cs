@@ -1,4 +1,3 @@
-using ESS.Service;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;

@@ -1,11 +1,8 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Relational;
 using Telerik.OpenAccess;
 using System.Xml.Serialization;
-using ESS.Utilities.Extensions;
-using Repository.DataModel;
 
 
 namespace SM.Models

@@ -1,15 +1,8 @@
 using System.Web;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Infrastructure;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using ESS.ServiceCommon.QueryModel;
-using ESS.ServiceCommon.ModelExtensions;
 namespace SM.Models
 {
     public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource

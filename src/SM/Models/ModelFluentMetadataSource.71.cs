@@ -1,8 +1,7 @@
-using ESS.ServiceCommon.Errors;
-using ESS.ServiceCommon.Exceptions;
 
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
 using SM.Models;
 namespace SM.Models
 {

@@ -4,8 +4,6 @@ namespace SM.Models
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using ESS.ServiceCommon.Models;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 

@@ -2,12 +2,8 @@ namespace SM.Models {
     using System.Data.Common;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.SPI;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-    using Telerik.OpenAccess.Query.Fluent;
-    using Telerik.OpenAccess.Query;
     
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource {

@@ -3,17 +3,13 @@ namespace SM.Models
     using System.Linq.Expressions;
     using System.Xml.Serialization;
 
-    using TELVILIO.Defender;
-    using TELVILIO.Defender.Model;
 
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
     using Newtonsoft.Json;
 
-    using TELVILIO.Storage.Model;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -3,8 +3,7 @@ namespace SM.Models
     using System.Linq.Expressions;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.DefaultConventions;
+    using Telerik.OpenAccess;
     using MyTypes = SM.Models;
 
     /// <summary>

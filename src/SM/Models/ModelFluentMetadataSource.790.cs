@@ -1,14 +1,9 @@
 namespace SM.Models {
 	using System;
 	using System.Xml.Serialization;
-	using ESSTIMSCloud.Common;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.Linq;
     
 	/// <summary>
 	/// The property configurations for HRpayrollprocessdtl bind each property to its backing field

@@ -1,10 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata.Fluent.Conventions;
-using SM.DAL;
 using Collections = System.Collections;
 namespace SM.Models
 {

@@ -2,8 +2,6 @@ using System.CodeDom.Compiler;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query.Extensions;
 
 namespace SM.Models
 {

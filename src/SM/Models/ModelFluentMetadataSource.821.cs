@@ -1,6 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess;
 
 namespace SM.Models
 {

@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
 
 namespace SM.Models {

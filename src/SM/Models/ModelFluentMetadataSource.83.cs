@@ -4,9 +4,7 @@ namespace SM.Models
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	
 public partial class ModelFluentMetadataSource :FluentMetadataSource {
     /// <summary>

@@ -1,14 +1,10 @@
 using Newtonsoft.Json.Converters;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Telerik.OpenAccess.Core.Query;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using System.Linq;
-using Telerik.OpenAccess.Query;
 
 namespace SM.Models
 {

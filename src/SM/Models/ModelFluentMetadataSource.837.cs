@@ -1,12 +1,9 @@
 namespace SM.Models
 {
-    using Elbeza.Service.Models;
     using Newtonsoft.Json;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 
     
     public partial class ModelFluentMetadataSource : FluentMetadataSource

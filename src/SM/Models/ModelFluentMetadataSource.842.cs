@@ -2,10 +2,7 @@ using System.Linq.Expressions;
 using System.ComponentModel.Design;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.ExtensionMethods;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
 namespace SM.Models
 {

@@ -4,7 +4,6 @@ using Telerik.OpenAccess.Metadata;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace SM.Models
 {

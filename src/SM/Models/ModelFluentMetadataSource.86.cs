@@ -1,7 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Data.Common;
 using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess;
 
 namespace SM.Models
 {

@@ -5,8 +5,6 @@ namespace SM.Models
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping;
     #endregion
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource

@@ -1,9 +1,7 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
 
 namespace SM.Models

@@ -1,12 +1,10 @@
 #pragma warning disable 1591
 
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using System.Linq.Expressions;
 
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using SM.Models;
 
 

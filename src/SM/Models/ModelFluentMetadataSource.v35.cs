@@ -2,9 +2,6 @@ namespace SM.Models
 {
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Exceptions;
-	using Telerik.OpenAccess.Linq;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	
 	

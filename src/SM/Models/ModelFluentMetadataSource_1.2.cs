@@ -2,7 +2,8 @@ namespace SM.Models
 {
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using SM.Entities;
+	using Telerik.OpenAccess;
+	using Telerik.OpenAccess.Metadata;
 
 	/// <summary>
 	/// Metadata source for Fluent API.

@@ -9,7 +9,7 @@ namespace SM.Models {
     /// and are hidden from JSON output by [JsonIgnore], while the content fields and navigation
     /// references are serialized.
     /// </summary>
-    public class Questionlang : IModalBase, IStaticModalBase {
+    public partial class Questionlang : IModalBase, IStaticModalBase {
 
         private int _questionid;
         private int _Id;

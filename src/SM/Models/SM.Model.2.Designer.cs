@@ -1,10 +1,7 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Exceptions;
 
 
 namespace SM.Models

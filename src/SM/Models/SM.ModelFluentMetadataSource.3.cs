@@ -2,8 +2,7 @@ using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
 
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Runtime.Fluent;
+using Telerik.OpenAccess;
 
 #pragma warning disable 1591
 

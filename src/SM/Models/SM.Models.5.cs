@@ -1,7 +1,6 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using System.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping.ExtendedPropertyBagApi;
 
 namespace SM.Models
 {

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Data.Sql;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 namespace SM.Models 
 {

@@ -16,7 +16,7 @@ namespace SM.Models
 	/// the static constructor. Slots run 0 to 43, with the fields in ordinal name order (uppercase
 	/// names first).
 	/// </summary>
-	public class SMPolicy : IModalBase, IStaticModalBase, IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class SMPolicy : IModalBase, IStaticModalBase, IClientEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		#region PersistenceCapableFields
 

@@ -10,7 +10,7 @@ namespace SM.Models
     /// Entity mapped by the ORM. The ut-prefixed audit fields are excluded from JSON and only
     /// copied when Map is asked to.
     /// </summary>
-    public class SMStuAttendance : IModalBase, IStaticModalBase, IClientEntity
+    public partial class SMStuAttendance : IModalBase, IStaticModalBase, IClientEntity
     {
         private long _id;
         private int? _studentid;

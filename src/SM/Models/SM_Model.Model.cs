@@ -1,14 +1,5 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Core;
-using Telerik.OpenAccess.Core.Config;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Descriptor;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.Model;
-using Telerik.OpenAccess.RuntimeTypeModel;
 using Telerik.OpenAccess.SPI;
 
 namespace SM.Models

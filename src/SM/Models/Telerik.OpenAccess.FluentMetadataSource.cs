@@ -1,20 +1,11 @@
 using System.Linq.Expressions;
-using TELVILIO.Data.Entity;
-using TELVILIO.Data;
 using Telerik.OpenAccess;
 // Telerik.OpenAccess.Metadata.Fluent namespace contains all extension methods used for configuring your model
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
 using SM;
 using SM.Models;
-using SM.SMModel;
-using TELVILIO.Shared.Entity;
-using TELVILIO.Model;
-using TELVILIO.Shared.Controls;
 using System.Data.Common;
-using TELVILIO.Utilities;
-using TELVILIO.Utilities.Logging.Entity;
 
 namespace SM.Models
 {

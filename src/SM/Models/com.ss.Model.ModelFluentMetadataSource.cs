@@ -2,11 +2,6 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Drd;
-using ESS.ShareSvcCls;
-using SM.ShareSvcCls;
-using ESS.ShareSvcCls.Platform;
 
 
 

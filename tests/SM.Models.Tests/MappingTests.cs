@@ -1,0 +1,69 @@
+using System.Linq;
+using SM.Models;
+using Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess.Metadata.Relational;
+using Xunit;
+
+namespace SM.Models.Tests
+{
+    public class MappingTests
+    {
+        static readonly MetadataContainer Model = new ModelFluentMetadataSource().GetModel();
+
+        static MetaPersistentType Type<T>()
+        {
+            return Model.GetPersistentType(typeof(T));
+        }
+
+        [Fact]
+        public void ModelHoldsEveryRegisteredTypeWithItsTableKeyColumnsAndAssociations()
+        {
+            Assert.Equal(626, Model.PersistentTypes.Count);
+            Assert.Equal(626, Model.PersistentTypes.Select(t => t.ClrType).Distinct().Count());
+
+            // ModelFluentMetadataSource.17.cs and .18.cs, with the class configuration in BRITEVEX .9.cs
+            MetaPersistentType country = Type<Country>();
+            Assert.Equal("Country", country.Table.Name);
+            Assert.Equal(new[] { "Id" }, country.Table.PrimaryKeyColumns.Select(c => c.Name));
+            MetaColumn name = country.Table.GetColumn("countryname");
+            Assert.Equal("nvarchar", name.SqlType);
+            Assert.Equal(150, name.Length);
+            Assert.True(name.IsNullable);
+            Assert.False(country.Table.GetColumn("utsysgen").IsNullable);
+            MetaNavigationMember cities = (MetaNavigationMember)country.GetMember("Cities");
+            Assert.True(cities.IsCollection);
+            Assert.Equal(typeof(City), cities.TargetType);
+            Assert.Equal("Country", cities.OppositeMemberName);
+            Assert.Equal(new[] { "ctryid" }, cities.ColumnNames);
+
+            // ModelFluentMetadataSource.161.cs and .162.cs, associations in BRITEVEX .38.cs
+            MetaPersistentType term = Type<APPaymentterm>();
+            Assert.Equal("APPaymentterm", term.Table.Name);
+            Assert.Equal("id", term.KeyMembers.Single().PropertyName);
+            Assert.Equal(new[] { "code", "stxt", "ltxt", "days" }, term.Table.Columns.Skip(1).Take(4).Select(c => c.Name));
+            Assert.Equal(10, term.Table.GetColumn("code").Length);
+            Assert.Equal("int", term.Table.GetColumn("days").SqlType);
+            MetaNavigationMember entity = (MetaNavigationMember)term.GetMember("OrgLegalentity");
+            Assert.False(entity.IsCollection);
+            Assert.Same(Type<OrgLegalentity>(), entity.Target);
+            Assert.Equal("APPaymentterms", entity.OppositeMemberName);
+            MetaConstraintPair pair = entity.Constraints.Single();
+            Assert.Equal("entityid", pair.ForeignKeyMember);
+            Assert.Equal("Id", pair.PrimaryKeyMember);
+        }
+
+        [Fact]
+        public void ConcurrencyControlAndIdentityKeyFollowTheMapping()
+        {
+            Assert.Equal(OptimisticConcurrencyControlStrategy.Changed, Type<APPaymentterm>().ConcurrencyStrategy);
+
+            MetaColumn id = Type<APPaymentterm>().Table.GetColumn("id");
+            Assert.True(id.IsPrimaryKey);
+            Assert.False(id.IsNullable);
+            Assert.Equal(KeyGenerator.Autoinc, id.KeyGenerator);
+            Assert.True(id.IsBackendCalculated);
+            Assert.False(Type<APPaymentterm>().Table.GetColumn("days").IsPrimaryKey);
+        }
+    }
+}
