@@ -998,8 +998,8 @@ using ESS.ServiceCommon;namespace SM.Models {
 			// even at depth 0.
 			if (original == null)
 				return null;
-			// References and detail lines are shared with the original, not copied: their classes
-			// have no deep copy of their own.
+			// Each nested reference is copied with maximumDepth - 1. At depth 1, any reference or
+			// detail line that is present is passed on with 0.
 			if (maximumDepth <= 0)
 				throw new System.Exception("Path too deep.");
 			SM.Models.FAAssetacquisition copy = new SM.Models.FAAssetacquisition();
@@ -1024,8 +1024,8 @@ using ESS.ServiceCommon;namespace SM.Models {
 			copy.exchtypeid = original.exchtypeid;
 			copy.lastdepreciationdate = original.lastdepreciationdate;
 			copy.ledgerregisterid = original.ledgerregisterid;
-			copy.lov = original.lov;
-			copy.lov1 = original.lov1;
+			copy.lov = SM.Models.lov.OpenAccessEnhancedGet_DeepCopy(original.lov, maximumDepth - 1, fetchGroup);
+			copy.lov1 = SM.Models.lov.OpenAccessEnhancedGet_DeepCopy(original.lov1, maximumDepth - 1, fetchGroup);
 			copy.postingdate = original.postingdate;
 			copy.postingtypeid = original.postingtypeid;
 			copy.servicelife = original.servicelife;
@@ -1054,12 +1054,12 @@ using ESS.ServiceCommon;namespace SM.Models {
 			// The detail lines are appended one by one to the copy's own new list, in source
 			// order; the source list is not shared.
 			for(int i = 0; i < original.FAAssetacquisitiondtls.Count; i++)
-				copy.FAAssetacquisitiondtls.Add(original.FAAssetacquisitiondtls[i]);
-			copy.FADepreciationbook = original.FADepreciationbook;
-			copy.FICurrency = original.FICurrency;
-			copy.FIDocumentType = original.FIDocumentType;
-			copy.FIExchtype = original.FIExchtype;
-			copy.FILedgerregister = original.FILedgerregister;
+				copy.FAAssetacquisitiondtls.Add(SM.Models.FAAssetacquisitiondtl.OpenAccessEnhancedGet_DeepCopy(original.FAAssetacquisitiondtls[i], maximumDepth - 1, fetchGroup));
+			copy.FADepreciationbook = SM.Models.FADepreciationbook.OpenAccessEnhancedGet_DeepCopy(original.FADepreciationbook, maximumDepth - 1, fetchGroup);
+			copy.FICurrency = SM.Models.FICurrency.OpenAccessEnhancedGet_DeepCopy(original.FICurrency, maximumDepth - 1, fetchGroup);
+			copy.FIDocumentType = SM.Models.FIDocumentType.OpenAccessEnhancedGet_DeepCopy(original.FIDocumentType, maximumDepth - 1, fetchGroup);
+			copy.FIExchtype = SM.Models.FIExchtype.OpenAccessEnhancedGet_DeepCopy(original.FIExchtype, maximumDepth - 1, fetchGroup);
+			copy.FILedgerregister = SM.Models.FILedgerregister.OpenAccessEnhancedGet_DeepCopy(original.FILedgerregister, maximumDepth - 1, fetchGroup);
 			return copy;
 		}
 		/// <exclude/>

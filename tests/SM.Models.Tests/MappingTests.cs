@@ -57,6 +57,8 @@ namespace SM.Models.Tests
         public void ConcurrencyControlAndIdentityKeyFollowTheMapping()
         {
             Assert.Equal(OptimisticConcurrencyControlStrategy.Changed, Type<APPaymentterm>().ConcurrencyStrategy);
+            Assert.Equal(OptimisticConcurrencyControlStrategy.Timestamp, Type<Street>().ConcurrencyStrategy);
+            Assert.Equal(OptimisticConcurrencyControlStrategy.None, Type<TMVehroutehdr>().ConcurrencyStrategy);
 
             MetaColumn id = Type<APPaymentterm>().Table.GetColumn("id");
             Assert.True(id.IsPrimaryKey);

@@ -8,7 +8,7 @@ namespace SM.Models
     /// <summary>
     /// Map copies only the scalar fields and leaves every relation list out.
     /// </summary>
-    public class FIDocumentType : IModalBase, IStaticModalBase, IClientEntity
+    public partial class FIDocumentType : IModalBase, IStaticModalBase, IClientEntity
     {
         public int Id { get; set; }
         public string code { get; set; }

@@ -8,7 +8,7 @@ namespace SM.Models {
 	/// <summary>
 	/// Fixed asset acquisition line record, with audit fields.
 	/// </summary>
-	public class FAAssetacquisitiondtl : IModalBase, IStaticModalBase {
+	public partial class FAAssetacquisitiondtl : IModalBase, IStaticModalBase {
 		private int _Id;
 		private int? _assetacquisitionid;
 		private int? _lineindex;

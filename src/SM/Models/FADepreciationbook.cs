@@ -8,7 +8,7 @@ namespace SM.Models {
 	/// <summary>
 	/// Fixed asset depreciation book record, with audit fields.
 	/// </summary>
-	public class FADepreciationbook : IModalBase, IStaticModalBase, IClientEntity {
+	public partial class FADepreciationbook : IModalBase, IStaticModalBase, IClientEntity {
 		private int _Id;
 		private string _code;
 		private string _stxt;

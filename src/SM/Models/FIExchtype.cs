@@ -8,7 +8,7 @@ namespace SM.Models {
 	/// <summary>
 	/// Finance exchange type record, with audit fields.
 	/// </summary>
-	public class FIExchtype : IModalBase, IStaticModalBase, IClientEntity {
+	public partial class FIExchtype : IModalBase, IStaticModalBase, IClientEntity {
 		private int _Id;
 		private string _code;
 		private string _stxt;
