@@ -36,6 +36,10 @@ namespace SM.Models.Tests
             Assert.Equal(typeof(City), cities.TargetType);
             Assert.Equal("Country", cities.OppositeMemberName);
             Assert.Equal(new[] { "ctryid" }, cities.ColumnNames);
+            // The constraint lambda names the collection's element first: (y, x) => x.countryid == y.Id
+            MetaConstraintPair guardian = ((MetaNavigationMember)country.GetMember("SMGuardians")).Constraints.Single();
+            Assert.Equal("countryid", guardian.ForeignKeyMember);
+            Assert.Equal("Id", guardian.PrimaryKeyMember);
 
             // ModelFluentMetadataSource.161.cs and .162.cs, associations in BRITEVEX .38.cs
             MetaPersistentType term = Type<APPaymentterm>();
