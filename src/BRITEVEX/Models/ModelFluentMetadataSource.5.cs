@@ -16,7 +16,7 @@ namespace SM.Models
 			// field must match the ToColumn name, or the join and the written column disagree.
 			configuration.HasAssociation(x => x.EREmpPositions).WithOpposite(x => x.OrgDepartment).HasConstraint((y, x) => x.deptid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_EREmpPositions").ToColumn("deptid");
 			configuration.HasAssociation(x => x.EREmployeeinfohdrs).WithOpposite(x => x.OrgDepartment).HasConstraint((y, x) => x.depid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_EREmployeeinfohdrs").ToColumn("depid");
-			configuration.HasAssociation(x => x.FMExpensehdrs).WithOpposite(x => x.OrgDepartment).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_FMExpensehdrs").ToColumn("depid");
+			configuration.HasAssociation(x => x.FMExpensehdrs).WithOpposite(x => x.OrgDepartment).HasConstraint((y, x) => x.depid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_FMExpensehdrs").ToColumn("depid");
 			configuration.HasAssociation(x => x.ETShiftshareddtls).WithOpposite(x => x.OrgDepartment).HasConstraint((y, x) => x.pdepartid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_ETShiftshareddtls").ToColumn("pdepartid");
 			configuration.HasAssociation(x => x.ETCalholidayapplyondtls).WithOpposite(x => x.OrgDepartment).HasConstraint((y, x) => x.departid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_ETCalholidayapplyondtls").ToColumn("departid");
 			configuration.HasAssociation(x => x.FITransdtls).WithOpposite(x => x.OrgDepartment).HasConstraint((y, x) => x.depid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_FITransdtls").ToColumn("depid");
