@@ -31,7 +31,7 @@ namespace SM.Models
     {
         var result = new MappingConfiguration<ARCustomer>();
         // Optimistic concurrency here compares only the columns that changed.
-        result.MapType(x => new AttachmentProjection()).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("ARCustomer");
+        result.MapType().WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("ARCustomer");
         return result;
     }
 }
