@@ -525,16 +525,16 @@ namespace SM.Models
             item.percentage = this.percentage;
             item.grossamount = this.grossamount;
             // Left join of source sub-lines to target sub-lines on PrimaryKeyValue. A source
-            // sub-line with no match pairs with null. If several target sub-lines share a key, the
-            // source sub-line pairs with each of them and is mapped onto every one. The query is
-            // deferred and runs again each time it is enumerated.
-            var detailsGroup = from childLeft in ARTranssubdtls
-                               join right in item.ARTranssubdtls on childLeft.PrimaryKeyValue equals right.PrimaryKeyValue into tblRight
+            // sub-line with no match pairs with null. If several sub-lines share a key, the nth
+            // source sub-line with that key pairs with the nth target sub-line with that key. The
+            // query is deferred and runs again each time it is enumerated.
+            var detailsGroup = from childLeft in ARTranssubdtls.Select((c, i) => new { c, n = ARTranssubdtls.Take(i).Count(p => object.Equals(p.PrimaryKeyValue, c.PrimaryKeyValue)) })
+                               join right in item.ARTranssubdtls.Select((c, i) => new { c, n = item.ARTranssubdtls.Take(i).Count(p => object.Equals(p.PrimaryKeyValue, c.PrimaryKeyValue)) }) on new { k = childLeft.c.PrimaryKeyValue, childLeft.n } equals new { k = right.c.PrimaryKeyValue, right.n } into tblRight
                                from childRight in tblRight.DefaultIfEmpty()
                                select new
                                {
-                                   left = childLeft,
-                                   right = childRight
+                                   left = childLeft.c,
+                                   right = childRight == null ? null : childRight.c
                                };
             // The target list is read into the join's lookup before the first pair is produced, so
             // adding to item.ARTranssubdtls inside this loop does not disturb the enumeration.
