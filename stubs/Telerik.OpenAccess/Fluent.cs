@@ -73,6 +73,12 @@ namespace Telerik.OpenAccess.Metadata.Fluent
         {
         }
 
+        /// <summary>Maps the class; its members are those that its property and association configurations give.</summary>
+        public MappingConfiguration<T> MapType()
+        {
+            return this;
+        }
+
         /// <summary>Maps the class; the members of an anonymous type in the lambda are mapped by name.</summary>
         public MappingConfiguration<T> MapType(Expression<Func<T, object>> mapping)
         {

@@ -23,7 +23,7 @@ namespace SM.Models {
 			var mapping = new MappingConfiguration<SMStudentinfo>();
 			// Optimistic checks compare only changed fields, so concurrent edits to other columns
 			// don't conflict.
-			mapping.MapType( x => new AttachmentProjection()).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMStudentinfo");
+			mapping.MapType().WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMStudentinfo");
 			return mapping;
 		}
 		#endregion

@@ -38,7 +38,7 @@ namespace SM.Models
          {
              var configuration = new MappingConfiguration<SMFINReportdtl>();
              // Changed strategy checks only the modified columns against stored values on update.
-             configuration.MapType(x => new AttachmentProjection())
+             configuration.MapType()
                  .WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed)
                  .ToTable((TableName)@"SMFINReportdtl");
              return configuration;
