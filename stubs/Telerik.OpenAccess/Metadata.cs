@@ -10,8 +10,6 @@ namespace Telerik.OpenAccess.Metadata
     /// <summary>How a key gets its value. Autoinc is 3: one mapping passes the number 3 for an int key the database fills.</summary>
     public enum KeyGenerator
     {
-        Identity = 1,
-        Autonumber = 2,
         Autoinc = 3
     }
 

@@ -65,7 +65,7 @@ namespace SM.Models
               .HasScale(0);
             //  Property: Id
             configuration.HasProperty(x => x.Id)
-              .IsIdentity(KeyGenerator.Autonumber)
+              .IsIdentity(KeyGenerator.Autoinc)
               .HasFieldName("_Id")
               .WithDataAccessKind(DataAccessKind.ReadWrite)
               .ToColumn("Id")

@@ -16,7 +16,7 @@ namespace SM.Models
 
             // The database generates the key on insert through an identity column, so new rows
             // carry no key until they are saved.
-            configuration.HasProperty(x => x.Id).IsIdentity(KeyGenerator.Identity).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_Id").ToColumn("Id").HasColumnType("int").HasPrecision(0).HasScale(0);
+            configuration.HasProperty(x => x.Id).IsIdentity(KeyGenerator.Autoinc).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_Id").ToColumn("Id").HasColumnType("int").HasPrecision(0).HasScale(0);
 
             configuration.HasProperty(x => x.feediscountid).WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_feediscountid").ToColumn("feediscountid").IsNullable().HasColumnType("int").HasPrecision(0).HasScale(0);
 
