@@ -31,8 +31,8 @@ public partial class ModelFluentMetadataSource : FluentMetadataSource
         configuration.HasAssociation(x => x.FICurrency)
 		.HasFieldName("_FICurrency")
 			.WithOpposite(x => x.ARRoyaltygrphdrs)
-			.ToColumn(@"clientid")
-			.HasConstraint((x, y) => x.clientid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+			.ToColumn(@"currencyid")
+			.HasConstraint((x, y) => x.currencyid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
         // Second list-of-values link; kept apart from the entity-type link by its own field and
         // opposite collection.
         configuration.HasAssociation(x => x.lov1)
