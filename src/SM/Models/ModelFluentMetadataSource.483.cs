@@ -17,9 +17,9 @@ namespace SM.Models
         private void PrepareFICurrencyprofilesubdtlAssociationConfigurations(MappingConfiguration<FICurrencyprofilesubdtl> configuration)
         {
             // IsManaged keeps both sides in step, so setting the parent also updates that parent's
-            // FICurrencyprofilesubdtls collection. IsDependent ties each sub-detail to its parent
-            // detail.
-            configuration.HasAssociation(x => x.FICurrencyprofiledtl).IsDependent().IsManaged().WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_FICurrencyprofiledtl").WithOpposite(x => x.FICurrencyprofilesubdtls).ToColumn("currencyprofiledtlid").HasConstraint((x, y) => x.currencyprofiledtlid == y.Id);
+            // FICurrencyprofilesubdtls collection. Deleting a sub-detail leaves its parent
+            // detail in place.
+            configuration.HasAssociation(x => x.FICurrencyprofiledtl).IsManaged().WithDataAccessKind(DataAccessKind.ReadWrite).HasFieldName("_FICurrencyprofiledtl").WithOpposite(x => x.FICurrencyprofilesubdtls).ToColumn("currencyprofiledtlid").HasConstraint((x, y) => x.currencyprofiledtlid == y.Id);
         }
         #endregion
 
