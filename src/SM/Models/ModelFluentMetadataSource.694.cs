@@ -54,7 +54,7 @@ namespace SM.Models
 					.IsDependent()
 						.WithOpposite(x => x.PMPurchasereqhdr)
 							.ToColumn("reqid").HasConstraint((y, x) => x.reqid == y.Id)
-								.WithDataAccessKind(DataAccessKind.ReadOnly);
+								.WithDataAccessKind(DataAccessKind.ReadWrite);
 		}
 		#endregion
 		#region PMPurchasereqdtl
