@@ -33,7 +33,6 @@ namespace Telerik.OpenAccess
         Timestamp = 2,
         Version = 3,
         Changed = 4,
-        ChangedFields = 5,
         FieldList = 6
     }
 

@@ -57,7 +57,7 @@ namespace SM.Models
 		private MappingConfiguration<SMGPASubSkill> GetSMGPASubSkillClassConfiguration()
 		{
 		    MappingConfiguration<SMGPASubSkill> classConfiguration = new MappingConfiguration<SMGPASubSkill>();
-		    classConfiguration.MapType(x => new SMGPASubSkill()).WithConcurencyControl(OptimisticConcurrencyControlStrategy.ChangedFields).ToTable("SMGPASubSkill");
+		    classConfiguration.MapType(x => new SMGPASubSkill()).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMGPASubSkill");
 		    return classConfiguration;
 		}
 		
