@@ -64,7 +64,7 @@ namespace SM.Models
                                 .ToColumn("itemid")
                                 .HasConstraint((x, y) => x.itemid == y.Id)
                 .IsManaged()
-                .WithDataAccessKind(DataAccessKind.ReadOnly);
+                .WithDataAccessKind(DataAccessKind.ReadWrite);
         }
         #endregion
         #region IMManageInventory Configuration
