@@ -15,8 +15,8 @@ namespace SM.Models
             configuration.HasAssociation(x => x.FIVouchertype).HasFieldName("_FIVouchertype").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.FITransactionMasters).ToColumn("vouchertypeid").HasConstraint((x, y) => x.vouchertypeid == y.Id);
             configuration.HasAssociation(x => x.FICurrencyNew).HasFieldName("_FICurrencyNew").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.FITransactionMasters).ToColumn("currenyid").HasConstraint((x, y) => x.currenyid == y.Id);
             configuration.HasAssociation(x => x.FIFiscalYear).HasFieldName("_FIFiscalYear").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.FITransactionMasters).ToColumn("fiscalyearid").HasConstraint((x, y) => x.fiscalyearid == y.Id);
-            // Marked dependent, so deleting the master also deletes the referenced lov row.
-            configuration.HasAssociation(x => x.lov).IsDependent().HasFieldName("_lov").WithOpposite(x => x.FITransactionMasters).ToColumn("transtype").HasConstraint((x, y) => x.transtype == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+            // Not marked dependent, so deleting the master leaves the shared lov row in place.
+            configuration.HasAssociation(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.FITransactionMasters).ToColumn("transtype").HasConstraint((x, y) => x.transtype == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
             configuration.HasAssociation(x => x.FIChequebook).HasFieldName("_FIChequebook").WithDataAccessKind(DataAccessKind.ReadWrite).WithOpposite(x => x.FITransactionMasters).ToColumn("chequebookid").HasConstraint((x, y) => x.chequebookid == y.Id);
             // Maps to the second inverse collection on the same lov type, keeping cheque-type rows
             // apart from transaction-type rows.
