@@ -12,9 +12,9 @@ namespace SM.Models {
         private void PrepareFICurrencyNewAssociationConfigurations(MappingConfiguration<FICurrencyNew> configuration) {
             NavigationPropertyConfiguration navigation;
             // Each currency must reference a country through the "countryid" column, matched
-            // against the country's Id. The currency is the dependent side, so it is the side that
-            // is deleted when its country is removed.
-            navigation = configuration.HasAssociation(x => x.Country).HasFieldName("_Country").WithOpposite(x => x.FICurrencyNews).ToColumn("countryid").HasConstraint((x, y) => x.countryid == y.Id).IsDependent().IsRequired();
+            // against the country's Id. The country is shared data and is not deleted together
+            // with a currency.
+            navigation = configuration.HasAssociation(x => x.Country).HasFieldName("_Country").WithOpposite(x => x.FICurrencyNews).ToColumn("countryid").HasConstraint((x, y) => x.countryid == y.Id).IsRequired();
             navigation.WithDataAccessKind(DataAccessKind.ReadWrite);
             // The foreign key sits on the transaction side, so the lambda parameters are swapped:
             // y is the currency and x is the transaction. The column name "currenyid" must match
