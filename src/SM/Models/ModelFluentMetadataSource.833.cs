@@ -19,11 +19,11 @@ namespace SM.Models {
         /// account entry.
         /// </summary>
         private void PrepareFIPettycashspentdtlAssociationConfigurations(MappingConfiguration<FIPettycashspentdtl> configuration) {
-            // IsDependent marks the detail as owned by its parent, so removing the legal entity
-            // also removes its detail lines.
-            configuration.HasAssociation(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(x => x.FIPettycashspentdtls).ToColumn("entityid").HasConstraint((x, y) => x.entityid == y.Id).IsDependent().WithDataAccessKind(DataAccessKind.ReadWrite);
-            configuration.HasAssociation(x => x.FIPettycashreq).HasFieldName("_FIPettycashreq").WithOpposite(x => x.FIPettycashspentdtls).ToColumn("requesterid").HasConstraint((x, y) => x.requesterid == y.Id).IsDependent().WithDataAccessKind(DataAccessKind.ReadWrite);
-            configuration.HasAssociation(x => x.FICOA_New).HasFieldName("_FICOA_New").WithOpposite(x => x.FIPettycashspentdtls).ToColumn("ficoaid").HasConstraint((x, y) => x.ficoaid == y.Id).IsDependent().WithDataAccessKind(DataAccessKind.ReadWrite);
+            // The parent links are not marked dependent, so removing a detail line leaves the
+            // shared legal entity, request and account entry in place.
+            configuration.HasAssociation(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(x => x.FIPettycashspentdtls).ToColumn("entityid").HasConstraint((x, y) => x.entityid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.FIPettycashreq).HasFieldName("_FIPettycashreq").WithOpposite(x => x.FIPettycashspentdtls).ToColumn("requesterid").HasConstraint((x, y) => x.requesterid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.FICOA_New).HasFieldName("_FICOA_New").WithOpposite(x => x.FIPettycashspentdtls).ToColumn("ficoaid").HasConstraint((x, y) => x.ficoaid == y.Id).WithDataAccessKind(DataAccessKind.ReadWrite);
         }        
         
         /// <summary>
