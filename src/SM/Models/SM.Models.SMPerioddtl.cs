@@ -630,16 +630,17 @@ namespace SM.Models
             // PrimaryKeyValue. That value is a boxed int, so keys compare by value, not by
             // reference. Each source child yields one row per matching target child, or one row
             // with right null if none matches. If two target children share an Id, the same source
-            // child is mapped onto both. Children not yet saved usually carry Id 0, so they pair
-            // with any target child that also has Id 0.
+            // child is mapped onto both. Children not yet saved usually carry Id 0, so they are
+            // keyed by the object itself and never pair with another child.
             var SMPeriodsubdtlsCoparer = SMPeriodsubdtls
                 .GroupJoin(sourceModal.SMPeriodsubdtls,
-              left => left.PrimaryKeyValue,
-              right => right.PrimaryKeyValue,
+              left => 0.Equals(left.PrimaryKeyValue) ? left : left.PrimaryKeyValue,
+              right => 0.Equals(right.PrimaryKeyValue) ? right : right.PrimaryKeyValue,
               (left, tblRight) => new { left, tblRight })
               .SelectMany(o => o.tblRight.DefaultIfEmpty(), (o, right) => new { o.left, right });
         // The join is lazy and GroupJoin reads the target list when enumeration starts. Adding to
         // that list inside this loop therefore does not change the rows already being walked.
+        var SMPeriodsubdtlsMapped = new List<SMPeriodsubdtl>();
         foreach (var item in SMPeriodsubdtlsCoparer)
         {
             // No target child has this key, so a new one is created, filled and appended. Map
@@ -649,18 +650,20 @@ namespace SM.Models
                 var obj = new SMPeriodsubdtl();
                 item.left.Map(obj);
                 sourceModal.SMPeriodsubdtls.Add(obj);
+                SMPeriodsubdtlsMapped.Add(obj);
             }
             else
             {
                 var obj = item.right;
                 item.left.Map(obj);
+                SMPeriodsubdtlsMapped.Add(obj);
             }
         }
-        // This runs after the additions and re-runs the join. Newly appended children now match
-        // their source rows and are not flagged. Only target children with no source counterpart
+        // This runs after the additions. Every matched or newly appended child was recorded and
+        // is not flagged. Only target children with no source counterpart
         // are left over. Except uses the element type's default equality, and it drops repeated
         // elements.
-        foreach (var item in sourceModal.SMPeriodsubdtls.Except(SMPeriodsubdtlsCoparer.Select(o=>o.right)))
+        foreach (var item in sourceModal.SMPeriodsubdtls.Except(SMPeriodsubdtlsMapped))
         {
             // Unmatched target children are only flagged, not removed from the list. Whoever saves
             // the target must act on the Delete flag.
@@ -672,10 +675,11 @@ namespace SM.Models
             // details and keyed the same way.
             var SMPeriodaddfeedtlsCoparer = SMPeriodaddfeedtls
                 .GroupJoin(sourceModal.SMPeriodaddfeedtls,
-              left => left.PrimaryKeyValue,
-              right => right.PrimaryKeyValue,
+              left => 0.Equals(left.PrimaryKeyValue) ? left : left.PrimaryKeyValue,
+              right => 0.Equals(right.PrimaryKeyValue) ? right : right.PrimaryKeyValue,
               (left, tblRight) => new { left, tblRight })
               .SelectMany(o => o.tblRight.DefaultIfEmpty(), (o, right) => new { o.left, right });
+        var SMPeriodaddfeedtlsMapped = new List<SMPeriodaddfeedtl>();
         foreach (var item in SMPeriodaddfeedtlsCoparer)
         {
             if (item.right == null)
@@ -683,15 +687,17 @@ namespace SM.Models
                 var obj = new SMPeriodaddfeedtl();
                 item.left.Map(obj);
                 sourceModal.SMPeriodaddfeedtls.Add(obj);
+                SMPeriodaddfeedtlsMapped.Add(obj);
             }
             else
             {
                 var obj = item.right;
                 item.left.Map(obj);
+                SMPeriodaddfeedtlsMapped.Add(obj);
             }
         }
         // Extra-fee children on the target with no source counterpart are flagged, not removed.
-        foreach (var item in sourceModal.SMPeriodaddfeedtls.Except(SMPeriodaddfeedtlsCoparer.Select(o=>o.right)))
+        foreach (var item in sourceModal.SMPeriodaddfeedtls.Except(SMPeriodaddfeedtlsMapped))
         {
             item.Delete = true;
         }
