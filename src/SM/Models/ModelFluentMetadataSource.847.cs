@@ -7,10 +7,10 @@ namespace SM.Models
     {
 		private void PreparePMSalesReturnhdrAssociationConfigurations(MappingConfiguration<PMSalesReturnhdr> configuration)
 		{
-			// The header is the dependent side and holds reciptId, which must equal a receipt's
-			// Id.
-			configuration.HasAssociation(x => x.PMSalesrec).HasFieldName("_PMSalesrec").WithOpposite(x => x.PMSalesReturnhdrs) .ToColumn("reciptId").HasConstraint((x, y) => x.reciptId == y.Id) .IsDependent() .WithDataAccessKind(DataAccessKind.ReadWrite);
-			configuration.HasAssociation(x => x.PMSaleshdr).HasFieldName("_PMSaleshdr").WithOpposite(x => x.PMSalesReturnhdrs) .ToColumn("saleId").HasConstraint((x, y) => x.saleId == y.Id) .IsDependent() .WithDataAccessKind(DataAccessKind.ReadWrite);
+			// The header holds reciptId, which must equal a receipt's Id. Deleting a return
+			// leaves its receipt and sale in place.
+			configuration.HasAssociation(x => x.PMSalesrec).HasFieldName("_PMSalesrec").WithOpposite(x => x.PMSalesReturnhdrs) .ToColumn("reciptId").HasConstraint((x, y) => x.reciptId == y.Id) .WithDataAccessKind(DataAccessKind.ReadWrite);
+			configuration.HasAssociation(x => x.PMSaleshdr).HasFieldName("_PMSaleshdr").WithOpposite(x => x.PMSalesReturnhdrs) .ToColumn("saleId").HasConstraint((x, y) => x.saleId == y.Id) .WithDataAccessKind(DataAccessKind.ReadWrite);
 			// IsManaged keeps the detail collection and each line's returnId in step, so adding a
 			// line to the header sets its returnId without a separate assignment.
 			configuration.HasAssociation(x => x.PMSalesReturndtls).HasFieldName("_PMSalesReturndtls") .WithOpposite(x => x.PMSalesReturnhdr) .ToColumn("returnId") .HasConstraint((y, x) => x.returnId == y.Id) .IsManaged() .IsDependent() .WithDataAccessKind(DataAccessKind.ReadWrite);
