@@ -2890,12 +2890,14 @@ namespace SM.Models {
 
             // Left outer join of this header's detail lines against the target's lines, matched by
             // PrimaryKeyValue. Every source line yields exactly one pair; right is null when the
-            // target has no line with that key. Matching uses object equality on the boxed keys,
-            // so two lines with key values of different boxed types never match.
-            var mergeARTransdtls = from left in ARTransdtls
-                                   join right in modelARTranshdr.ARTransdtls on left.PrimaryKeyValue equals right.PrimaryKeyValue into tblRight
+            // target has no line with that key. If several lines share a key, the nth source line
+            // with that key pairs with the nth target line with that key. Matching uses object
+            // equality on the boxed keys, so two lines with key values of different boxed types
+            // never match.
+            var mergeARTransdtls = from left in ARTransdtls.Select((c, i) => new { c, n = ARTransdtls.Take(i).Count(p => object.Equals(p.PrimaryKeyValue, c.PrimaryKeyValue)) })
+                                   join right in modelARTranshdr.ARTransdtls.Select((c, i) => new { c, n = modelARTranshdr.ARTransdtls.Take(i).Count(p => object.Equals(p.PrimaryKeyValue, c.PrimaryKeyValue)) }) on new { k = left.c.PrimaryKeyValue, left.n } equals new { k = right.c.PrimaryKeyValue, right.n } into tblRight
                                    from right in tblRight.DefaultIfEmpty()
-                                   select new { left, right };
+                                   select new { left = left.c, right = right == null ? null : right.c };
             // Enumerating the join query re-runs it against the target's current line list. Lines
             // added in the first branch are therefore visible to any later enumeration of
             // mergeARTransdtls.
