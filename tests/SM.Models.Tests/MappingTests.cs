@@ -71,5 +71,22 @@ namespace SM.Models.Tests
             Assert.True(id.IsBackendCalculated);
             Assert.False(Type<APPaymentterm>().Table.GetColumn("days").IsPrimaryKey);
         }
+
+        [Fact]
+        public void AssociationsJoinOnTheirOwnKeyAndWriteTheLink()
+        {
+            Assert.Equal("currencyid", ((MetaNavigationMember)Type<FICurrency>().GetMember("ARRoyaltygrphdrs")).Constraints.Single().ForeignKeyMember);
+            Assert.Equal("currencyid", ((MetaNavigationMember)Type<ARRoyaltygrphdr>().GetMember("FICurrency")).Constraints.Single().ForeignKeyMember);
+            Assert.Equal("depid", ((MetaNavigationMember)Type<OrgDepartment>().GetMember("FMExpensehdrs")).Constraints.Single().ForeignKeyMember);
+            Assert.Equal(DataAccessKind.ReadWrite, Type<PMPurchasereqhdr>().GetMember("PMPurchasereqdtls").DataAccessKind);
+            Assert.Equal(DataAccessKind.ReadWrite, Type<IMPurchaseSale>().GetMember("IMItem").DataAccessKind);
+
+            // Only a collection's elements go with their owner; a dependent reference would delete
+            // the parent or shared row along with the record.
+            Assert.Empty(from type in Model.PersistentTypes
+                         from navigation in type.NavigationMembers
+                         where navigation.IsDependent && !navigation.IsCollection
+                         select type.Name + "." + navigation.PropertyName);
+        }
     }
 }

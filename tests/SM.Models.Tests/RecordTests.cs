@@ -64,5 +64,32 @@ namespace SM.Models.Tests
             Assert.Equal("admin", stored.utadduser);
             Assert.Equal(4, stored.utrecordversion);
         }
+
+        [Fact]
+        public void MapAgainBeforeSavingKeepsEachNewLineApart()
+        {
+            ARTranshdr source = new ARTranshdr();
+            foreach (double amount in new[] { 5.0, 7.0 })
+            {
+                ARTransdtl line = new ARTransdtl { amount = amount };
+                line.ARTranssubdtls.Add(new ARTranssubdtl { docamount = amount });
+                line.ARTranssubdtls.Add(new ARTranssubdtl { docamount = amount + 1 });
+                source.ARTransdtls.Add(line);
+            }
+            ARTranshdr stored = new ARTranshdr();
+            source.Map(stored);
+            source.Map(stored);
+            Assert.Equal(new[] { 5.0, 7.0 }, stored.ARTransdtls.Select(l => l.amount));
+            Assert.Equal(new double?[] { 7, 8 }, stored.ARTransdtls[1].ARTranssubdtls.Select(s => s.docamount));
+            Assert.DoesNotContain(stored.ARTransdtls.SelectMany(l => l.ARTranssubdtls), s => s.Delete);
+
+            SMPerioddtl period = new SMPerioddtl();
+            period.SMPeriodsubdtls.Add(new SMPeriodsubdtl { acadyearid = 1 });
+            period.SMPeriodsubdtls.Add(new SMPeriodsubdtl { acadyearid = 2 });
+            SMPerioddtl storedPeriod = new SMPerioddtl();
+            period.Map(storedPeriod);
+            period.Map(storedPeriod);
+            Assert.Equal(new int?[] { 1, 2 }, storedPeriod.SMPeriodsubdtls.Where(s => !s.Delete).Select(s => s.acadyearid));
+        }
     }
 }
