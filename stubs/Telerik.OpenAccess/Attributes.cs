@@ -23,8 +23,7 @@ namespace Telerik.OpenAccess
 
     /// <summary>
     /// Which columns an update checks against the values it loaded. None (0) is also what a
-    /// class that never calls WithConcurencyControl gets. Changed is 4: one class passes the
-    /// number 4 where every other class names Changed.
+    /// class that never calls WithConcurencyControl gets.
     /// </summary>
     public enum OptimisticConcurrencyControlStrategy
     {

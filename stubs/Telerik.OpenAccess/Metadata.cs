@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata.Relational;
 
 namespace Telerik.OpenAccess.Metadata
 {
-    /// <summary>How a key gets its value. Autoinc is 3: one mapping passes the number 3 for an int key the database fills.</summary>
+    /// <summary>How a key gets its value: Autoinc for an int key the database fills.</summary>
     public enum KeyGenerator
     {
         Autoinc = 3

@@ -12,10 +12,10 @@ namespace SM.Models
             // Only the exam link is marked IsManaged, so the exam's SMExamScheduleshareddtls
             // collection is kept in step with this reference; the other three links have no
             // managed opposite side.
-            configuration.HasAssociation<SMExamSchedulehdr>(x => x.SMExamSchedulehdr).HasFieldName("_SMExamSchedulehdr").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("examid").HasConstraint((x, y) => x.examid == y.Id).IsManaged().WithDataAccessKind((DataAccessKind)1);
-            configuration.HasAssociation<OrgLegalentity>(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("pentityid").HasConstraint((x, y) => x.pentityid == y.Id).WithDataAccessKind((DataAccessKind)1);
-            configuration.HasAssociation<lov>(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("lovsharedid").HasConstraint((x, y) => x.lovsharedid == y.Id).WithDataAccessKind((DataAccessKind)1);
-            configuration.HasAssociation<OrgRegion>(x => x.OrgRegion).HasFieldName("_OrgRegion").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("regionid").HasConstraint((x, y) => x.regionid == y.Id).WithDataAccessKind((DataAccessKind)1);
+            configuration.HasAssociation<SMExamSchedulehdr>(x => x.SMExamSchedulehdr).HasFieldName("_SMExamSchedulehdr").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("examid").HasConstraint((x, y) => x.examid == y.Id).IsManaged().WithDataAccessKind(DataAccessKind.ReadOnly);
+            configuration.HasAssociation<OrgLegalentity>(x => x.OrgLegalentity).HasFieldName("_OrgLegalentity").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("pentityid").HasConstraint((x, y) => x.pentityid == y.Id).WithDataAccessKind(DataAccessKind.ReadOnly);
+            configuration.HasAssociation<lov>(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("lovsharedid").HasConstraint((x, y) => x.lovsharedid == y.Id).WithDataAccessKind(DataAccessKind.ReadOnly);
+            configuration.HasAssociation<OrgRegion>(x => x.OrgRegion).HasFieldName("_OrgRegion").WithOpposite(x => x.SMExamScheduleshareddtls).ToColumn("regionid").HasConstraint((x, y) => x.regionid == y.Id).WithDataAccessKind(DataAccessKind.ReadOnly);
         }
 
         private MappingConfiguration<SMFinesetupdtl> GetSMFinesetupdtlMappingConfiguration()
@@ -39,7 +39,7 @@ namespace SM.Models
             // adds them afterwards.
             configuration.MapType(x => new
             {
-            }).WithConcurencyControl((OptimisticConcurrencyControlStrategy)4).ToTable((TableName)"SMFinesetupdtl");
+            }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable((TableName)"SMFinesetupdtl");
             return configuration;
         }
 

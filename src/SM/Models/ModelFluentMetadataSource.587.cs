@@ -20,7 +20,7 @@ public partial class ModelFluentMetadataSource : FluentMetadataSource
 				.ToColumn(@"examtypeid")
 				.HasConstraint((x, y) => x.examtypeid == y.Id)
 				.IsManaged()
-				.WithDataAccessKind((DataAccessKind)1);
+				.WithDataAccessKind(DataAccessKind.ReadOnly);
 				
 
 			// This link is not managed, so the designation's SMExamapprovals collection is not
@@ -31,7 +31,7 @@ public partial class ModelFluentMetadataSource : FluentMetadataSource
 				.WithOpposite(x => x.SMExamapprovals)
 				.ToColumn(@"designationid")
 				.HasConstraint((x, y) => x.designationid == y.Id)
-				.WithDataAccessKind((DataAccessKind)1);
+				.WithDataAccessKind(DataAccessKind.ReadOnly);
 				
 
 		}
@@ -58,7 +58,7 @@ public partial class ModelFluentMetadataSource : FluentMetadataSource
 			// configuration step.
 			cfg
 				.MapType(x => new { })
-				.WithConcurencyControl((OptimisticConcurrencyControlStrategy)4)
+				.WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed)
 				.ToTable(@"SMStudentcocfee");
 
 			return cfg;

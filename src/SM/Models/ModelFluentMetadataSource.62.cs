@@ -17,7 +17,7 @@ namespace SM.Models
 			// not by a named member. Changing that number changes how new keys are produced, so it
 			// must match how the Id column is filled in the database.
 			configuration.HasProperty(x => x.Id)
-                .IsIdentity((Telerik.OpenAccess.Metadata.KeyGenerator)3)
+                .IsIdentity(Telerik.OpenAccess.Metadata.KeyGenerator.Autoinc)
                 .HasFieldName("_Id")
 				
                 .WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite)
