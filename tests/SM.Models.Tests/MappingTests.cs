@@ -22,7 +22,7 @@ namespace SM.Models.Tests
             Assert.Equal(626, Model.PersistentTypes.Count);
             Assert.Equal(626, Model.PersistentTypes.Select(t => t.ClrType).Distinct().Count());
 
-            // ModelFluentMetadataSource.17.cs and .18.cs, with the class configuration in BRITEVEX .9.cs
+            // ModelFluentMetadataSource.CountryProperties.cs and .CountryAssociations.CityMapping.cs, with the class configuration in .DistrictAssociations.CountryMapping.cs
             MetaPersistentType country = Type<Country>();
             Assert.Equal("Country", country.Table.Name);
             Assert.Equal(new[] { "Id" }, country.Table.PrimaryKeyColumns.Select(c => c.Name));
@@ -41,7 +41,7 @@ namespace SM.Models.Tests
             Assert.Equal("countryid", guardian.ForeignKeyMember);
             Assert.Equal("Id", guardian.PrimaryKeyMember);
 
-            // ModelFluentMetadataSource.161.cs and .162.cs, associations in BRITEVEX .38.cs
+            // ModelFluentMetadataSource.APVendorAssociations.APPaymenttermMapping.cs and .APPaymenttermProperties.cs, associations in .APPaymenttermAssociations.APPaymentmethodMapping.cs
             MetaPersistentType term = Type<APPaymentterm>();
             Assert.Equal("APPaymentterm", term.Table.Name);
             Assert.Equal("id", term.KeyMembers.Single().PropertyName);
