@@ -10,30 +10,30 @@ namespace SM.Models {
 
 		private void PrepareETPayperioddtlAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<SM.Models.ETPayperioddtl> configuration)
 		{
-			var associationconfiguration1 = configuration.HasAssociation<SM.Models.lov>(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.ETPayperioddtls).ToColumn("monthid").HasConstraint((x, y) => x.monthid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.lov>(x => x.lov).HasFieldName("_lov").WithOpposite(x => x.ETPayperioddtls).ToColumn("monthid").HasConstraint((x, y) => x.monthid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
 			// Only this association is marked IsManaged, so adding or removing a detail through
 			// the header's ETPayperioddtls collection keeps both sides in step; the other
 			// associations here are not managed.
-			var associationconfiguration2 = configuration.HasAssociation<SM.Models.ETPayperiodhdr>(x => x.ETPayperiodhdr).HasFieldName("_ETPayperiodhdr").WithOpposite(x => x.ETPayperioddtls).ToColumn("payperiodid").HasConstraint((x, y) => x.payperiodid == y.id).IsManaged().WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.ETPayperiodhdr>(x => x.ETPayperiodhdr).HasFieldName("_ETPayperiodhdr").WithOpposite(x => x.ETPayperioddtls).ToColumn("payperiodid").HasConstraint((x, y) => x.payperiodid == y.id).IsManaged().WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
 			// A second association to lov, on statusid; it needs its own field and opposite
 			// collection (lov1, ETPayperioddtls1) to stay apart from the monthid link.
-			var associationconfiguration3 = configuration.HasAssociation<SM.Models.lov>(x => x.lov1).HasFieldName("_lov1").WithOpposite(x => x.ETPayperioddtls1).ToColumn("statusid").HasConstraint((x, y) => x.statusid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.lov>(x => x.lov1).HasFieldName("_lov1").WithOpposite(x => x.ETPayperioddtls1).ToColumn("statusid").HasConstraint((x, y) => x.statusid == y.Id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
 			// This is a one-to-many from the detail to holiday entries, so the foreign key
 			// payperioddtlid lives on ETCalholidaydtl and the lambda parameters are swapped to (y,
 			// x).
-			var associationconfiguration4 = configuration.HasAssociation<SM.Models.ETCalholidaydtl>(x => x.ETCalholidaydtls).HasFieldName("_ETCalholidaydtls").WithOpposite(x => x.ETPayperioddtl).ToColumn("payperioddtlid").HasConstraint((y, x) => x.payperioddtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.ETCalholidaydtl>(x => x.ETCalholidaydtls).HasFieldName("_ETCalholidaydtls").WithOpposite(x => x.ETPayperioddtl).ToColumn("payperioddtlid").HasConstraint((y, x) => x.payperioddtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
-			var associationconfiguration5 = configuration.HasAssociation<SM.Models.HRMonthlyAttendance>(x => x.HRMonthlyAttendances).HasFieldName("_HRMonthlyAttendances").WithOpposite(x => x.ETPayperioddtl).ToColumn("payperiodtlid").HasConstraint((y, x) => x.payperiodtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.HRMonthlyAttendance>(x => x.HRMonthlyAttendances).HasFieldName("_HRMonthlyAttendances").WithOpposite(x => x.ETPayperioddtl).ToColumn("payperiodtlid").HasConstraint((y, x) => x.payperiodtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
-			var associationconfiguration6 = configuration.HasAssociation<SM.Models.HRpayrollprocess>(x => x.HRpayrollprocesses).HasFieldName("_HRpayrollprocesses").WithOpposite(x => x.ETPayperioddtl).ToColumn("perioddtlid").HasConstraint((y, x) => x.perioddtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.HRpayrollprocess>(x => x.HRpayrollprocesses).HasFieldName("_HRpayrollprocesses").WithOpposite(x => x.ETPayperioddtl).ToColumn("perioddtlid").HasConstraint((y, x) => x.perioddtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
 			// EPLoantranshdrs is the inverse side: the join column perioddtlid sits on the loan
 			// header table, which is why the constraint lambda is written (y, x) with x as the
 			// loan header.
-			var associationconfiguration7 = configuration.HasAssociation<SM.Models.EPLoantranshdr>(x => x.EPLoantranshdrs).HasFieldName("_EPLoantranshdrs").WithOpposite(x => x.ETPayperioddtl).ToColumn("perioddtlid").HasConstraint((y, x) => x.perioddtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
+			configuration.HasAssociation<SM.Models.EPLoantranshdr>(x => x.EPLoantranshdrs).HasFieldName("_EPLoantranshdrs").WithOpposite(x => x.ETPayperioddtl).ToColumn("perioddtlid").HasConstraint((y, x) => x.perioddtlid == y.id).WithDataAccessKind(Telerik.OpenAccess.DataAccessKind.ReadWrite);
 
 
 

@@ -16,71 +16,71 @@ namespace SM.Models
         {
             // The constraint lambda receives the image as y and the child as x, so the child's key
             // column is compared with the image Id. Every association below keeps that order.
-            var association_1 = configuration.HasAssociation(x => x.EREmployeeinfohdrs).HasFieldName("_EREmployeeinfohdrs").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
+            configuration.HasAssociation(x => x.EREmployeeinfohdrs).HasFieldName("_EREmployeeinfohdrs").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
             // ReadWrite lets changes made through either end of the association be written back,
             // instead of treating the collection as a read-only view.
-            association_1.WithDataAccessKind(DataAccessKind.ReadWrite);
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_2 = configuration.HasAssociation(x => x.OrgLegalentities).HasFieldName("_OrgLegalentities").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_2.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.OrgLegalentities).HasFieldName("_OrgLegalentities").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_3 = configuration.HasAssociation(x => x.TMVehicles).HasFieldName("_TMVehicles").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_3.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.TMVehicles).HasFieldName("_TMVehicles").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_4 = configuration.HasAssociation(x => x.SMGuardians).HasFieldName("_SMGuardians").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_4.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMGuardians).HasFieldName("_SMGuardians").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_5 = configuration.HasAssociation(x => x.TMDrivers).HasFieldName("_TMDrivers").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_5.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.TMDrivers).HasFieldName("_TMDrivers").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_6 = configuration.HasAssociation(x => x.SMStudentinfos).HasFieldName("_SMStudentinfos").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_6.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMStudentinfos).HasFieldName("_SMStudentinfos").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
             // A student row can point at up to three different images: its own (imageid), the
             // mother's and the father's. Each needs its own collection and its own opposite
             // reference (GNImage, GNImage1, GNImage2), so the three must not share a column or a
             // field.
-            var association_7 = configuration.HasAssociation(x => x.SMStudentinfos1).HasFieldName("_SMStudentinfos1").WithOpposite(x => x.GNImage1).ToColumn("motherimageid").HasConstraint((y, x) => x.motherimageid == y.Id);
-            association_7.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMStudentinfos1).HasFieldName("_SMStudentinfos1").WithOpposite(x => x.GNImage1).ToColumn("motherimageid").HasConstraint((y, x) => x.motherimageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_8 = configuration.HasAssociation(x => x.SMStudentinfos2).HasFieldName("_SMStudentinfos2").WithOpposite(x => x.GNImage2).ToColumn("fatherimageid").HasConstraint((y, x) => x.fatherimageid == y.Id);
-            association_8.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMStudentinfos2).HasFieldName("_SMStudentinfos2").WithOpposite(x => x.GNImage2).ToColumn("fatherimageid").HasConstraint((y, x) => x.fatherimageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_9 = configuration.HasAssociation(x => x.Questions).HasFieldName("_Questions").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_9.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.Questions).HasFieldName("_Questions").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_10 = configuration.HasAssociation(x => x.EREmployeeEnrolls).HasFieldName("_EREmployeeEnrolls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_10.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.EREmployeeEnrolls).HasFieldName("_EREmployeeEnrolls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_11 = configuration.HasAssociation(x => x.Questiondtls).HasFieldName("_Questiondtls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_11.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.Questiondtls).HasFieldName("_Questiondtls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_12 = configuration.HasAssociation(x => x.SMAdmApplications).HasFieldName("_SMAdmApplications").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_12.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMAdmApplications).HasFieldName("_SMAdmApplications").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_13 = configuration.HasAssociation(x => x.SMStudentdocuments).HasFieldName("_SMStudentdocuments").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_13.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMStudentdocuments).HasFieldName("_SMStudentdocuments").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
             // Legal entities use two images as well: imageid through GNImage and watermarklogo
             // through GNImage1. This pairing must stay aligned with the OrgLegalentities
             // association above.
-            var association_14 = configuration.HasAssociation(x => x.OrgLegalentities1).HasFieldName("_OrgLegalentities1").WithOpposite(x => x.GNImage1).ToColumn("watermarklogo").HasConstraint((y, x) => x.watermarklogo == y.Id);
-            association_14.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.OrgLegalentities1).HasFieldName("_OrgLegalentities1").WithOpposite(x => x.GNImage1).ToColumn("watermarklogo").HasConstraint((y, x) => x.watermarklogo == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_15 = configuration.HasAssociation(x => x.PaymentVendors).HasFieldName("_PaymentVendors").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_15.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.PaymentVendors).HasFieldName("_PaymentVendors").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_16 = configuration.HasAssociation(x => x.PaymentVendorsubdtls).HasFieldName("_PaymentVendorsubdtls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_16.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.PaymentVendorsubdtls).HasFieldName("_PaymentVendorsubdtls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_17 = configuration.HasAssociation(x => x.PaymentVendordtls).HasFieldName("_PaymentVendordtls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_17.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.PaymentVendordtls).HasFieldName("_PaymentVendordtls").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_18 = configuration.HasAssociation(x => x.IMItems).HasFieldName("_IMItems").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_18.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.IMItems).HasFieldName("_IMItems").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
 
-            var association_19 = configuration.HasAssociation(x => x.SMAdmissiondocuments).HasFieldName("_SMAdmissiondocuments").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id);
-            association_19.WithDataAccessKind(DataAccessKind.ReadWrite);
+            configuration.HasAssociation(x => x.SMAdmissiondocuments).HasFieldName("_SMAdmissiondocuments").WithOpposite(x => x.GNImage).ToColumn("imageid").HasConstraint((y, x) => x.imageid == y.Id)
+            .WithDataAccessKind(DataAccessKind.ReadWrite);
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace SM.Models
         {
             // This column is nvarchar (Unicode) limited to 25 characters. A response number longer
             // than that does not fit the column.
-            var propResponseNo = configuration.HasProperty(x => x.responseno)
+            configuration.HasProperty(x => x.responseno)
                                     .HasColumnType("nvarchar")
                                     .ToColumn("responseno")
                                     .HasFieldName("_responseno")
@@ -29,7 +29,7 @@ namespace SM.Models
             // The property and column keep the name clienid as spelled in the table. Renaming
             // either side breaks the mapping. Precision and scale of 0 apply to integer column
             // types, which carry no decimal places.
-            var propClientId = configuration.HasProperty(x => x.clienid)
+            configuration.HasProperty(x => x.clienid)
                                     .HasColumnType("int")
                                     .ToColumn("clienid")
                                     .HasFieldName("_clienid")
@@ -40,14 +40,14 @@ namespace SM.Models
 
             // The date and the time are kept in two separate datetime columns, each able to hold a
             // full date and time. Code that reads either one must decide which part it relies on.
-            var propResponseDate = configuration.HasProperty(x => x.responsedate)
+            configuration.HasProperty(x => x.responsedate)
                                     .HasColumnType("datetime")
                                     .ToColumn("responsedate")
                                     .HasFieldName("_responsedate")
                                     .WithDataAccessKind(DataAccessKind.ReadWrite)
                                     .IsNullable();
 
-            var propResponseTime = configuration.HasProperty(x => x.responsetime)
+            configuration.HasProperty(x => x.responsetime)
                                     .HasColumnType("datetime")
                                     .ToColumn("responsetime")
                                     .HasFieldName("_responsetime")
@@ -56,7 +56,7 @@ namespace SM.Models
 
             // This is the only non-key column that is both not nullable and has no default value.
             // Every insert must therefore carry a complaint id, or the database rejects the row.
-            var propComplaintId = configuration.HasProperty(x => x.complaintid)
+            configuration.HasProperty(x => x.complaintid)
                                     .HasColumnType("bigint")
                                     .ToColumn("complaintid")
                                     .HasFieldName("_complaintid")
@@ -67,7 +67,7 @@ namespace SM.Models
 
             // Responder is a nullable bigint, so a response can be stored without anyone recorded
             // against it.
-            var propResponseBy = configuration.HasProperty(x => x.responseby)
+            configuration.HasProperty(x => x.responseby)
                                     .HasColumnType("bigint")
                                     .ToColumn("responseby")
                                     .HasFieldName("_responseby")
@@ -78,7 +78,7 @@ namespace SM.Models
 
             // The type is nvarchar(max), and a length of 0 here stands for no fixed limit. Giving
             // a positive length would conflict with the max type declared on the same column.
-            var propResponse = configuration.HasProperty(x => x.response)
+            configuration.HasProperty(x => x.response)
                                     .HasColumnType("nvarchar(max)")
                                     .ToColumn("response")
                                     .HasFieldName("_response")
@@ -88,7 +88,7 @@ namespace SM.Models
 
             // The response type is a nullable int with no default. An unset type is stored as
             // null.
-            var propResponseTypeId = configuration.HasProperty(x => x.responsetypeid)
+            configuration.HasProperty(x => x.responsetypeid)
                                     .HasColumnType("int")
                                     .ToColumn("responsetypeid")
                                     .HasFieldName("_responsetypeid")
@@ -99,7 +99,7 @@ namespace SM.Models
 
             // The document type and sub type columns are nullable but also have a database
             // default. An omitted value is filled by the default rather than stored as null.
-            var propUtDocType = configuration.HasProperty(x => x.utdoctype)
+            configuration.HasProperty(x => x.utdoctype)
                                     .HasColumnType("int")
                                     .ToColumn("utdoctype")
                                     .HasFieldName("_utdoctype")
@@ -109,7 +109,7 @@ namespace SM.Models
                                     .HasPrecision(0)
                                     .HasScale(0);
 
-            var propUtSubDocType = configuration.HasProperty(x => x.utsubdoctype)
+            configuration.HasProperty(x => x.utsubdoctype)
                                     .HasColumnType("int")
                                     .ToColumn("utsubdoctype")
                                     .HasFieldName("_utsubdoctype")
@@ -122,7 +122,7 @@ namespace SM.Models
             // These bit flags are not nullable but declare a database default. A row can be
             // inserted without setting them and the default fills the column. Removing
             // HasDefaultValue would make each flag mandatory on insert.
-            var propUtSysGen = configuration.HasProperty(x => x.utsysgen)
+            configuration.HasProperty(x => x.utsysgen)
                                     .HasColumnType("bit")
                                     .ToColumn("utsysgen")
                                     .HasFieldName("_utsysgen")
@@ -134,7 +134,7 @@ namespace SM.Models
 
             // Same pattern as utsysgen: a required bit that falls back to the database default
             // when it is not supplied.
-            var propUtBlock = configuration.HasProperty(x => x.utblock)
+            configuration.HasProperty(x => x.utblock)
                                     .HasColumnType("bit")
                                     .ToColumn("utblock")
                                     .HasFieldName("_utblock")
@@ -146,7 +146,7 @@ namespace SM.Models
 
             // Same pattern as the other flags: a required bit that uses the database default when
             // it is omitted.
-            var propUtIsPartial = configuration.HasProperty(x => x.utispartial)
+            configuration.HasProperty(x => x.utispartial)
                                     .HasColumnType("bit")
                                     .ToColumn("utispartial")
                                     .HasFieldName("_utispartial")
@@ -158,7 +158,7 @@ namespace SM.Models
 
             // The add audit columns all declare database defaults, so they can be filled by the
             // database when the insert leaves them unset.
-            var propUtAddTime = configuration.HasProperty(x => x.utaddtime)
+            configuration.HasProperty(x => x.utaddtime)
                                     .HasColumnType("datetime")
                                     .ToColumn("utaddtime")
                                     .HasFieldName("_utaddtime")
@@ -169,7 +169,7 @@ namespace SM.Models
             // The audit user, system and ip columns are varchar, which is not Unicode, with a
             // 25-character limit. Characters outside the column's code page cannot be stored
             // faithfully, and longer values do not fit.
-            var propUtAddUser = configuration.HasProperty(x => x.utadduser)
+            configuration.HasProperty(x => x.utadduser)
                                     .HasColumnType("varchar")
                                     .ToColumn("utadduser")
                                     .HasFieldName("_utadduser")
@@ -178,7 +178,7 @@ namespace SM.Models
                                     .HasDefaultValue()
                                     .HasLength(25);
 
-            var propUtAddSystem = configuration.HasProperty(x => x.utaddsystem)
+            configuration.HasProperty(x => x.utaddsystem)
                                     .HasColumnType("varchar")
                                     .ToColumn("utaddsystem")
                                     .HasFieldName("_utaddsystem")
@@ -187,7 +187,7 @@ namespace SM.Models
                                     .HasDefaultValue()
                                     .HasLength(25);
 
-            var propUtAddIp = configuration.HasProperty(x => x.utaddip)
+            configuration.HasProperty(x => x.utaddip)
                                     .HasColumnType("varchar")
                                     .ToColumn("utaddip")
                                     .HasFieldName("_utaddip")
@@ -198,7 +198,7 @@ namespace SM.Models
 
             // The app and db version columns allow only 10 characters, a tighter limit than the
             // other audit text columns.
-            var propUtAddAppVersion = configuration.HasProperty(x => x.utaddappversion)
+            configuration.HasProperty(x => x.utaddappversion)
                                     .HasColumnType("varchar")
                                     .ToColumn("utaddappversion")
                                     .HasFieldName("_utaddappversion")
@@ -207,7 +207,7 @@ namespace SM.Models
                                     .HasDefaultValue()
                                     .HasLength(10);
 
-            var propUtAddDbVersion = configuration.HasProperty(x => x.utadddbversion)
+            configuration.HasProperty(x => x.utadddbversion)
                                     .HasColumnType("varchar")
                                     .ToColumn("utadddbversion")
                                     .HasFieldName("_utadddbversion")
@@ -218,7 +218,7 @@ namespace SM.Models
 
             // The add id is bigint while the add session id below is int. Values must fit the
             // narrower type for the session column.
-            var propUtAddId = configuration.HasProperty(x => x.utaddid)
+            configuration.HasProperty(x => x.utaddid)
                                     .HasColumnType("bigint")
                                     .ToColumn("utaddid")
                                     .HasFieldName("_utaddid")
@@ -228,7 +228,7 @@ namespace SM.Models
                                     .HasPrecision(0)
                                     .HasScale(0);
 
-            var propUtAddSessionId = configuration.HasProperty(x => x.utaddsessionid)
+            configuration.HasProperty(x => x.utaddsessionid)
                                     .HasColumnType("int")
                                     .ToColumn("utaddsessionid")
                                     .HasFieldName("_utaddsessionid")
@@ -240,14 +240,14 @@ namespace SM.Models
 
             // Unlike the add time, the edit time, user, system and ip columns declare no default
             // value. They stay null until code sets them.
-            var propUtEditTime = configuration.HasProperty(x => x.utedittime)
+            configuration.HasProperty(x => x.utedittime)
                                     .HasColumnType("datetime")
                                     .ToColumn("utedittime")
                                     .HasFieldName("_utedittime")
                                     .WithDataAccessKind(DataAccessKind.ReadWrite)
                                     .IsNullable();
 
-            var propUtEditUser = configuration.HasProperty(x => x.utedituser)
+            configuration.HasProperty(x => x.utedituser)
                                     .HasColumnType("varchar")
                                     .ToColumn("utedituser")
                                     .HasFieldName("_utedituser")
@@ -255,7 +255,7 @@ namespace SM.Models
                                     .IsNullable()
                                     .HasLength(25);
 
-            var propUtEditSystem = configuration.HasProperty(x => x.uteditsystem)
+            configuration.HasProperty(x => x.uteditsystem)
                                     .HasColumnType("varchar")
                                     .ToColumn("uteditsystem")
                                     .HasFieldName("_uteditsystem")
@@ -263,7 +263,7 @@ namespace SM.Models
                                     .IsNullable()
                                     .HasLength(25);
 
-            var propUtEditIp = configuration.HasProperty(x => x.uteditip)
+            configuration.HasProperty(x => x.uteditip)
                                     .HasColumnType("varchar")
                                     .ToColumn("uteditip")
                                     .HasFieldName("_uteditip")
@@ -274,7 +274,7 @@ namespace SM.Models
             // The edit app and db version columns do declare a default, unlike the other edit
             // columns above. An insert with no edit data can therefore still get values here from
             // the database.
-            var propUtEditAppVersion = configuration.HasProperty(x => x.uteditappversion)
+            configuration.HasProperty(x => x.uteditappversion)
                                     .HasColumnType("varchar")
                                     .ToColumn("uteditappversion")
                                     .HasFieldName("_uteditappversion")
@@ -283,7 +283,7 @@ namespace SM.Models
                                     .HasDefaultValue()
                                     .HasLength(10);
 
-            var propUtEditDbVersion = configuration.HasProperty(x => x.uteditdbversion)
+            configuration.HasProperty(x => x.uteditdbversion)
                                     .HasColumnType("varchar")
                                     .ToColumn("uteditdbversion")
                                     .HasFieldName("_uteditdbversion")
@@ -294,7 +294,7 @@ namespace SM.Models
 
             // Mirrors the add id and session id pair: bigint for the id and int for the session,
             // both with database defaults.
-            var propUtEditId = configuration.HasProperty(x => x.uteditid)
+            configuration.HasProperty(x => x.uteditid)
                                     .HasColumnType("bigint")
                                     .ToColumn("uteditid")
                                     .HasFieldName("_uteditid")
@@ -304,7 +304,7 @@ namespace SM.Models
                                     .HasPrecision(0)
                                     .HasScale(0);
 
-            var propUtEditSessionId = configuration.HasProperty(x => x.uteditsessionid)
+            configuration.HasProperty(x => x.uteditsessionid)
                                     .HasColumnType("int")
                                     .ToColumn("uteditsessionid")
                                     .HasFieldName("_uteditsessionid")
@@ -316,7 +316,7 @@ namespace SM.Models
 
             // Not nullable with a database default, like the bit flags. It is mapped as an
             // ordinary read-write int, so nothing in this mapping increments it on update.
-            var propUtRecordVersion = configuration.HasProperty(x => x.utrecordversion)
+            configuration.HasProperty(x => x.utrecordversion)
                                     .HasColumnType("int")
                                     .ToColumn("utrecordversion")
                                     .HasFieldName("_utrecordversion")
@@ -329,7 +329,7 @@ namespace SM.Models
             // Marked as an autoincrement identity, so the database generates the key on insert and
             // any value set on a new object beforehand is not the one stored. This is the only
             // property declared as an identity, so it is the key the other mappings hang off.
-            var propId = configuration.HasProperty(x => x.Id)
+            configuration.HasProperty(x => x.Id)
                                     .HasColumnType("bigint")
                                     .ToColumn("Id")
                                     .HasFieldName("_Id")

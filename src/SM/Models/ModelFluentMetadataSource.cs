@@ -24,1928 +24,1302 @@ namespace SM.Models
 			// Each entry is built by its own Get...MappingConfiguration call and added straight
 			// away. Nothing here checks for a null result or for a type added twice, so each
 			// method must return a usable configuration and each type should appear only once.
-			var mut__utauthorizeddb = GetutauthorizeddbMappingConfiguration();
 			// Each Get call runs once per PrepareMapping call. Any exception thrown while building
 			// one configuration stops the whole list from being returned.
-			configurations.Add(mut__utauthorizeddb);
+			configurations.Add(GetutauthorizeddbMappingConfiguration());
 
-			var mut__TMVehicle = GetTMVehicleMappingConfiguration();
-			configurations.Add(mut__TMVehicle);
+			configurations.Add(GetTMVehicleMappingConfiguration());
 
-			var mut__TMModel = GetTMModelMappingConfiguration();
-			configurations.Add(mut__TMModel);
+			configurations.Add(GetTMModelMappingConfiguration());
 
-			var mut__TMMake = GetTMMakeMappingConfiguration();
-			configurations.Add(mut__TMMake);
+			configurations.Add(GetTMMakeMappingConfiguration());
 
-			var mut__TMColor = GetTMColorMappingConfiguration();
-			configurations.Add(mut__TMColor);
+			configurations.Add(GetTMColorMappingConfiguration());
 
-			var mut__Street = GetStreetMappingConfiguration();
-			configurations.Add(mut__Street);
+			configurations.Add(GetStreetMappingConfiguration());
 
-			var mut__State = GetStateMappingConfiguration();
-			configurations.Add(mut__State);
+			configurations.Add(GetStateMappingConfiguration());
 
-			var mut__SMFeetype = GetSMFeetypeMappingConfiguration();
-			configurations.Add(mut__SMFeetype);
+			configurations.Add(GetSMFeetypeMappingConfiguration());
 
-			var mut__OrgLegalentity = GetOrgLegalentityMappingConfiguration();
-			configurations.Add(mut__OrgLegalentity);
+			configurations.Add(GetOrgLegalentityMappingConfiguration());
 
-			var mut__OrgDepartment = GetOrgDepartmentMappingConfiguration();
-			configurations.Add(mut__OrgDepartment);
+			configurations.Add(GetOrgDepartmentMappingConfiguration());
 
-			var mut__OrgCostCenter = GetOrgCostCenterMappingConfiguration();
-			configurations.Add(mut__OrgCostCenter);
+			configurations.Add(GetOrgCostCenterMappingConfiguration());
 
-			var mut__OrgBusinessunit = GetOrgBusinessunitMappingConfiguration();
-			configurations.Add(mut__OrgBusinessunit);
+			configurations.Add(GetOrgBusinessunitMappingConfiguration());
 
-			var mut__Gender = GetGenderMappingConfiguration();
-			configurations.Add(mut__Gender);
+			configurations.Add(GetGenderMappingConfiguration());
 
-			var mut__District = GetDistrictMappingConfiguration();
-			configurations.Add(mut__District);
+			configurations.Add(GetDistrictMappingConfiguration());
 
-			var mut__Country = GetCountryMappingConfiguration();
-			configurations.Add(mut__Country);
+			configurations.Add(GetCountryMappingConfiguration());
 
-			var mut__City = GetCityMappingConfiguration();
-			configurations.Add(mut__City);
+			configurations.Add(GetCityMappingConfiguration());
 
-			var mut__TMRoute = GetTMRouteMappingConfiguration();
-			configurations.Add(mut__TMRoute);
+			configurations.Add(GetTMRouteMappingConfiguration());
 
-			var mut__SMSection = GetSMSectionMappingConfiguration();
-			configurations.Add(mut__SMSection);
+			configurations.Add(GetSMSectionMappingConfiguration());
 
-			var mut__SMRelationtype = GetSMRelationtypeMappingConfiguration();
-			configurations.Add(mut__SMRelationtype);
+			configurations.Add(GetSMRelationtypeMappingConfiguration());
 
-			var mut__SMGuardian = GetSMGuardianMappingConfiguration();
-			configurations.Add(mut__SMGuardian);
+			configurations.Add(GetSMGuardianMappingConfiguration());
 
-			var mut__Religion = GetReligionMappingConfiguration();
-			configurations.Add(mut__Religion);
+			configurations.Add(GetReligionMappingConfiguration());
 
-			var mut__Bloodgroup = GetBloodgroupMappingConfiguration();
-			configurations.Add(mut__Bloodgroup);
+			configurations.Add(GetBloodgroupMappingConfiguration());
 
-			var mut__SMPeriodhdr = GetSMPeriodhdrMappingConfiguration();
-			configurations.Add(mut__SMPeriodhdr);
+			configurations.Add(GetSMPeriodhdrMappingConfiguration());
 
-			var mut__TMPersonlocation = GetTMPersonlocationMappingConfiguration();
-			configurations.Add(mut__TMPersonlocation);
+			configurations.Add(GetTMPersonlocationMappingConfiguration());
 
-			var mut__lov = GetlovMappingConfiguration();
-			configurations.Add(mut__lov);
+			configurations.Add(GetlovMappingConfiguration());
 
-			var mut__SMAnnouncement = GetSMAnnouncementMappingConfiguration();
-			configurations.Add(mut__SMAnnouncement);
+			configurations.Add(GetSMAnnouncementMappingConfiguration());
 
-			var mut__TMVehroutehdr = GetTMVehroutehdrMappingConfiguration();
-			configurations.Add(mut__TMVehroutehdr);
+			configurations.Add(GetTMVehroutehdrMappingConfiguration());
 
-			var mut__TMVehroutedtl = GetTMVehroutedtlMappingConfiguration();
-			configurations.Add(mut__TMVehroutedtl);
+			configurations.Add(GetTMVehroutedtlMappingConfiguration());
 
-			var mut__SMVanattendance = GetSMVanattendanceMappingConfiguration();
-			configurations.Add(mut__SMVanattendance);
+			configurations.Add(GetSMVanattendanceMappingConfiguration());
 
-			var mut__EREmployeeinfohdr = GetEREmployeeinfohdrMappingConfiguration();
-			configurations.Add(mut__EREmployeeinfohdr);
+			configurations.Add(GetEREmployeeinfohdrMappingConfiguration());
 
-			var mut__SMResponse = GetSMResponseMappingConfiguration();
-			configurations.Add(mut__SMResponse);
+			configurations.Add(GetSMResponseMappingConfiguration());
 
-			var mut__TMDrivernotifyhdr = GetTMDrivernotifyhdrMappingConfiguration();
-			configurations.Add(mut__TMDrivernotifyhdr);
+			configurations.Add(GetTMDrivernotifyhdrMappingConfiguration());
 
-			var mut__SMComplaint = GetSMComplaintMappingConfiguration();
-			configurations.Add(mut__SMComplaint);
+			configurations.Add(GetSMComplaintMappingConfiguration());
 
-			var mut__TMDrivernotifydtl = GetTMDrivernotifydtlMappingConfiguration();
-			configurations.Add(mut__TMDrivernotifydtl);
+			configurations.Add(GetTMDrivernotifydtlMappingConfiguration());
 
-			var mut__GNImage = GetGNImageMappingConfiguration();
-			configurations.Add(mut__GNImage);
+			configurations.Add(GetGNImageMappingConfiguration());
 
-			var mut__Smstemplate = GetSmstemplateMappingConfiguration();
-			configurations.Add(mut__Smstemplate);
+			configurations.Add(GetSmstemplateMappingConfiguration());
 
-			var mut__SMPolicy = GetSMPolicyMappingConfiguration();
-			configurations.Add(mut__SMPolicy);
+			configurations.Add(GetSMPolicyMappingConfiguration());
 
 			// Header and detail types, such as SMFeechallanhdr and SMFeechallandtl, each need
 			// their own entry. Registering only the header leaves the detail type unmapped.
-			var mut__SMStudentfee = GetSMStudentfeeMappingConfiguration();
-			configurations.Add(mut__SMStudentfee);
+			configurations.Add(GetSMStudentfeeMappingConfiguration());
 
-			var mut__SMPerioddtl = GetSMPerioddtlMappingConfiguration();
-			configurations.Add(mut__SMPerioddtl);
+			configurations.Add(GetSMPerioddtlMappingConfiguration());
 
-			var mut__Triplog = GetTriplogMappingConfiguration();
-			configurations.Add(mut__Triplog);
+			configurations.Add(GetTriplogMappingConfiguration());
 
-			var mut__Vehicletype = GetVehicletypeMappingConfiguration();
-			configurations.Add(mut__Vehicletype);
+			configurations.Add(GetVehicletypeMappingConfiguration());
 
-			var mut__Fueltype = GetFueltypeMappingConfiguration();
-			configurations.Add(mut__Fueltype);
+			configurations.Add(GetFueltypeMappingConfiguration());
 
-			var mut__Smssetting = GetSmssettingMappingConfiguration();
-			configurations.Add(mut__Smssetting);
+			configurations.Add(GetSmssettingMappingConfiguration());
 
-			var mut__Applicationactivity = GetApplicationactivityMappingConfiguration();
-			configurations.Add(mut__Applicationactivity);
+			configurations.Add(GetApplicationactivityMappingConfiguration());
 
-			var mut__SMStage = GetSMStageMappingConfiguration();
-			configurations.Add(mut__SMStage);
+			configurations.Add(GetSMStageMappingConfiguration());
 
-			var mut__SMSyllabu = GetSMSyllabuMappingConfiguration();
-			configurations.Add(mut__SMSyllabu);
+			configurations.Add(GetSMSyllabuMappingConfiguration());
 
-			var mut__SMSectionGroup = GetSMSectionGroupMappingConfiguration();
-			configurations.Add(mut__SMSectionGroup);
+			configurations.Add(GetSMSectionGroupMappingConfiguration());
 
-			var mut__SMCourse = GetSMCourseMappingConfiguration();
-			configurations.Add(mut__SMCourse);
+			configurations.Add(GetSMCourseMappingConfiguration());
 
-			var mut__SMBatch = GetSMBatchMappingConfiguration();
-			configurations.Add(mut__SMBatch);
+			configurations.Add(GetSMBatchMappingConfiguration());
 
-			var mut__SMAttendancetype = GetSMAttendancetypeMappingConfiguration();
-			configurations.Add(mut__SMAttendancetype);
+			configurations.Add(GetSMAttendancetypeMappingConfiguration());
 
-			var mut__SMSubject = GetSMSubjectMappingConfiguration();
-			configurations.Add(mut__SMSubject);
+			configurations.Add(GetSMSubjectMappingConfiguration());
 
-			var mut__SMLessonplanhdr = GetSMLessonplanhdrMappingConfiguration();
-			configurations.Add(mut__SMLessonplanhdr);
+			configurations.Add(GetSMLessonplanhdrMappingConfiguration());
 
-			var mut__SMLessonplandtl = GetSMLessonplandtlMappingConfiguration();
-			configurations.Add(mut__SMLessonplandtl);
+			configurations.Add(GetSMLessonplandtlMappingConfiguration());
 
-			var mut__SMGradescale = GetSMGradescaleMappingConfiguration();
-			configurations.Add(mut__SMGradescale);
+			configurations.Add(GetSMGradescaleMappingConfiguration());
 
-			var mut__SMGPASubSkill = GetSMGPASubSkillMappingConfiguration();
-			configurations.Add(mut__SMGPASubSkill);
+			configurations.Add(GetSMGPASubSkillMappingConfiguration());
 
-			var mut__SMGPASkill = GetSMGPASkillMappingConfiguration();
-			configurations.Add(mut__SMGPASkill);
+			configurations.Add(GetSMGPASkillMappingConfiguration());
 
-			var mut__SMExamSchedulehdr = GetSMExamSchedulehdrMappingConfiguration();
-			configurations.Add(mut__SMExamSchedulehdr);
+			configurations.Add(GetSMExamSchedulehdrMappingConfiguration());
 
-			var mut__SMExamScheduledtl = GetSMExamScheduledtlMappingConfiguration();
-			configurations.Add(mut__SMExamScheduledtl);
+			configurations.Add(GetSMExamScheduledtlMappingConfiguration());
 
-			var mut__SMCourseSubjecthdr = GetSMCourseSubjecthdrMappingConfiguration();
-			configurations.Add(mut__SMCourseSubjecthdr);
+			configurations.Add(GetSMCourseSubjecthdrMappingConfiguration());
 
-			var mut__SMCourseSubjectdtl = GetSMCourseSubjectdtlMappingConfiguration();
-			configurations.Add(mut__SMCourseSubjectdtl);
+			configurations.Add(GetSMCourseSubjectdtlMappingConfiguration());
 
-			var mut__SMAcademicYear = GetSMAcademicYearMappingConfiguration();
-			configurations.Add(mut__SMAcademicYear);
+			configurations.Add(GetSMAcademicYearMappingConfiguration());
 
-			var mut__SMTimeTableperiod = GetSMTimeTableperiodMappingConfiguration();
-			configurations.Add(mut__SMTimeTableperiod);
+			configurations.Add(GetSMTimeTableperiodMappingConfiguration());
 
-			var mut__SMTimeTableday = GetSMTimeTabledayMappingConfiguration();
-			configurations.Add(mut__SMTimeTableday);
+			configurations.Add(GetSMTimeTabledayMappingConfiguration());
 
-			var mut__SMTimeTable = GetSMTimeTableMappingConfiguration();
-			configurations.Add(mut__SMTimeTable);
+			configurations.Add(GetSMTimeTableMappingConfiguration());
 
-			var mut__OrgDesignation = GetOrgDesignationMappingConfiguration();
-			configurations.Add(mut__OrgDesignation);
+			configurations.Add(GetOrgDesignationMappingConfiguration());
 
-			var mut__OrgCaste = GetOrgCasteMappingConfiguration();
-			configurations.Add(mut__OrgCaste);
+			configurations.Add(GetOrgCasteMappingConfiguration());
 
-			var mut__SMFeeprofhdr = GetSMFeeprofhdrMappingConfiguration();
-			configurations.Add(mut__SMFeeprofhdr);
+			configurations.Add(GetSMFeeprofhdrMappingConfiguration());
 
-			var mut__SMFeeprofdtl = GetSMFeeprofdtlMappingConfiguration();
-			configurations.Add(mut__SMFeeprofdtl);
+			configurations.Add(GetSMFeeprofdtlMappingConfiguration());
 
-			var mut__SMFeegrphdr = GetSMFeegrphdrMappingConfiguration();
-			configurations.Add(mut__SMFeegrphdr);
+			configurations.Add(GetSMFeegrphdrMappingConfiguration());
 
-			var mut__SMFeegrpdtl = GetSMFeegrpdtlMappingConfiguration();
-			configurations.Add(mut__SMFeegrpdtl);
+			configurations.Add(GetSMFeegrpdtlMappingConfiguration());
 
-			var mut__SMYearlyholhdr = GetSMYearlyholhdrMappingConfiguration();
-			configurations.Add(mut__SMYearlyholhdr);
+			configurations.Add(GetSMYearlyholhdrMappingConfiguration());
 
-			var mut__SMYearlyholdtl = GetSMYearlyholdtlMappingConfiguration();
-			configurations.Add(mut__SMYearlyholdtl);
+			configurations.Add(GetSMYearlyholdtlMappingConfiguration());
 
-			var mut__FMBankgrp = GetFMBankgrpMappingConfiguration();
-			configurations.Add(mut__FMBankgrp);
+			configurations.Add(GetFMBankgrpMappingConfiguration());
 
-			var mut__ERSkilltype = GetERSkilltypeMappingConfiguration();
-			configurations.Add(mut__ERSkilltype);
+			configurations.Add(GetERSkilltypeMappingConfiguration());
 
-			var mut__ERSkill = GetERSkillMappingConfiguration();
-			configurations.Add(mut__ERSkill);
+			configurations.Add(GetERSkillMappingConfiguration());
 
-			var mut__ERQualificationtype = GetERQualificationtypeMappingConfiguration();
-			configurations.Add(mut__ERQualificationtype);
+			configurations.Add(GetERQualificationtypeMappingConfiguration());
 
-			var mut__ERQualification = GetERQualificationMappingConfiguration();
-			configurations.Add(mut__ERQualification);
+			configurations.Add(GetERQualificationMappingConfiguration());
 
-			var mut__ERPositiontype = GetERPositiontypeMappingConfiguration();
-			configurations.Add(mut__ERPositiontype);
+			configurations.Add(GetERPositiontypeMappingConfiguration());
 
-			var mut__ERFacilitytype = GetERFacilitytypeMappingConfiguration();
-			configurations.Add(mut__ERFacilitytype);
+			configurations.Add(GetERFacilitytypeMappingConfiguration());
 
-			var mut__OrgLanguage = GetOrgLanguageMappingConfiguration();
-			configurations.Add(mut__OrgLanguage);
+			configurations.Add(GetOrgLanguageMappingConfiguration());
 
-			var mut__SMShifthdr = GetSMShifthdrMappingConfiguration();
-			configurations.Add(mut__SMShifthdr);
+			configurations.Add(GetSMShifthdrMappingConfiguration());
 
-			var mut__SMShiftdtl = GetSMShiftdtlMappingConfiguration();
-			configurations.Add(mut__SMShiftdtl);
+			configurations.Add(GetSMShiftdtlMappingConfiguration());
 
-			var mut__SMCertificatetype = GetSMCertificatetypeMappingConfiguration();
-			configurations.Add(mut__SMCertificatetype);
+			configurations.Add(GetSMCertificatetypeMappingConfiguration());
 
-			var mut__SMCertificatetemp = GetSMCertificatetempMappingConfiguration();
-			configurations.Add(mut__SMCertificatetemp);
+			configurations.Add(GetSMCertificatetempMappingConfiguration());
 
-			var mut__SMAttachment = GetSMAttachmentMappingConfiguration();
-			configurations.Add(mut__SMAttachment);
+			configurations.Add(GetSMAttachmentMappingConfiguration());
 
-			var mut__SMAtnActivity = GetSMAtnActivityMappingConfiguration();
-			configurations.Add(mut__SMAtnActivity);
+			configurations.Add(GetSMAtnActivityMappingConfiguration());
 
-			var mut__EREmpSkill = GetEREmpSkillMappingConfiguration();
-			configurations.Add(mut__EREmpSkill);
+			configurations.Add(GetEREmpSkillMappingConfiguration());
 
-			var mut__EREmpRelation = GetEREmpRelationMappingConfiguration();
-			configurations.Add(mut__EREmpRelation);
+			configurations.Add(GetEREmpRelationMappingConfiguration());
 
-			var mut__EREmpPosition = GetEREmpPositionMappingConfiguration();
-			configurations.Add(mut__EREmpPosition);
+			configurations.Add(GetEREmpPositionMappingConfiguration());
 
-			var mut__EREmpExperience = GetEREmpExperienceMappingConfiguration();
-			configurations.Add(mut__EREmpExperience);
+			configurations.Add(GetEREmpExperienceMappingConfiguration());
 
-			var mut__EREmpeducation = GetEREmpeducationMappingConfiguration();
-			configurations.Add(mut__EREmpeducation);
+			configurations.Add(GetEREmpeducationMappingConfiguration());
 
-			var mut__EREmpCard = GetEREmpCardMappingConfiguration();
-			configurations.Add(mut__EREmpCard);
+			configurations.Add(GetEREmpCardMappingConfiguration());
 
-			var mut__EREmpBank = GetEREmpBankMappingConfiguration();
-			configurations.Add(mut__EREmpBank);
+			configurations.Add(GetEREmpBankMappingConfiguration());
 
-			var mut__EREmpaddress = GetEREmpaddressMappingConfiguration();
-			configurations.Add(mut__EREmpaddress);
+			configurations.Add(GetEREmpaddressMappingConfiguration());
 
-			var mut__SMCourseSection = GetSMCourseSectionMappingConfiguration();
-			configurations.Add(mut__SMCourseSection);
+			configurations.Add(GetSMCourseSectionMappingConfiguration());
 
-			var mut__FOVisitorbook = GetFOVisitorbookMappingConfiguration();
-			configurations.Add(mut__FOVisitorbook);
+			configurations.Add(GetFOVisitorbookMappingConfiguration());
 
-			var mut__FOSourcetype = GetFOSourcetypeMappingConfiguration();
-			configurations.Add(mut__FOSourcetype);
+			configurations.Add(GetFOSourcetypeMappingConfiguration());
 
-			var mut__FOPurpose = GetFOPurposeMappingConfiguration();
-			configurations.Add(mut__FOPurpose);
+			configurations.Add(GetFOPurposeMappingConfiguration());
 
-			var mut__FOComplainttype = GetFOComplainttypeMappingConfiguration();
-			configurations.Add(mut__FOComplainttype);
+			configurations.Add(GetFOComplainttypeMappingConfiguration());
 
-			var mut__FOCalllog = GetFOCalllogMappingConfiguration();
-			configurations.Add(mut__FOCalllog);
+			configurations.Add(GetFOCalllogMappingConfiguration());
 
-			var mut__FOAdmEnquirylog = GetFOAdmEnquirylogMappingConfiguration();
-			configurations.Add(mut__FOAdmEnquirylog);
+			configurations.Add(GetFOAdmEnquirylogMappingConfiguration());
 
-			var mut__FOAdmEnquiry = GetFOAdmEnquiryMappingConfiguration();
-			configurations.Add(mut__FOAdmEnquiry);
+			configurations.Add(GetFOAdmEnquiryMappingConfiguration());
 
 			// otpverification is registered like every other type. It is mapped only through this
 			// entry.
-			var mut__otpverification = GetotpverificationMappingConfiguration();
-			configurations.Add(mut__otpverification);
+			configurations.Add(GetotpverificationMappingConfiguration());
 
-			var mut__SMSubjectAllocatehdr = GetSMSubjectAllocatehdrMappingConfiguration();
-			configurations.Add(mut__SMSubjectAllocatehdr);
+			configurations.Add(GetSMSubjectAllocatehdrMappingConfiguration());
 
-			var mut__SMSubjectAllocatedtl = GetSMSubjectAllocatedtlMappingConfiguration();
-			configurations.Add(mut__SMSubjectAllocatedtl);
+			configurations.Add(GetSMSubjectAllocatedtlMappingConfiguration());
 
-			var mut__LMPublisher = GetLMPublisherMappingConfiguration();
-			configurations.Add(mut__LMPublisher);
+			configurations.Add(GetLMPublisherMappingConfiguration());
 
-			var mut__LMBooktype = GetLMBooktypeMappingConfiguration();
-			configurations.Add(mut__LMBooktype);
+			configurations.Add(GetLMBooktypeMappingConfiguration());
 
-			var mut__LMBookcategory = GetLMBookcategoryMappingConfiguration();
-			configurations.Add(mut__LMBookcategory);
+			configurations.Add(GetLMBookcategoryMappingConfiguration());
 
-			var mut__LMAuthor = GetLMAuthorMappingConfiguration();
-			configurations.Add(mut__LMAuthor);
+			configurations.Add(GetLMAuthorMappingConfiguration());
 
-			var mut__LMMediatype = GetLMMediatypeMappingConfiguration();
-			configurations.Add(mut__LMMediatype);
+			configurations.Add(GetLMMediatypeMappingConfiguration());
 
-			var mut__LMMediacategory = GetLMMediacategoryMappingConfiguration();
-			configurations.Add(mut__LMMediacategory);
+			configurations.Add(GetLMMediacategoryMappingConfiguration());
 
-			var mut__APVendortype = GetAPVendortypeMappingConfiguration();
-			configurations.Add(mut__APVendortype);
+			configurations.Add(GetAPVendortypeMappingConfiguration());
 
-			var mut__APVendorgrp = GetAPVendorgrpMappingConfiguration();
-			configurations.Add(mut__APVendorgrp);
+			configurations.Add(GetAPVendorgrpMappingConfiguration());
 
-			var mut__APVendor = GetAPVendorMappingConfiguration();
-			configurations.Add(mut__APVendor);
+			configurations.Add(GetAPVendorMappingConfiguration());
 
-			var mut__APPaymentterm = GetAPPaymenttermMappingConfiguration();
-			configurations.Add(mut__APPaymentterm);
+			configurations.Add(GetAPPaymenttermMappingConfiguration());
 
-			var mut__APPaymentmethod = GetAPPaymentmethodMappingConfiguration();
-			configurations.Add(mut__APPaymentmethod);
+			configurations.Add(GetAPPaymentmethodMappingConfiguration());
 
-			var mut__LMLibrary = GetLMLibraryMappingConfiguration();
-			configurations.Add(mut__LMLibrary);
+			configurations.Add(GetLMLibraryMappingConfiguration());
 
-			var mut__LMBinlocation = GetLMBinlocationMappingConfiguration();
-			configurations.Add(mut__LMBinlocation);
+			configurations.Add(GetLMBinlocationMappingConfiguration());
 
-			var mut__TMVehiclelog = GetTMVehiclelogMappingConfiguration();
-			configurations.Add(mut__TMVehiclelog);
+			configurations.Add(GetTMVehiclelogMappingConfiguration());
 
-			var mut__TMDriver = GetTMDriverMappingConfiguration();
-			configurations.Add(mut__TMDriver);
+			configurations.Add(GetTMDriverMappingConfiguration());
 
-			var mut__TMRoutevehicle = GetTMRoutevehicleMappingConfiguration();
-			configurations.Add(mut__TMRoutevehicle);
+			configurations.Add(GetTMRoutevehicleMappingConfiguration());
 
-			var mut__LMMember = GetLMMemberMappingConfiguration();
-			configurations.Add(mut__LMMember);
+			configurations.Add(GetLMMemberMappingConfiguration());
 
-			var mut__LMIssueReturn = GetLMIssueReturnMappingConfiguration();
-			configurations.Add(mut__LMIssueReturn);
+			configurations.Add(GetLMIssueReturnMappingConfiguration());
 
-			var mut__SMStudentCat = GetSMStudentCatMappingConfiguration();
-			configurations.Add(mut__SMStudentCat);
+			configurations.Add(GetSMStudentCatMappingConfiguration());
 
-			var mut__SMAppstatuslog = GetSMAppstatuslogMappingConfiguration();
-			configurations.Add(mut__SMAppstatuslog);
+			configurations.Add(GetSMAppstatuslogMappingConfiguration());
 
-			var mut__SMAdmApplication = GetSMAdmApplicationMappingConfiguration();
-			configurations.Add(mut__SMAdmApplication);
+			configurations.Add(GetSMAdmApplicationMappingConfiguration());
 
-			var mut__SMStudentinfo = GetSMStudentinfoMappingConfiguration();
-			configurations.Add(mut__SMStudentinfo);
+			configurations.Add(GetSMStudentinfoMappingConfiguration());
 
-			var mut__SMMessage = GetSMMessageMappingConfiguration();
-			configurations.Add(mut__SMMessage);
+			configurations.Add(GetSMMessageMappingConfiguration());
 
-			var mut__LMMedia = GetLMMediaMappingConfiguration();
-			configurations.Add(mut__LMMedia);
+			configurations.Add(GetLMMediaMappingConfiguration());
 
-			var mut__SMMessagelog = GetSMMessagelogMappingConfiguration();
-			configurations.Add(mut__SMMessagelog);
+			configurations.Add(GetSMMessagelogMappingConfiguration());
 
-			var mut__ORGentitycontact = GetORGentitycontactMappingConfiguration();
-			configurations.Add(mut__ORGentitycontact);
+			configurations.Add(GetORGentitycontactMappingConfiguration());
 
-			var mut__SMPTMrequest = GetSMPTMrequestMappingConfiguration();
-			configurations.Add(mut__SMPTMrequest);
+			configurations.Add(GetSMPTMrequestMappingConfiguration());
 
-			var mut__SMPTMhdr = GetSMPTMhdrMappingConfiguration();
-			configurations.Add(mut__SMPTMhdr);
+			configurations.Add(GetSMPTMhdrMappingConfiguration());
 
-			var mut__SMPTMdtl = GetSMPTMdtlMappingConfiguration();
-			configurations.Add(mut__SMPTMdtl);
+			configurations.Add(GetSMPTMdtlMappingConfiguration());
 
-			var mut__FOPostaldispatch = GetFOPostaldispatchMappingConfiguration();
-			configurations.Add(mut__FOPostaldispatch);
+			configurations.Add(GetFOPostaldispatchMappingConfiguration());
 
-			var mut__SMBatchdtl = GetSMBatchdtlMappingConfiguration();
-			configurations.Add(mut__SMBatchdtl);
+			configurations.Add(GetSMBatchdtlMappingConfiguration());
 
-			var mut__ETPayperiodhdr = GetETPayperiodhdrMappingConfiguration();
-			configurations.Add(mut__ETPayperiodhdr);
+			configurations.Add(GetETPayperiodhdrMappingConfiguration());
 
-			var mut__ETPayperioddtl = GetETPayperioddtlMappingConfiguration();
-			configurations.Add(mut__ETPayperioddtl);
+			configurations.Add(GetETPayperioddtlMappingConfiguration());
 
-			var mut__ETLeavetype = GetETLeavetypeMappingConfiguration();
-			configurations.Add(mut__ETLeavetype);
+			configurations.Add(GetETLeavetypeMappingConfiguration());
 
-			var mut__SMFinesetup = GetSMFinesetupMappingConfiguration();
-			configurations.Add(mut__SMFinesetup);
+			configurations.Add(GetSMFinesetupMappingConfiguration());
 
-			var mut__SMFeediscount = GetSMFeediscountMappingConfiguration();
-			configurations.Add(mut__SMFeediscount);
+			configurations.Add(GetSMFeediscountMappingConfiguration());
 
-			var mut__SMStudentdisease = GetSMStudentdiseaseMappingConfiguration();
-			configurations.Add(mut__SMStudentdisease);
+			configurations.Add(GetSMStudentdiseaseMappingConfiguration());
 
-			var mut__SMStudentdiscount = GetSMStudentdiscountMappingConfiguration();
-			configurations.Add(mut__SMStudentdiscount);
+			configurations.Add(GetSMStudentdiscountMappingConfiguration());
 
-			var mut__SMDisease = GetSMDiseaseMappingConfiguration();
-			configurations.Add(mut__SMDisease);
+			configurations.Add(GetSMDiseaseMappingConfiguration());
 
-			var mut__EREmployeedisease = GetEREmployeediseaseMappingConfiguration();
-			configurations.Add(mut__EREmployeedisease);
+			configurations.Add(GetEREmployeediseaseMappingConfiguration());
 
-			var mut__SMFeechallanfine = GetSMFeechallanfineMappingConfiguration();
-			configurations.Add(mut__SMFeechallanfine);
+			configurations.Add(GetSMFeechallanfineMappingConfiguration());
 
-			var mut__SMCourseoutlinehdr = GetSMCourseoutlinehdrMappingConfiguration();
-			configurations.Add(mut__SMCourseoutlinehdr);
+			configurations.Add(GetSMCourseoutlinehdrMappingConfiguration());
 
-			var mut__SMCourseoutlinedtl = GetSMCourseoutlinedtlMappingConfiguration();
-			configurations.Add(mut__SMCourseoutlinedtl);
+			configurations.Add(GetSMCourseoutlinedtlMappingConfiguration());
 
 			// Challan header, detail, discount, fine and instalment types are each added
 			// separately below. Every one of them must stay in this list to remain persistent.
-			var mut__SMFeechallanhdr = GetSMFeechallanhdrMappingConfiguration();
-			configurations.Add(mut__SMFeechallanhdr);
+			configurations.Add(GetSMFeechallanhdrMappingConfiguration());
 
-			var mut__SMFeechallandtl = GetSMFeechallandtlMappingConfiguration();
-			configurations.Add(mut__SMFeechallandtl);
+			configurations.Add(GetSMFeechallandtlMappingConfiguration());
 
-			var mut__SMFeechallandiscount = GetSMFeechallandiscountMappingConfiguration();
-			configurations.Add(mut__SMFeechallandiscount);
+			configurations.Add(GetSMFeechallandiscountMappingConfiguration());
 
 			// Fee collection header, fine, detail and discount entries are separate registrations.
 			// Together they cover every fee collection type mapped by this source.
-			var mut__SMFeecollectionhdr = GetSMFeecollectionhdrMappingConfiguration();
-			configurations.Add(mut__SMFeecollectionhdr);
+			configurations.Add(GetSMFeecollectionhdrMappingConfiguration());
 
-			var mut__SMFeecollectionfine = GetSMFeecollectionfineMappingConfiguration();
-			configurations.Add(mut__SMFeecollectionfine);
+			configurations.Add(GetSMFeecollectionfineMappingConfiguration());
 
-			var mut__SMFeecollectiondtl = GetSMFeecollectiondtlMappingConfiguration();
-			configurations.Add(mut__SMFeecollectiondtl);
+			configurations.Add(GetSMFeecollectiondtlMappingConfiguration());
 
-			var mut__SMFeecollectiondiscount = GetSMFeecollectiondiscountMappingConfiguration();
-			configurations.Add(mut__SMFeecollectiondiscount);
+			configurations.Add(GetSMFeecollectiondiscountMappingConfiguration());
 
-			var mut__SMStudentrollno = GetSMStudentrollnoMappingConfiguration();
-			configurations.Add(mut__SMStudentrollno);
+			configurations.Add(GetSMStudentrollnoMappingConfiguration());
 
-			var mut__SMApplicationinterview = GetSMApplicationinterviewMappingConfiguration();
-			configurations.Add(mut__SMApplicationinterview);
+			configurations.Add(GetSMApplicationinterviewMappingConfiguration());
 
-			var mut__SMApplicationassesment = GetSMApplicationassesmentMappingConfiguration();
-			configurations.Add(mut__SMApplicationassesment);
+			configurations.Add(GetSMApplicationassesmentMappingConfiguration());
 
-			var mut__SMPromoteStudent = GetSMPromoteStudentMappingConfiguration();
-			configurations.Add(mut__SMPromoteStudent);
+			configurations.Add(GetSMPromoteStudentMappingConfiguration());
 
-			var mut__FMExpensehead = GetFMExpenseheadMappingConfiguration();
-			configurations.Add(mut__FMExpensehead);
+			configurations.Add(GetFMExpenseheadMappingConfiguration());
 
-			var mut__FMExpensehdr = GetFMExpensehdrMappingConfiguration();
-			configurations.Add(mut__FMExpensehdr);
+			configurations.Add(GetFMExpensehdrMappingConfiguration());
 
-			var mut__FMExpensedtl = GetFMExpensedtlMappingConfiguration();
-			configurations.Add(mut__FMExpensedtl);
+			configurations.Add(GetFMExpensedtlMappingConfiguration());
 
-			var mut__SMStudenttransport = GetSMStudenttransportMappingConfiguration();
-			configurations.Add(mut__SMStudenttransport);
+			configurations.Add(GetSMStudenttransportMappingConfiguration());
 
-			var mut__SMStudentguardian = GetSMStudentguardianMappingConfiguration();
-			configurations.Add(mut__SMStudentguardian);
+			configurations.Add(GetSMStudentguardianMappingConfiguration());
 
-			var mut__SMCustomshifthdr = GetSMCustomshifthdrMappingConfiguration();
-			configurations.Add(mut__SMCustomshifthdr);
+			configurations.Add(GetSMCustomshifthdrMappingConfiguration());
 
-			var mut__SMCustomshiftdtl = GetSMCustomshiftdtlMappingConfiguration();
-			configurations.Add(mut__SMCustomshiftdtl);
+			configurations.Add(GetSMCustomshiftdtlMappingConfiguration());
 
-			var mut__SMStudentSibling = GetSMStudentSiblingMappingConfiguration();
-			configurations.Add(mut__SMStudentSibling);
+			configurations.Add(GetSMStudentSiblingMappingConfiguration());
 
-			var mut__Questiontype = GetQuestiontypeMappingConfiguration();
-			configurations.Add(mut__Questiontype);
+			configurations.Add(GetQuestiontypeMappingConfiguration());
 
-			var mut__Questionnairetype = GetQuestionnairetypeMappingConfiguration();
-			configurations.Add(mut__Questionnairetype);
+			configurations.Add(GetQuestionnairetypeMappingConfiguration());
 
-			var mut__SMAcademicYeardtl = GetSMAcademicYeardtlMappingConfiguration();
-			configurations.Add(mut__SMAcademicYeardtl);
+			configurations.Add(GetSMAcademicYeardtlMappingConfiguration());
 
-			var mut__Questionnairerslt = GetQuestionnairersltMappingConfiguration();
-			configurations.Add(mut__Questionnairerslt);
+			configurations.Add(GetQuestionnairersltMappingConfiguration());
 
-			var mut__Questionnairepriority = GetQuestionnairepriorityMappingConfiguration();
-			configurations.Add(mut__Questionnairepriority);
+			configurations.Add(GetQuestionnairepriorityMappingConfiguration());
 
-			var mut__Questionnairehdr = GetQuestionnairehdrMappingConfiguration();
-			configurations.Add(mut__Questionnairehdr);
+			configurations.Add(GetQuestionnairehdrMappingConfiguration());
 
-			var mut__Questionnairedtl = GetQuestionnairedtlMappingConfiguration();
-			configurations.Add(mut__Questionnairedtl);
+			configurations.Add(GetQuestionnairedtlMappingConfiguration());
 
-			var mut__Questionlang = GetQuestionlangMappingConfiguration();
-			configurations.Add(mut__Questionlang);
+			configurations.Add(GetQuestionlangMappingConfiguration());
 
-			var mut__Questiondtl = GetQuestiondtlMappingConfiguration();
-			configurations.Add(mut__Questiondtl);
+			configurations.Add(GetQuestiondtlMappingConfiguration());
 
-			var mut__Question = GetQuestionMappingConfiguration();
-			configurations.Add(mut__Question);
+			configurations.Add(GetQuestionMappingConfiguration());
 
-			var mut__SMPeriodsubdtl = GetSMPeriodsubdtlMappingConfiguration();
-			configurations.Add(mut__SMPeriodsubdtl);
+			configurations.Add(GetSMPeriodsubdtlMappingConfiguration());
 
-			var mut__SMStuAttendance = GetSMStuAttendanceMappingConfiguration();
-			configurations.Add(mut__SMStuAttendance);
+			configurations.Add(GetSMStuAttendanceMappingConfiguration());
 
-			var mut__SMStudentpersonal = GetSMStudentpersonalMappingConfiguration();
-			configurations.Add(mut__SMStudentpersonal);
+			configurations.Add(GetSMStudentpersonalMappingConfiguration());
 
-			var mut__OrgEventtype = GetOrgEventtypeMappingConfiguration();
-			configurations.Add(mut__OrgEventtype);
+			configurations.Add(GetOrgEventtypeMappingConfiguration());
 
-			var mut__Occupation = GetOccupationMappingConfiguration();
-			configurations.Add(mut__Occupation);
+			configurations.Add(GetOccupationMappingConfiguration());
 
-			var mut__SMCourseoutlinesubdtl = GetSMCourseoutlinesubdtlMappingConfiguration();
-			configurations.Add(mut__SMCourseoutlinesubdtl);
+			configurations.Add(GetSMCourseoutlinesubdtlMappingConfiguration());
 
-			var mut__SMAssigmentsubmit = GetSMAssigmentsubmitMappingConfiguration();
-			configurations.Add(mut__SMAssigmentsubmit);
+			configurations.Add(GetSMAssigmentsubmitMappingConfiguration());
 
-			var mut__SMSubjectattendance = GetSMSubjectattendanceMappingConfiguration();
-			configurations.Add(mut__SMSubjectattendance);
+			configurations.Add(GetSMSubjectattendanceMappingConfiguration());
 
-			var mut__SMStudentleaving = GetSMStudentleavingMappingConfiguration();
-			configurations.Add(mut__SMStudentleaving);
+			configurations.Add(GetSMStudentleavingMappingConfiguration());
 
-			var mut__SMLessonplansubdtl = GetSMLessonplansubdtlMappingConfiguration();
-			configurations.Add(mut__SMLessonplansubdtl);
+			configurations.Add(GetSMLessonplansubdtlMappingConfiguration());
 
-			var mut__SMExamsyllabusdtl = GetSMExamsyllabusdtlMappingConfiguration();
-			configurations.Add(mut__SMExamsyllabusdtl);
+			configurations.Add(GetSMExamsyllabusdtlMappingConfiguration());
 
-			var mut__SMAssignment = GetSMAssignmentMappingConfiguration();
-			configurations.Add(mut__SMAssignment);
+			configurations.Add(GetSMAssignmentMappingConfiguration());
 
-			var mut__SMperiodschedulhdr = GetSMperiodschedulhdrMappingConfiguration();
-			configurations.Add(mut__SMperiodschedulhdr);
+			configurations.Add(GetSMperiodschedulhdrMappingConfiguration());
 
-			var mut__SMPeriod = GetSMPeriodMappingConfiguration();
-			configurations.Add(mut__SMPeriod);
+			configurations.Add(GetSMPeriodMappingConfiguration());
 
-			var mut__SMExamsyllabu = GetSMExamsyllabuMappingConfiguration();
-			configurations.Add(mut__SMExamsyllabu);
+			configurations.Add(GetSMExamsyllabuMappingConfiguration());
 
-			var mut__FMBankhdr = GetFMBankhdrMappingConfiguration();
-			configurations.Add(mut__FMBankhdr);
+			configurations.Add(GetFMBankhdrMappingConfiguration());
 
-			var mut__SMAcademic = GetSMAcademicMappingConfiguration();
-			configurations.Add(mut__SMAcademic);
+			configurations.Add(GetSMAcademicMappingConfiguration());
 
-			var mut__SMMessagestatus = GetSMMessagestatusMappingConfiguration();
-			configurations.Add(mut__SMMessagestatus);
+			configurations.Add(GetSMMessagestatusMappingConfiguration());
 
-			var mut__FMTranstypedtl = GetFMTranstypedtlMappingConfiguration();
-			configurations.Add(mut__FMTranstypedtl);
+			configurations.Add(GetFMTranstypedtlMappingConfiguration());
 
-			var mut__FMTranstype = GetFMTranstypeMappingConfiguration();
-			configurations.Add(mut__FMTranstype);
+			configurations.Add(GetFMTranstypeMappingConfiguration());
 
-			var mut__FMDoctype = GetFMDoctypeMappingConfiguration();
-			configurations.Add(mut__FMDoctype);
+			configurations.Add(GetFMDoctypeMappingConfiguration());
 
-			var mut__SMReasontype = GetSMReasontypeMappingConfiguration();
-			configurations.Add(mut__SMReasontype);
+			configurations.Add(GetSMReasontypeMappingConfiguration());
 
-			var mut__SMHoldpolicyhdr = GetSMHoldpolicyhdrMappingConfiguration();
-			configurations.Add(mut__SMHoldpolicyhdr);
+			configurations.Add(GetSMHoldpolicyhdrMappingConfiguration());
 
-			var mut__SMHoldpolicydtl = GetSMHoldpolicydtlMappingConfiguration();
-			configurations.Add(mut__SMHoldpolicydtl);
+			configurations.Add(GetSMHoldpolicydtlMappingConfiguration());
 
-			var mut__SMHoldhistory = GetSMHoldhistoryMappingConfiguration();
-			configurations.Add(mut__SMHoldhistory);
+			configurations.Add(GetSMHoldhistoryMappingConfiguration());
 
-			var mut__SMSTemplattype = GetSMSTemplattypeMappingConfiguration();
-			configurations.Add(mut__SMSTemplattype);
+			configurations.Add(GetSMSTemplattypeMappingConfiguration());
 
-			var mut__SMSPolicyhdr = GetSMSPolicyhdrMappingConfiguration();
-			configurations.Add(mut__SMSPolicyhdr);
+			configurations.Add(GetSMSPolicyhdrMappingConfiguration());
 
-			var mut__SMSPolicydtl = GetSMSPolicydtlMappingConfiguration();
-			configurations.Add(mut__SMSPolicydtl);
+			configurations.Add(GetSMSPolicydtlMappingConfiguration());
 
-			var mut__SMFINPolicy = GetSMFINPolicyMappingConfiguration();
-			configurations.Add(mut__SMFINPolicy);
+			configurations.Add(GetSMFINPolicyMappingConfiguration());
 
-			var mut__SMAttPolicy = GetSMAttPolicyMappingConfiguration();
-			configurations.Add(mut__SMAttPolicy);
+			configurations.Add(GetSMAttPolicyMappingConfiguration());
 
-			var mut__SMEPolicy = GetSMEPolicyMappingConfiguration();
-			configurations.Add(mut__SMEPolicy);
+			configurations.Add(GetSMEPolicyMappingConfiguration());
 
-			var mut__SMFeediscountdtl = GetSMFeediscountdtlMappingConfiguration();
-			configurations.Add(mut__SMFeediscountdtl);
+			configurations.Add(GetSMFeediscountdtlMappingConfiguration());
 
-			var mut__SMNotificationdtl = GetSMNotificationdtlMappingConfiguration();
-			configurations.Add(mut__SMNotificationdtl);
+			configurations.Add(GetSMNotificationdtlMappingConfiguration());
 
-			var mut__SMNotificatiohdr = GetSMNotificatiohdrMappingConfiguration();
-			configurations.Add(mut__SMNotificatiohdr);
+			configurations.Add(GetSMNotificatiohdrMappingConfiguration());
 
-			var mut__OrgEntityattachment = GetOrgEntityattachmentMappingConfiguration();
-			configurations.Add(mut__OrgEntityattachment);
+			configurations.Add(GetOrgEntityattachmentMappingConfiguration());
 
-			var mut__ETHolidaytype = GetETHolidaytypeMappingConfiguration();
-			configurations.Add(mut__ETHolidaytype);
+			configurations.Add(GetETHolidaytypeMappingConfiguration());
 
-			var mut__ETShiftsubdtl = GetETShiftsubdtlMappingConfiguration();
-			configurations.Add(mut__ETShiftsubdtl);
+			configurations.Add(GetETShiftsubdtlMappingConfiguration());
 
-			var mut__ETShifthdr = GetETShifthdrMappingConfiguration();
-			configurations.Add(mut__ETShifthdr);
+			configurations.Add(GetETShifthdrMappingConfiguration());
 
-			var mut__ETShiftdtl = GetETShiftdtlMappingConfiguration();
-			configurations.Add(mut__ETShiftdtl);
+			configurations.Add(GetETShiftdtlMappingConfiguration());
 
-			var mut__ETCalholidayhdr = GetETCalholidayhdrMappingConfiguration();
-			configurations.Add(mut__ETCalholidayhdr);
+			configurations.Add(GetETCalholidayhdrMappingConfiguration());
 
-			var mut__ETCalholidaydtl = GetETCalholidaydtlMappingConfiguration();
-			configurations.Add(mut__ETCalholidaydtl);
+			configurations.Add(GetETCalholidaydtlMappingConfiguration());
 
-			var mut__SMAssignmentMark = GetSMAssignmentMarkMappingConfiguration();
-			configurations.Add(mut__SMAssignmentMark);
+			configurations.Add(GetSMAssignmentMarkMappingConfiguration());
 
-			var mut__ETPolicyhdr = GetETPolicyhdrMappingConfiguration();
-			configurations.Add(mut__ETPolicyhdr);
+			configurations.Add(GetETPolicyhdrMappingConfiguration());
 
-			var mut__ETPolicydtl = GetETPolicydtlMappingConfiguration();
-			configurations.Add(mut__ETPolicydtl);
+			configurations.Add(GetETPolicydtlMappingConfiguration());
 
-			var mut__ETAbsentpolicydtl = GetETAbsentpolicydtlMappingConfiguration();
-			configurations.Add(mut__ETAbsentpolicydtl);
+			configurations.Add(GetETAbsentpolicydtlMappingConfiguration());
 
-			var mut__SMBook = GetSMBookMappingConfiguration();
-			configurations.Add(mut__SMBook);
+			configurations.Add(GetSMBookMappingConfiguration());
 
-			var mut__EPEarningtype = GetEPEarningtypeMappingConfiguration();
-			configurations.Add(mut__EPEarningtype);
+			configurations.Add(GetEPEarningtypeMappingConfiguration());
 
-			var mut__EPEarninggrphdr = GetEPEarninggrphdrMappingConfiguration();
-			configurations.Add(mut__EPEarninggrphdr);
+			configurations.Add(GetEPEarninggrphdrMappingConfiguration());
 
-			var mut__EPEarninggrpdtl = GetEPEarninggrpdtlMappingConfiguration();
-			configurations.Add(mut__EPEarninggrpdtl);
+			configurations.Add(GetEPEarninggrpdtlMappingConfiguration());
 
-			var mut__EPDeductiontype = GetEPDeductiontypeMappingConfiguration();
-			configurations.Add(mut__EPDeductiontype);
+			configurations.Add(GetEPDeductiontypeMappingConfiguration());
 
-			var mut__EPDeductiongrphdr = GetEPDeductiongrphdrMappingConfiguration();
-			configurations.Add(mut__EPDeductiongrphdr);
+			configurations.Add(GetEPDeductiongrphdrMappingConfiguration());
 
-			var mut__EPDeductiongrpdtl = GetEPDeductiongrpdtlMappingConfiguration();
-			configurations.Add(mut__EPDeductiongrpdtl);
+			configurations.Add(GetEPDeductiongrpdtlMappingConfiguration());
 
-			var mut__EPLoantype = GetEPLoantypeMappingConfiguration();
-			configurations.Add(mut__EPLoantype);
+			configurations.Add(GetEPLoantypeMappingConfiguration());
 
-			var mut__SMPerson = GetSMPersonMappingConfiguration();
-			configurations.Add(mut__SMPerson);
+			configurations.Add(GetSMPersonMappingConfiguration());
 
-			var mut__EPLoanrequest = GetEPLoanrequestMappingConfiguration();
-			configurations.Add(mut__EPLoanrequest);
+			configurations.Add(GetEPLoanrequestMappingConfiguration());
 
-			var mut__HRAtntype = GetHRAtntypeMappingConfiguration();
-			configurations.Add(mut__HRAtntype);
+			configurations.Add(GetHRAtntypeMappingConfiguration());
 
-			var mut__SMSubjectdtl = GetSMSubjectdtlMappingConfiguration();
-			configurations.Add(mut__SMSubjectdtl);
+			configurations.Add(GetSMSubjectdtlMappingConfiguration());
 
-			var mut__SMExamSchedulesubdtl = GetSMExamSchedulesubdtlMappingConfiguration();
-			configurations.Add(mut__SMExamSchedulesubdtl);
+			configurations.Add(GetSMExamSchedulesubdtlMappingConfiguration());
 
-			var mut__EPLoantranshdr = GetEPLoantranshdrMappingConfiguration();
-			configurations.Add(mut__EPLoantranshdr);
+			configurations.Add(GetEPLoantranshdrMappingConfiguration());
 
-			var mut__EPLoantransdtl = GetEPLoantransdtlMappingConfiguration();
-			configurations.Add(mut__EPLoantransdtl);
+			configurations.Add(GetEPLoantransdtlMappingConfiguration());
 
-			var mut__SMSubjecttype = GetSMSubjecttypeMappingConfiguration();
-			configurations.Add(mut__SMSubjecttype);
+			configurations.Add(GetSMSubjecttypeMappingConfiguration());
 
-			var mut__ETMonth = GetETMonthMappingConfiguration();
-			configurations.Add(mut__ETMonth);
+			configurations.Add(GetETMonthMappingConfiguration());
 
-			var mut__FICharthdr = GetFICharthdrMappingConfiguration();
-			configurations.Add(mut__FICharthdr);
+			configurations.Add(GetFICharthdrMappingConfiguration());
 
-			var mut__FIChartdtl = GetFIChartdtlMappingConfiguration();
-			configurations.Add(mut__FIChartdtl);
+			configurations.Add(GetFIChartdtlMappingConfiguration());
 
-			var mut__FIAcctnature = GetFIAcctnatureMappingConfiguration();
-			configurations.Add(mut__FIAcctnature);
+			configurations.Add(GetFIAcctnatureMappingConfiguration());
 
-			var mut__FIAcctCat = GetFIAcctCatMappingConfiguration();
-			configurations.Add(mut__FIAcctCat);
+			configurations.Add(GetFIAcctCatMappingConfiguration());
 
-			var mut__ETLeaveRequest = GetETLeaveRequestMappingConfiguration();
-			configurations.Add(mut__ETLeaveRequest);
+			configurations.Add(GetETLeaveRequestMappingConfiguration());
 
-			var mut__SMAnsgrphdr = GetSMAnsgrphdrMappingConfiguration();
-			configurations.Add(mut__SMAnsgrphdr);
+			configurations.Add(GetSMAnsgrphdrMappingConfiguration());
 
-			var mut__SMAnsgrpdtl = GetSMAnsgrpdtlMappingConfiguration();
-			configurations.Add(mut__SMAnsgrpdtl);
+			configurations.Add(GetSMAnsgrpdtlMappingConfiguration());
 
-			var mut__FITrantype = GetFITrantypeMappingConfiguration();
-			configurations.Add(mut__FITrantype);
+			configurations.Add(GetFITrantypeMappingConfiguration());
 
-			var mut__FIPostkey = GetFIPostkeyMappingConfiguration();
-			configurations.Add(mut__FIPostkey);
+			configurations.Add(GetFIPostkeyMappingConfiguration());
 
-			var mut__FIAcctvalidate = GetFIAcctvalidateMappingConfiguration();
-			configurations.Add(mut__FIAcctvalidate);
+			configurations.Add(GetFIAcctvalidateMappingConfiguration());
 
-			var mut__FIAccttype = GetFIAccttypeMappingConfiguration();
-			configurations.Add(mut__FIAccttype);
+			configurations.Add(GetFIAccttypeMappingConfiguration());
 
-			var mut__OrgRegion = GetOrgRegionMappingConfiguration();
-			configurations.Add(mut__OrgRegion);
+			configurations.Add(GetOrgRegionMappingConfiguration());
 
-			var mut__FIDimension = GetFIDimensionMappingConfiguration();
-			configurations.Add(mut__FIDimension);
+			configurations.Add(GetFIDimensionMappingConfiguration());
 
-			var mut__Orgsite = GetOrgsiteMappingConfiguration();
-			configurations.Add(mut__Orgsite);
+			configurations.Add(GetOrgsiteMappingConfiguration());
 
-			var mut__ETLeavetran = GetETLeavetranMappingConfiguration();
-			configurations.Add(mut__ETLeavetran);
+			configurations.Add(GetETLeavetranMappingConfiguration());
 
-			var mut__Questioncategory = GetQuestioncategoryMappingConfiguration();
-			configurations.Add(mut__Questioncategory);
+			configurations.Add(GetQuestioncategoryMappingConfiguration());
 
-			var mut__Geolocationhdr = GetGeolocationhdrMappingConfiguration();
-			configurations.Add(mut__Geolocationhdr);
+			configurations.Add(GetGeolocationhdrMappingConfiguration());
 
-			var mut__Geolocationdtl = GetGeolocationdtlMappingConfiguration();
-			configurations.Add(mut__Geolocationdtl);
+			configurations.Add(GetGeolocationdtlMappingConfiguration());
 
-			var mut__FIFiscalyearhdr = GetFIFiscalyearhdrMappingConfiguration();
-			configurations.Add(mut__FIFiscalyearhdr);
+			configurations.Add(GetFIFiscalyearhdrMappingConfiguration());
 
-			var mut__FIFiscalyeardtl = GetFIFiscalyeardtlMappingConfiguration();
-			configurations.Add(mut__FIFiscalyeardtl);
+			configurations.Add(GetFIFiscalyeardtlMappingConfiguration());
 
-			var mut__FIFiscalcalender = GetFIFiscalcalenderMappingConfiguration();
-			configurations.Add(mut__FIFiscalcalender);
+			configurations.Add(GetFIFiscalcalenderMappingConfiguration());
 
-			var mut__FIExchtype = GetFIExchtypeMappingConfiguration();
-			configurations.Add(mut__FIExchtype);
+			configurations.Add(GetFIExchtypeMappingConfiguration());
 
-			var mut__EPContributionReg = GetEPContributionRegMappingConfiguration();
-			configurations.Add(mut__EPContributionReg);
+			configurations.Add(GetEPContributionRegMappingConfiguration());
 
-			var mut__EPBenefittype = GetEPBenefittypeMappingConfiguration();
-			configurations.Add(mut__EPBenefittype);
+			configurations.Add(GetEPBenefittypeMappingConfiguration());
 
-			var mut__EREmployeeEnroll = GetEREmployeeEnrollMappingConfiguration();
-			configurations.Add(mut__EREmployeeEnroll);
+			configurations.Add(GetEREmployeeEnrollMappingConfiguration());
 
-			var mut__SMDocumentheading = GetSMDocumentheadingMappingConfiguration();
-			configurations.Add(mut__SMDocumentheading);
+			configurations.Add(GetSMDocumentheadingMappingConfiguration());
 
-			var mut__SMBookdtl = GetSMBookdtlMappingConfiguration();
-			configurations.Add(mut__SMBookdtl);
+			configurations.Add(GetSMBookdtlMappingConfiguration());
 
-			var mut__FICurrency = GetFICurrencyMappingConfiguration();
-			configurations.Add(mut__FICurrency);
+			configurations.Add(GetFICurrencyMappingConfiguration());
 
-			var mut__SMCourseextend = GetSMCourseextendMappingConfiguration();
-			configurations.Add(mut__SMCourseextend);
+			configurations.Add(GetSMCourseextendMappingConfiguration());
 
-			var mut__FIDimprofilehdr = GetFIDimprofilehdrMappingConfiguration();
-			configurations.Add(mut__FIDimprofilehdr);
+			configurations.Add(GetFIDimprofilehdrMappingConfiguration());
 
-			var mut__FIDimprofiledtl = GetFIDimprofiledtlMappingConfiguration();
-			configurations.Add(mut__FIDimprofiledtl);
+			configurations.Add(GetFIDimprofiledtlMappingConfiguration());
 
-			var mut__Questionnairetypedtl = GetQuestionnairetypedtlMappingConfiguration();
-			configurations.Add(mut__Questionnairetypedtl);
+			configurations.Add(GetQuestionnairetypedtlMappingConfiguration());
 
-			var mut__Questioncategorydtl = GetQuestioncategorydtlMappingConfiguration();
-			configurations.Add(mut__Questioncategorydtl);
+			configurations.Add(GetQuestioncategorydtlMappingConfiguration());
 
-			var mut__SMSubjectextend = GetSMSubjectextendMappingConfiguration();
-			configurations.Add(mut__SMSubjectextend);
+			configurations.Add(GetSMSubjectextendMappingConfiguration());
 
-			var mut__SMAssignmentTemplate = GetSMAssignmentTemplateMappingConfiguration();
-			configurations.Add(mut__SMAssignmentTemplate);
+			configurations.Add(GetSMAssignmentTemplateMappingConfiguration());
 
-			var mut__SMSSubject = GetSMSSubjectMappingConfiguration();
-			configurations.Add(mut__SMSSubject);
+			configurations.Add(GetSMSSubjectMappingConfiguration());
 
-			var mut__SMPTMRegisterhdr = GetSMPTMRegisterhdrMappingConfiguration();
-			configurations.Add(mut__SMPTMRegisterhdr);
+			configurations.Add(GetSMPTMRegisterhdrMappingConfiguration());
 
-			var mut__SMPTMRegisterdtl = GetSMPTMRegisterdtlMappingConfiguration();
-			configurations.Add(mut__SMPTMRegisterdtl);
+			configurations.Add(GetSMPTMRegisterdtlMappingConfiguration());
 
-			var mut__Questranssubdtl = GetQuestranssubdtlMappingConfiguration();
-			configurations.Add(mut__Questranssubdtl);
+			configurations.Add(GetQuestranssubdtlMappingConfiguration());
 
-			var mut__Questranshdr = GetQuestranshdrMappingConfiguration();
-			configurations.Add(mut__Questranshdr);
+			configurations.Add(GetQuestranshdrMappingConfiguration());
 
-			var mut__Questransdtl = GetQuestransdtlMappingConfiguration();
-			configurations.Add(mut__Questransdtl);
+			configurations.Add(GetQuestransdtlMappingConfiguration());
 
-			var mut__SMCoursetopicdtl = GetSMCoursetopicdtlMappingConfiguration();
-			configurations.Add(mut__SMCoursetopicdtl);
+			configurations.Add(GetSMCoursetopicdtlMappingConfiguration());
 
-			var mut__SMTopicextend = GetSMTopicextendMappingConfiguration();
-			configurations.Add(mut__SMTopicextend);
+			configurations.Add(GetSMTopicextendMappingConfiguration());
 
-			var mut__HRAtnintout = GetHRAtnintoutMappingConfiguration();
-			configurations.Add(mut__HRAtnintout);
+			configurations.Add(GetHRAtnintoutMappingConfiguration());
 
-			var mut__ETWeek = GetETWeekMappingConfiguration();
-			configurations.Add(mut__ETWeek);
+			configurations.Add(GetETWeekMappingConfiguration());
 
-			var mut__SMDocumentheadingdtl = GetSMDocumentheadingdtlMappingConfiguration();
-			configurations.Add(mut__SMDocumentheadingdtl);
+			configurations.Add(GetSMDocumentheadingdtlMappingConfiguration());
 
-			var mut__SMCoursedtl = GetSMCoursedtlMappingConfiguration();
-			configurations.Add(mut__SMCoursedtl);
+			configurations.Add(GetSMCoursedtlMappingConfiguration());
 
-			var mut__SMFeewaiverpolicy = GetSMFeewaiverpolicyMappingConfiguration();
-			configurations.Add(mut__SMFeewaiverpolicy);
+			configurations.Add(GetSMFeewaiverpolicyMappingConfiguration());
 
-			var mut__FOAdmEnquirydtl = GetFOAdmEnquirydtlMappingConfiguration();
-			configurations.Add(mut__FOAdmEnquirydtl);
+			configurations.Add(GetFOAdmEnquirydtlMappingConfiguration());
 
-			var mut__SMAcadpolicy = GetSMAcadpolicyMappingConfiguration();
-			configurations.Add(mut__SMAcadpolicy);
+			configurations.Add(GetSMAcadpolicyMappingConfiguration());
 
-			var mut__SMBatchsubdtl = GetSMBatchsubdtlMappingConfiguration();
-			configurations.Add(mut__SMBatchsubdtl);
+			configurations.Add(GetSMBatchsubdtlMappingConfiguration());
 
-			var mut__SMAttachmentPolicy = GetSMAttachmentPolicyMappingConfiguration();
-			configurations.Add(mut__SMAttachmentPolicy);
+			configurations.Add(GetSMAttachmentPolicyMappingConfiguration());
 
-			var mut__SMTestsyllabushdr = GetSMTestsyllabushdrMappingConfiguration();
-			configurations.Add(mut__SMTestsyllabushdr);
+			configurations.Add(GetSMTestsyllabushdrMappingConfiguration());
 
-			var mut__SMTestsyllabusdtl = GetSMTestsyllabusdtlMappingConfiguration();
-			configurations.Add(mut__SMTestsyllabusdtl);
+			configurations.Add(GetSMTestsyllabusdtlMappingConfiguration());
 
-			var mut__SMApplicationschd = GetSMApplicationschdMappingConfiguration();
-			configurations.Add(mut__SMApplicationschd);
+			configurations.Add(GetSMApplicationschdMappingConfiguration());
 
-			var mut__SMApplicationschddtl = GetSMApplicationschddtlMappingConfiguration();
-			configurations.Add(mut__SMApplicationschddtl);
+			configurations.Add(GetSMApplicationschddtlMappingConfiguration());
 
-			var mut__SMTopicextendtl = GetSMTopicextendtlMappingConfiguration();
-			configurations.Add(mut__SMTopicextendtl);
+			configurations.Add(GetSMTopicextendtlMappingConfiguration());
 
-			var mut__SMDocumentType = GetSMDocumentTypeMappingConfiguration();
-			configurations.Add(mut__SMDocumentType);
+			configurations.Add(GetSMDocumentTypeMappingConfiguration());
 
-			var mut__SMPublishdocumenthdr = GetSMPublishdocumenthdrMappingConfiguration();
-			configurations.Add(mut__SMPublishdocumenthdr);
+			configurations.Add(GetSMPublishdocumenthdrMappingConfiguration());
 
-			var mut__SMPublishdocumentdtl = GetSMPublishdocumentdtlMappingConfiguration();
-			configurations.Add(mut__SMPublishdocumentdtl);
+			configurations.Add(GetSMPublishdocumentdtlMappingConfiguration());
 
-			var mut__SMAdmapproval = GetSMAdmapprovalMappingConfiguration();
-			configurations.Add(mut__SMAdmapproval);
+			configurations.Add(GetSMAdmapprovalMappingConfiguration());
 
-			var mut__SMStudentwithdrawal = GetSMStudentwithdrawalMappingConfiguration();
-			configurations.Add(mut__SMStudentwithdrawal);
+			configurations.Add(GetSMStudentwithdrawalMappingConfiguration());
 
-			var mut__SMYearlyshareddtl = GetSMYearlyshareddtlMappingConfiguration();
-			configurations.Add(mut__SMYearlyshareddtl);
+			configurations.Add(GetSMYearlyshareddtlMappingConfiguration());
 
-			var mut__SMExamsyllabussharedtl = GetSMExamsyllabussharedtlMappingConfiguration();
-			configurations.Add(mut__SMExamsyllabussharedtl);
+			configurations.Add(GetSMExamsyllabussharedtlMappingConfiguration());
 
-			var mut__SMExamScheduleshareddtl = GetSMExamScheduleshareddtlMappingConfiguration();
-			configurations.Add(mut__SMExamScheduleshareddtl);
+			configurations.Add(GetSMExamScheduleshareddtlMappingConfiguration());
 
-			var mut__SMFinesetupdtl = GetSMFinesetupdtlMappingConfiguration();
-			configurations.Add(mut__SMFinesetupdtl);
+			configurations.Add(GetSMFinesetupdtlMappingConfiguration());
 
-			var mut__SMFINReportdtl = GetSMFINReportdtlMappingConfiguration();
-			configurations.Add(mut__SMFINReportdtl);
+			configurations.Add(GetSMFINReportdtlMappingConfiguration());
 
-			var mut__SMDocumentShared = GetSMDocumentSharedMappingConfiguration();
-			configurations.Add(mut__SMDocumentShared);
+			configurations.Add(GetSMDocumentSharedMappingConfiguration());
 
-			var mut__SMFeegrppaymodedtl = GetSMFeegrppaymodedtlMappingConfiguration();
-			configurations.Add(mut__SMFeegrppaymodedtl);
+			configurations.Add(GetSMFeegrppaymodedtlMappingConfiguration());
 
-			var mut__FOComplainttypedtl = GetFOComplainttypedtlMappingConfiguration();
-			configurations.Add(mut__FOComplainttypedtl);
+			configurations.Add(GetFOComplainttypedtlMappingConfiguration());
 
-			var mut__SMReason = GetSMReasonMappingConfiguration();
-			configurations.Add(mut__SMReason);
+			configurations.Add(GetSMReasonMappingConfiguration());
 
-			var mut__SMStudentleave = GetSMStudentleaveMappingConfiguration();
-			configurations.Add(mut__SMStudentleave);
+			configurations.Add(GetSMStudentleaveMappingConfiguration());
 
-			var mut__SMStudentdocument = GetSMStudentdocumentMappingConfiguration();
-			configurations.Add(mut__SMStudentdocument);
+			configurations.Add(GetSMStudentdocumentMappingConfiguration());
 
-			var mut__SMDocument = GetSMDocumentMappingConfiguration();
-			configurations.Add(mut__SMDocument);
+			configurations.Add(GetSMDocumentMappingConfiguration());
 
-			var mut__SMCoursedocument = GetSMCoursedocumentMappingConfiguration();
-			configurations.Add(mut__SMCoursedocument);
+			configurations.Add(GetSMCoursedocumentMappingConfiguration());
 
-			var mut__FIDocumentType = GetFIDocumentTypeMappingConfiguration();
-			configurations.Add(mut__FIDocumentType);
+			configurations.Add(GetFIDocumentTypeMappingConfiguration());
 
-			var mut__ETPayperiodshareddtl = GetETPayperiodshareddtlMappingConfiguration();
-			configurations.Add(mut__ETPayperiodshareddtl);
+			configurations.Add(GetETPayperiodshareddtlMappingConfiguration());
 
-			var mut__ETCalholidayshareddtl = GetETCalholidayshareddtlMappingConfiguration();
-			configurations.Add(mut__ETCalholidayshareddtl);
+			configurations.Add(GetETCalholidayshareddtlMappingConfiguration());
 
-			var mut__ETCalholidayapplyondtl = GetETCalholidayapplyondtlMappingConfiguration();
-			configurations.Add(mut__ETCalholidayapplyondtl);
+			configurations.Add(GetETCalholidayapplyondtlMappingConfiguration());
 
-			var mut__ETShiftshareddtl = GetETShiftshareddtlMappingConfiguration();
-			configurations.Add(mut__ETShiftshareddtl);
+			configurations.Add(GetETShiftshareddtlMappingConfiguration());
 
-			var mut__OrgLegalentitydtl = GetOrgLegalentitydtlMappingConfiguration();
-			configurations.Add(mut__OrgLegalentitydtl);
+			configurations.Add(GetOrgLegalentitydtlMappingConfiguration());
 
-			var mut__SMExamtype = GetSMExamtypeMappingConfiguration();
-			configurations.Add(mut__SMExamtype);
+			configurations.Add(GetSMExamtypeMappingConfiguration());
 
-			var mut__SMAssesmentpolicyterm = GetSMAssesmentpolicytermMappingConfiguration();
-			configurations.Add(mut__SMAssesmentpolicyterm);
+			configurations.Add(GetSMAssesmentpolicytermMappingConfiguration());
 
-			var mut__SMAssesmentpolicyhdr = GetSMAssesmentpolicyhdrMappingConfiguration();
-			configurations.Add(mut__SMAssesmentpolicyhdr);
+			configurations.Add(GetSMAssesmentpolicyhdrMappingConfiguration());
 
-			var mut__SMAssesmentpolicydtl = GetSMAssesmentpolicydtlMappingConfiguration();
-			configurations.Add(mut__SMAssesmentpolicydtl);
+			configurations.Add(GetSMAssesmentpolicydtlMappingConfiguration());
 
-			var mut__SMAssesmentpolicycourse = GetSMAssesmentpolicycourseMappingConfiguration();
-			configurations.Add(mut__SMAssesmentpolicycourse);
+			configurations.Add(GetSMAssesmentpolicycourseMappingConfiguration());
 
-			var mut__SMGradescaldtl = GetSMGradescaldtlMappingConfiguration();
-			configurations.Add(mut__SMGradescaldtl);
+			configurations.Add(GetSMGradescaldtlMappingConfiguration());
 
-			var mut__SMResultRegister = GetSMResultRegisterMappingConfiguration();
-			configurations.Add(mut__SMResultRegister);
+			configurations.Add(GetSMResultRegisterMappingConfiguration());
 
-			var mut__FIDimensionsethdr = GetFIDimensionsethdrMappingConfiguration();
-			configurations.Add(mut__FIDimensionsethdr);
+			configurations.Add(GetFIDimensionsethdrMappingConfiguration());
 
-			var mut__FIDimensionsetdtl = GetFIDimensionsetdtlMappingConfiguration();
-			configurations.Add(mut__FIDimensionsetdtl);
+			configurations.Add(GetFIDimensionsetdtlMappingConfiguration());
 
-			var mut__FICurrencyprofilesubdtl = GetFICurrencyprofilesubdtlMappingConfiguration();
-			configurations.Add(mut__FICurrencyprofilesubdtl);
+			configurations.Add(GetFICurrencyprofilesubdtlMappingConfiguration());
 
-			var mut__FICurrencyprofilehdr = GetFICurrencyprofilehdrMappingConfiguration();
-			configurations.Add(mut__FICurrencyprofilehdr);
+			configurations.Add(GetFICurrencyprofilehdrMappingConfiguration());
 
-			var mut__FICurrencyprofiledtl = GetFICurrencyprofiledtlMappingConfiguration();
-			configurations.Add(mut__FICurrencyprofiledtl);
+			configurations.Add(GetFICurrencyprofiledtlMappingConfiguration());
 
-			var mut__FILedgerregisterauth = GetFILedgerregisterauthMappingConfiguration();
-			configurations.Add(mut__FILedgerregisterauth);
+			configurations.Add(GetFILedgerregisterauthMappingConfiguration());
 
-			var mut__FILedgerregister = GetFILedgerregisterMappingConfiguration();
-			configurations.Add(mut__FILedgerregister);
+			configurations.Add(GetFILedgerregisterMappingConfiguration());
 
-			var mut__SMAcademicregister = GetSMAcademicregisterMappingConfiguration();
-			configurations.Add(mut__SMAcademicregister);
+			configurations.Add(GetSMAcademicregisterMappingConfiguration());
 
-			var mut__FOComplainttypeshrddtl = GetFOComplainttypeshrddtlMappingConfiguration();
-			configurations.Add(mut__FOComplainttypeshrddtl);
+			configurations.Add(GetFOComplainttypeshrddtlMappingConfiguration());
 
-			var mut__SMInstallmentsubdtl = GetSMInstallmentsubdtlMappingConfiguration();
-			configurations.Add(mut__SMInstallmentsubdtl);
+			configurations.Add(GetSMInstallmentsubdtlMappingConfiguration());
 
-			var mut__SMInstallmenthdr = GetSMInstallmenthdrMappingConfiguration();
-			configurations.Add(mut__SMInstallmenthdr);
+			configurations.Add(GetSMInstallmenthdrMappingConfiguration());
 
-			var mut__SMInstallmentdtl = GetSMInstallmentdtlMappingConfiguration();
-			configurations.Add(mut__SMInstallmentdtl);
+			configurations.Add(GetSMInstallmentdtlMappingConfiguration());
 
-			var mut__SMCertificatrequesthdr = GetSMCertificatrequesthdrMappingConfiguration();
-			configurations.Add(mut__SMCertificatrequesthdr);
+			configurations.Add(GetSMCertificatrequesthdrMappingConfiguration());
 
-			var mut__SMCertificatrequestdtl = GetSMCertificatrequestdtlMappingConfiguration();
-			configurations.Add(mut__SMCertificatrequestdtl);
+			configurations.Add(GetSMCertificatrequestdtlMappingConfiguration());
 
-			var mut__SMFeechallaninstdtl = GetSMFeechallaninstdtlMappingConfiguration();
-			configurations.Add(mut__SMFeechallaninstdtl);
+			configurations.Add(GetSMFeechallaninstdtlMappingConfiguration());
 
-			var mut__BiometricPolicy = GetBiometricPolicyMappingConfiguration();
-			configurations.Add(mut__BiometricPolicy);
+			configurations.Add(GetBiometricPolicyMappingConfiguration());
 
-			var mut__FAAssetclass = GetFAAssetclassMappingConfiguration();
-			configurations.Add(mut__FAAssetclass);
+			configurations.Add(GetFAAssetclassMappingConfiguration());
 
-			var mut__FADepreciationprofile = GetFADepreciationprofileMappingConfiguration();
-			configurations.Add(mut__FADepreciationprofile);
+			configurations.Add(GetFADepreciationprofileMappingConfiguration());
 
-			var mut__FADepreciationbook = GetFADepreciationbookMappingConfiguration();
-			configurations.Add(mut__FADepreciationbook);
+			configurations.Add(GetFADepreciationbookMappingConfiguration());
 
-			var mut__SMDochdngsbtype = GetSMDochdngsbtypeMappingConfiguration();
-			configurations.Add(mut__SMDochdngsbtype);
+			configurations.Add(GetSMDochdngsbtypeMappingConfiguration());
 
-			var mut__FICOAPostkey = GetFICOAPostkeyMappingConfiguration();
-			configurations.Add(mut__FICOAPostkey);
+			configurations.Add(GetFICOAPostkeyMappingConfiguration());
 
-			var mut__FICOACat = GetFICOACatMappingConfiguration();
-			configurations.Add(mut__FICOACat);
+			configurations.Add(GetFICOACatMappingConfiguration());
 
-			var mut__FICOA = GetFICOAMappingConfiguration();
 			// FICOA, FICOACat and FICOAPostkey are each registered separately. Keeping all three
 			// lines keeps all three types mapped.
-			configurations.Add(mut__FICOA);
+			configurations.Add(GetFICOAMappingConfiguration());
 
-			var mut__FILedgerpostkeydtl = GetFILedgerpostkeydtlMappingConfiguration();
-			configurations.Add(mut__FILedgerpostkeydtl);
+			configurations.Add(GetFILedgerpostkeydtlMappingConfiguration());
 
-			var mut__FILedgerhdr = GetFILedgerhdrMappingConfiguration();
-			configurations.Add(mut__FILedgerhdr);
+			configurations.Add(GetFILedgerhdrMappingConfiguration());
 
-			var mut__SMMarksregistersubdtl = GetSMMarksregistersubdtlMappingConfiguration();
-			configurations.Add(mut__SMMarksregistersubdtl);
+			configurations.Add(GetSMMarksregistersubdtlMappingConfiguration());
 
-			var mut__SMMarksregisterhdr = GetSMMarksregisterhdrMappingConfiguration();
-			configurations.Add(mut__SMMarksregisterhdr);
+			configurations.Add(GetSMMarksregisterhdrMappingConfiguration());
 
-			var mut__SMMarksregisterdtl = GetSMMarksregisterdtlMappingConfiguration();
-			configurations.Add(mut__SMMarksregisterdtl);
+			configurations.Add(GetSMMarksregisterdtlMappingConfiguration());
 
-			var mut__FMFiscalhdr = GetFMFiscalhdrMappingConfiguration();
-			configurations.Add(mut__FMFiscalhdr);
+			configurations.Add(GetFMFiscalhdrMappingConfiguration());
 
-			var mut__FMFiscaldtl = GetFMFiscaldtlMappingConfiguration();
-			configurations.Add(mut__FMFiscaldtl);
+			configurations.Add(GetFMFiscaldtlMappingConfiguration());
 
-			var mut__FAAssetgrouphdr = GetFAAssetgrouphdrMappingConfiguration();
-			configurations.Add(mut__FAAssetgrouphdr);
+			configurations.Add(GetFAAssetgrouphdrMappingConfiguration());
 
-			var mut__FAAssetgroupdtl = GetFAAssetgroupdtlMappingConfiguration();
-			configurations.Add(mut__FAAssetgroupdtl);
+			configurations.Add(GetFAAssetgroupdtlMappingConfiguration());
 
-			var mut__SMAssignmentSection = GetSMAssignmentSectionMappingConfiguration();
-			configurations.Add(mut__SMAssignmentSection);
+			configurations.Add(GetSMAssignmentSectionMappingConfiguration());
 
-			var mut__SMAssessmentareahdr = GetSMAssessmentareahdrMappingConfiguration();
-			configurations.Add(mut__SMAssessmentareahdr);
+			configurations.Add(GetSMAssessmentareahdrMappingConfiguration());
 
-			var mut__SMAssessmentareadtl = GetSMAssessmentareadtlMappingConfiguration();
-			configurations.Add(mut__SMAssessmentareadtl);
+			configurations.Add(GetSMAssessmentareadtlMappingConfiguration());
 
-			var mut__FITranssubdtl = GetFITranssubdtlMappingConfiguration();
-			configurations.Add(mut__FITranssubdtl);
+			configurations.Add(GetFITranssubdtlMappingConfiguration());
 
 			// FITranshdr, FITransdtl and FITranssubdtl form one group of three registrations. Each
 			// must be kept for its type to be mapped.
-			var mut__FITranshdr = GetFITranshdrMappingConfiguration();
-			configurations.Add(mut__FITranshdr);
+			configurations.Add(GetFITranshdrMappingConfiguration());
 
-			var mut__FITransdtl = GetFITransdtlMappingConfiguration();
-			configurations.Add(mut__FITransdtl);
+			configurations.Add(GetFITransdtlMappingConfiguration());
 
-			var mut__SMExamtypesubdtl = GetSMExamtypesubdtlMappingConfiguration();
-			configurations.Add(mut__SMExamtypesubdtl);
+			configurations.Add(GetSMExamtypesubdtlMappingConfiguration());
 
-			var mut__SMExamtypedtl = GetSMExamtypedtlMappingConfiguration();
-			configurations.Add(mut__SMExamtypedtl);
+			configurations.Add(GetSMExamtypedtlMappingConfiguration());
 
-			var mut__FAAssetcondition = GetFAAssetconditionMappingConfiguration();
-			configurations.Add(mut__FAAssetcondition);
+			configurations.Add(GetFAAssetconditionMappingConfiguration());
 
-			var mut__FILedgerregistercurrency = GetFILedgerregistercurrencyMappingConfiguration();
-			configurations.Add(mut__FILedgerregistercurrency);
+			configurations.Add(GetFILedgerregistercurrencyMappingConfiguration());
 
-			var mut__ARCustomertype = GetARCustomertypeMappingConfiguration();
-			configurations.Add(mut__ARCustomertype);
+			configurations.Add(GetARCustomertypeMappingConfiguration());
 
-			var mut__ARCustomergrp = GetARCustomergrpMappingConfiguration();
-			configurations.Add(mut__ARCustomergrp);
+			configurations.Add(GetARCustomergrpMappingConfiguration());
 
-			var mut__ARCustomer = GetARCustomerMappingConfiguration();
-			configurations.Add(mut__ARCustomer);
+			configurations.Add(GetARCustomerMappingConfiguration());
 
-			var mut__IMItemSubGroup = GetIMItemSubGroupMappingConfiguration();
-			configurations.Add(mut__IMItemSubGroup);
+			configurations.Add(GetIMItemSubGroupMappingConfiguration());
 
-			var mut__IMItemGroup = GetIMItemGroupMappingConfiguration();
-			configurations.Add(mut__IMItemGroup);
+			configurations.Add(GetIMItemGroupMappingConfiguration());
 
-			var mut__IMModel = GetIMModelMappingConfiguration();
-			configurations.Add(mut__IMModel);
+			configurations.Add(GetIMModelMappingConfiguration());
 
-			var mut__IMMake = GetIMMakeMappingConfiguration();
-			configurations.Add(mut__IMMake);
+			configurations.Add(GetIMMakeMappingConfiguration());
 
-			var mut__IMAccountingclass = GetIMAccountingclassMappingConfiguration();
-			configurations.Add(mut__IMAccountingclass);
+			configurations.Add(GetIMAccountingclassMappingConfiguration());
 
-			var mut__SMMachineRegistration = GetSMMachineRegistrationMappingConfiguration();
-			configurations.Add(mut__SMMachineRegistration);
+			configurations.Add(GetSMMachineRegistrationMappingConfiguration());
 
-			var mut__IMStyle = GetIMStyleMappingConfiguration();
-			configurations.Add(mut__IMStyle);
+			configurations.Add(GetIMStyleMappingConfiguration());
 
-			var mut__IMSize = GetIMSizeMappingConfiguration();
-			configurations.Add(mut__IMSize);
+			configurations.Add(GetIMSizeMappingConfiguration());
 
-			var mut__IMColor = GetIMColorMappingConfiguration();
-			configurations.Add(mut__IMColor);
+			configurations.Add(GetIMColorMappingConfiguration());
 
-			var mut__IMItemVariantGrouphdr = GetIMItemVariantGrouphdrMappingConfiguration();
-			configurations.Add(mut__IMItemVariantGrouphdr);
+			configurations.Add(GetIMItemVariantGrouphdrMappingConfiguration());
 
-			var mut__IMItemVariantGroupdtl = GetIMItemVariantGroupdtlMappingConfiguration();
-			configurations.Add(mut__IMItemVariantGroupdtl);
+			configurations.Add(GetIMItemVariantGroupdtlMappingConfiguration());
 
 			// smstdsubjectallocation is registered under that exact name, separately from
 			// SMSubjectAllocatehdr and SMSubjectAllocatedtl.
-			var mut__smstdsubjectallocation = GetsmstdsubjectallocationMappingConfiguration();
-			configurations.Add(mut__smstdsubjectallocation);
+			configurations.Add(GetsmstdsubjectallocationMappingConfiguration());
 
-			var mut__IMUnitfamily = GetIMUnitfamilyMappingConfiguration();
-			configurations.Add(mut__IMUnitfamily);
+			configurations.Add(GetIMUnitfamilyMappingConfiguration());
 
-			var mut__IMUnit = GetIMUnitMappingConfiguration();
-			configurations.Add(mut__IMUnit);
+			configurations.Add(GetIMUnitMappingConfiguration());
 
-			var mut__IMItemsharedtl = GetIMItemsharedtlMappingConfiguration();
-			configurations.Add(mut__IMItemsharedtl);
+			configurations.Add(GetIMItemsharedtlMappingConfiguration());
 
-			var mut__IMItemdimensioncombination = GetIMItemdimensioncombinationMappingConfiguration();
-			configurations.Add(mut__IMItemdimensioncombination);
+			configurations.Add(GetIMItemdimensioncombinationMappingConfiguration());
 
-			var mut__IMItemdimension = GetIMItemdimensionMappingConfiguration();
-			configurations.Add(mut__IMItemdimension);
+			configurations.Add(GetIMItemdimensionMappingConfiguration());
 
-			var mut__SMTopiclog = GetSMTopiclogMappingConfiguration();
-			configurations.Add(mut__SMTopiclog);
+			configurations.Add(GetSMTopiclogMappingConfiguration());
 
-			var mut__FAAssetmaster = GetFAAssetmasterMappingConfiguration();
-			configurations.Add(mut__FAAssetmaster);
+			configurations.Add(GetFAAssetmasterMappingConfiguration());
 
-			var mut__FAAssetacquisition = GetFAAssetacquisitionMappingConfiguration();
-			configurations.Add(mut__FAAssetacquisition);
+			configurations.Add(GetFAAssetacquisitionMappingConfiguration());
 
-			var mut__FAAssetacquisitiondtl = GetFAAssetacquisitiondtlMappingConfiguration();
-			configurations.Add(mut__FAAssetacquisitiondtl);
+			configurations.Add(GetFAAssetacquisitiondtlMappingConfiguration());
 
-			var mut__FADepreciationprocessdtl = GetFADepreciationprocessdtlMappingConfiguration();
-			configurations.Add(mut__FADepreciationprocessdtl);
+			configurations.Add(GetFADepreciationprocessdtlMappingConfiguration());
 
-			var mut__FADepreciationprocess = GetFADepreciationprocessMappingConfiguration();
-			configurations.Add(mut__FADepreciationprocess);
+			configurations.Add(GetFADepreciationprocessMappingConfiguration());
 
-			var mut__SMAdditionalFeedtl = GetSMAdditionalFeedtlMappingConfiguration();
-			configurations.Add(mut__SMAdditionalFeedtl);
+			configurations.Add(GetSMAdditionalFeedtlMappingConfiguration());
 
-			var mut__SMAdditionalFee = GetSMAdditionalFeeMappingConfiguration();
-			configurations.Add(mut__SMAdditionalFee);
+			configurations.Add(GetSMAdditionalFeeMappingConfiguration());
 
-			var mut__FIPostingprofilehdr = GetFIPostingprofilehdrMappingConfiguration();
-			configurations.Add(mut__FIPostingprofilehdr);
+			configurations.Add(GetFIPostingprofilehdrMappingConfiguration());
 
-			var mut__FIPostingprofiledtl = GetFIPostingprofiledtlMappingConfiguration();
-			configurations.Add(mut__FIPostingprofiledtl);
+			configurations.Add(GetFIPostingprofiledtlMappingConfiguration());
 
-			var mut__FIPostkeydtl = GetFIPostkeydtlMappingConfiguration();
-			configurations.Add(mut__FIPostkeydtl);
+			configurations.Add(GetFIPostkeydtlMappingConfiguration());
 
-			var mut__FIPostkeyconfigdtl = GetFIPostkeyconfigdtlMappingConfiguration();
-			configurations.Add(mut__FIPostkeyconfigdtl);
+			configurations.Add(GetFIPostkeyconfigdtlMappingConfiguration());
 
-			var mut__FIPostkeyconfig = GetFIPostkeyconfigMappingConfiguration();
-			configurations.Add(mut__FIPostkeyconfig);
+			configurations.Add(GetFIPostkeyconfigMappingConfiguration());
 
-			var mut__SMQuestranssubdtl = GetSMQuestranssubdtlMappingConfiguration();
 			// The SMQuestrans types are a separate set from the Questrans types registered
 			// earlier. Each set has its own configurations.
-			configurations.Add(mut__SMQuestranssubdtl);
+			configurations.Add(GetSMQuestranssubdtlMappingConfiguration());
 
-			var mut__SMQuestranshdr = GetSMQuestranshdrMappingConfiguration();
-			configurations.Add(mut__SMQuestranshdr);
+			configurations.Add(GetSMQuestranshdrMappingConfiguration());
 
-			var mut__SMQuestransdtl = GetSMQuestransdtlMappingConfiguration();
-			configurations.Add(mut__SMQuestransdtl);
+			configurations.Add(GetSMQuestransdtlMappingConfiguration());
 
-			var mut__ERSkillratinghdr = GetERSkillratinghdrMappingConfiguration();
-			configurations.Add(mut__ERSkillratinghdr);
+			configurations.Add(GetERSkillratinghdrMappingConfiguration());
 
-			var mut__ERSkillratingdtl = GetERSkillratingdtlMappingConfiguration();
-			configurations.Add(mut__ERSkillratingdtl);
+			configurations.Add(GetERSkillratingdtlMappingConfiguration());
 
-			var mut__SMExamapproval = GetSMExamapprovalMappingConfiguration();
-			configurations.Add(mut__SMExamapproval);
+			configurations.Add(GetSMExamapprovalMappingConfiguration());
 
-			var mut__SMStudentcocfee = GetSMStudentcocfeeMappingConfiguration();
-			configurations.Add(mut__SMStudentcocfee);
+			configurations.Add(GetSMStudentcocfeeMappingConfiguration());
 
-			var mut__SMApprovallog = GetSMApprovallogMappingConfiguration();
-			configurations.Add(mut__SMApprovallog);
+			configurations.Add(GetSMApprovallogMappingConfiguration());
 
-			var mut__SMExternalDrive = GetSMExternalDriveMappingConfiguration();
-			configurations.Add(mut__SMExternalDrive);
+			configurations.Add(GetSMExternalDriveMappingConfiguration());
 
 			// The payroll register and payroll setup types are mapped independently of the
 			// EREmppayroll group further down.
-			var mut__ETPayrollregister = GetETPayrollregisterMappingConfiguration();
-			configurations.Add(mut__ETPayrollregister);
+			configurations.Add(GetETPayrollregisterMappingConfiguration());
 
-			var mut__ETPayrollsetup = GetETPayrollsetupMappingConfiguration();
-			configurations.Add(mut__ETPayrollsetup);
+			configurations.Add(GetETPayrollsetupMappingConfiguration());
 
-			var mut__SMperiodschedulsubdtl = GetSMperiodschedulsubdtlMappingConfiguration();
-			configurations.Add(mut__SMperiodschedulsubdtl);
+			configurations.Add(GetSMperiodschedulsubdtlMappingConfiguration());
 
-			var mut__SMQuestiontypeshareddtl = GetSMQuestiontypeshareddtlMappingConfiguration();
-			configurations.Add(mut__SMQuestiontypeshareddtl);
+			configurations.Add(GetSMQuestiontypeshareddtlMappingConfiguration());
 
-			var mut__SMSPolicysubdtl = GetSMSPolicysubdtlMappingConfiguration();
-			configurations.Add(mut__SMSPolicysubdtl);
+			configurations.Add(GetSMSPolicysubdtlMappingConfiguration());
 
-			var mut__SMQuestiontypesharedsubdtl = GetSMQuestiontypesharedsubdtlMappingConfiguration();
-			configurations.Add(mut__SMQuestiontypesharedsubdtl);
+			configurations.Add(GetSMQuestiontypesharedsubdtlMappingConfiguration());
 
-			var mut__EREmpsalarydtl = GetEREmpsalarydtlMappingConfiguration();
-			configurations.Add(mut__EREmpsalarydtl);
+			configurations.Add(GetEREmpsalarydtlMappingConfiguration());
 
-			var mut__SMDocumenttypesharedtl = GetSMDocumenttypesharedtlMappingConfiguration();
-			configurations.Add(mut__SMDocumenttypesharedtl);
+			configurations.Add(GetSMDocumenttypesharedtlMappingConfiguration());
 
-			var mut__SMStuAttendancelog = GetSMStuAttendancelogMappingConfiguration();
-			configurations.Add(mut__SMStuAttendancelog);
+			configurations.Add(GetSMStuAttendancelogMappingConfiguration());
 
-			var mut__AtnAcitvityBind = GetAtnAcitvityBindMappingConfiguration();
-			configurations.Add(mut__AtnAcitvityBind);
+			configurations.Add(GetAtnAcitvityBindMappingConfiguration());
 
-			var mut__GNOperator = GetGNOperatorMappingConfiguration();
-			configurations.Add(mut__GNOperator);
+			configurations.Add(GetGNOperatorMappingConfiguration());
 
-			var mut__DLValiditytype = GetDLValiditytypeMappingConfiguration();
-			configurations.Add(mut__DLValiditytype);
+			configurations.Add(GetDLValiditytypeMappingConfiguration());
 
-			var mut__OrgCampusAttendance = GetOrgCampusAttendanceMappingConfiguration();
-			configurations.Add(mut__OrgCampusAttendance);
+			configurations.Add(GetOrgCampusAttendanceMappingConfiguration());
 
-			var mut__ETSchedulehdr = GetETSchedulehdrMappingConfiguration();
-			configurations.Add(mut__ETSchedulehdr);
+			configurations.Add(GetETSchedulehdrMappingConfiguration());
 
-			var mut__ETScheduledtl = GetETScheduledtlMappingConfiguration();
-			configurations.Add(mut__ETScheduledtl);
+			configurations.Add(GetETScheduledtlMappingConfiguration());
 
-			var mut__EREmploymenttype = GetEREmploymenttypeMappingConfiguration();
-			configurations.Add(mut__EREmploymenttype);
+			configurations.Add(GetEREmploymenttypeMappingConfiguration());
 
-			var mut__EREmployment = GetEREmploymentMappingConfiguration();
-			configurations.Add(mut__EREmployment);
+			configurations.Add(GetEREmploymentMappingConfiguration());
 
-			var mut__AREntitycustomer = GetAREntitycustomerMappingConfiguration();
-			configurations.Add(mut__AREntitycustomer);
+			configurations.Add(GetAREntitycustomerMappingConfiguration());
 
-			var mut__APEntityvendor = GetAPEntityvendorMappingConfiguration();
-			configurations.Add(mut__APEntityvendor);
+			configurations.Add(GetAPEntityvendorMappingConfiguration());
 
-			var mut__FMExpheadcoa = GetFMExpheadcoaMappingConfiguration();
-			configurations.Add(mut__FMExpheadcoa);
+			configurations.Add(GetFMExpheadcoaMappingConfiguration());
 
-			var mut__EREmpCardType = GetEREmpCardTypeMappingConfiguration();
-			configurations.Add(mut__EREmpCardType);
+			configurations.Add(GetEREmpCardTypeMappingConfiguration());
 
-			var mut__EREmpAuthority = GetEREmpAuthorityMappingConfiguration();
-			configurations.Add(mut__EREmpAuthority);
+			configurations.Add(GetEREmpAuthorityMappingConfiguration());
 
-			var mut__ARRoyaltygrpsubdtl = GetARRoyaltygrpsubdtlMappingConfiguration();
-			configurations.Add(mut__ARRoyaltygrpsubdtl);
+			configurations.Add(GetARRoyaltygrpsubdtlMappingConfiguration());
 
-			var mut__ARRoyaltygrphdr = GetARRoyaltygrphdrMappingConfiguration();
-			configurations.Add(mut__ARRoyaltygrphdr);
+			configurations.Add(GetARRoyaltygrphdrMappingConfiguration());
 
-			var mut__ARRoyaltygrpdtl = GetARRoyaltygrpdtlMappingConfiguration();
-			configurations.Add(mut__ARRoyaltygrpdtl);
+			configurations.Add(GetARRoyaltygrpdtlMappingConfiguration());
 
 			// The EREmppayroll types, covering header, deduction, base salary and allowance
 			// details, are registered as four separate entries.
-			var mut__EREmppayroll = GetEREmppayrollMappingConfiguration();
-			configurations.Add(mut__EREmppayroll);
+			configurations.Add(GetEREmppayrollMappingConfiguration());
 
-			var mut__EREmppaydeductiondtl = GetEREmppaydeductiondtlMappingConfiguration();
-			configurations.Add(mut__EREmppaydeductiondtl);
+			configurations.Add(GetEREmppaydeductiondtlMappingConfiguration());
 
-			var mut__EREmppaybasesalarydtl = GetEREmppaybasesalarydtlMappingConfiguration();
-			configurations.Add(mut__EREmppaybasesalarydtl);
+			configurations.Add(GetEREmppaybasesalarydtlMappingConfiguration());
 
-			var mut__EREmppayallowancedtl = GetEREmppayallowancedtlMappingConfiguration();
-			configurations.Add(mut__EREmppayallowancedtl);
+			configurations.Add(GetEREmppayallowancedtlMappingConfiguration());
 
-			var mut__SMFeeprofsubdtl = GetSMFeeprofsubdtlMappingConfiguration();
-			configurations.Add(mut__SMFeeprofsubdtl);
+			configurations.Add(GetSMFeeprofsubdtlMappingConfiguration());
 
-			var mut__SMFeechallansubdtl = GetSMFeechallansubdtlMappingConfiguration();
-			configurations.Add(mut__SMFeechallansubdtl);
+			configurations.Add(GetSMFeechallansubdtlMappingConfiguration());
 
-			var mut__FOAdmEnquirysubdtl = GetFOAdmEnquirysubdtlMappingConfiguration();
-			configurations.Add(mut__FOAdmEnquirysubdtl);
+			configurations.Add(GetFOAdmEnquirysubdtlMappingConfiguration());
 
-			var mut__ARRoyaltyagreementhdr = GetARRoyaltyagreementhdrMappingConfiguration();
-			configurations.Add(mut__ARRoyaltyagreementhdr);
+			configurations.Add(GetARRoyaltyagreementhdrMappingConfiguration());
 
-			var mut__ARRoyaltyagreementdtl = GetARRoyaltyagreementdtlMappingConfiguration();
-			configurations.Add(mut__ARRoyaltyagreementdtl);
+			configurations.Add(GetARRoyaltyagreementdtlMappingConfiguration());
 
-			var mut__ETLeaveadjpolicydtl = GetETLeaveadjpolicydtlMappingConfiguration();
-			configurations.Add(mut__ETLeaveadjpolicydtl);
+			configurations.Add(GetETLeaveadjpolicydtlMappingConfiguration());
 
-			var mut__ETLeaveadjpolicy = GetETLeaveadjpolicyMappingConfiguration();
-			configurations.Add(mut__ETLeaveadjpolicy);
+			configurations.Add(GetETLeaveadjpolicyMappingConfiguration());
 
-			var mut__ETLeavegrouphdr = GetETLeavegrouphdrMappingConfiguration();
-			configurations.Add(mut__ETLeavegrouphdr);
+			configurations.Add(GetETLeavegrouphdrMappingConfiguration());
 
-			var mut__ETLeavegroupdtl = GetETLeavegroupdtlMappingConfiguration();
-			configurations.Add(mut__ETLeavegroupdtl);
+			configurations.Add(GetETLeavegroupdtlMappingConfiguration());
 
-			var mut__EREmproaster = GetEREmproasterMappingConfiguration();
-			configurations.Add(mut__EREmproaster);
+			configurations.Add(GetEREmproasterMappingConfiguration());
 
-			var mut__ARTranshdr = GetARTranshdrMappingConfiguration();
-			configurations.Add(mut__ARTranshdr);
+			configurations.Add(GetARTranshdrMappingConfiguration());
 
-			var mut__ARTransdtl = GetARTransdtlMappingConfiguration();
-			configurations.Add(mut__ARTransdtl);
+			configurations.Add(GetARTransdtlMappingConfiguration());
 
-			var mut__HRAtnactivity = GetHRAtnactivityMappingConfiguration();
-			configurations.Add(mut__HRAtnactivity);
+			configurations.Add(GetHRAtnactivityMappingConfiguration());
 
-			var mut__ARTranssubdtl = GetARTranssubdtlMappingConfiguration();
-			configurations.Add(mut__ARTranssubdtl);
+			configurations.Add(GetARTranssubdtlMappingConfiguration());
 
-			var mut__OrgDuration = GetOrgDurationMappingConfiguration();
-			configurations.Add(mut__OrgDuration);
+			configurations.Add(GetOrgDurationMappingConfiguration());
 
-			var mut__PSResourcetype = GetPSResourcetypeMappingConfiguration();
-			configurations.Add(mut__PSResourcetype);
+			configurations.Add(GetPSResourcetypeMappingConfiguration());
 
-			var mut__SMCourseextendpolicy = GetSMCourseextendpolicyMappingConfiguration();
-			configurations.Add(mut__SMCourseextendpolicy);
+			configurations.Add(GetSMCourseextendpolicyMappingConfiguration());
 
-			var mut__SMStudenttransfer = GetSMStudenttransferMappingConfiguration();
-			configurations.Add(mut__SMStudenttransfer);
+			configurations.Add(GetSMStudenttransferMappingConfiguration());
 
-			var mut__SMStudentPolicy = GetSMStudentPolicyMappingConfiguration();
-			configurations.Add(mut__SMStudentPolicy);
+			configurations.Add(GetSMStudentPolicyMappingConfiguration());
 
-			var mut__FIPolicyhdr = GetFIPolicyhdrMappingConfiguration();
-			configurations.Add(mut__FIPolicyhdr);
+			configurations.Add(GetFIPolicyhdrMappingConfiguration());
 
-			var mut__SMCoursehomeworkhdr = GetSMCoursehomeworkhdrMappingConfiguration();
-			configurations.Add(mut__SMCoursehomeworkhdr);
+			configurations.Add(GetSMCoursehomeworkhdrMappingConfiguration());
 
-			var mut__SMCoursehomeworkdtl = GetSMCoursehomeworkdtlMappingConfiguration();
-			configurations.Add(mut__SMCoursehomeworkdtl);
+			configurations.Add(GetSMCoursehomeworkdtlMappingConfiguration());
 
-			var mut__HRDocType = GetHRDocTypeMappingConfiguration();
-			configurations.Add(mut__HRDocType);
+			configurations.Add(GetHRDocTypeMappingConfiguration());
 
-			var mut__SMDevicetype = GetSMDevicetypeMappingConfiguration();
-			configurations.Add(mut__SMDevicetype);
+			configurations.Add(GetSMDevicetypeMappingConfiguration());
 
-			var mut__OrgStorearea = GetOrgStoreareaMappingConfiguration();
-			configurations.Add(mut__OrgStorearea);
+			configurations.Add(GetOrgStoreareaMappingConfiguration());
 
-			var mut__OrgAisle = GetOrgAisleMappingConfiguration();
-			configurations.Add(mut__OrgAisle);
+			configurations.Add(GetOrgAisleMappingConfiguration());
 
-			var mut__EREmpDocument = GetEREmpDocumentMappingConfiguration();
-			configurations.Add(mut__EREmpDocument);
+			configurations.Add(GetEREmpDocumentMappingConfiguration());
 
-			var mut__OrgWarehouse = GetOrgWarehouseMappingConfiguration();
-			configurations.Add(mut__OrgWarehouse);
+			configurations.Add(GetOrgWarehouseMappingConfiguration());
 
-			var mut__OrgUOM = GetOrgUOMMappingConfiguration();
-			configurations.Add(mut__OrgUOM);
+			configurations.Add(GetOrgUOMMappingConfiguration());
 
-			var mut__OrgInventorylocation = GetOrgInventorylocationMappingConfiguration();
-			configurations.Add(mut__OrgInventorylocation);
+			configurations.Add(GetOrgInventorylocationMappingConfiguration());
 
-			var mut__IMItempolicy = GetIMItempolicyMappingConfiguration();
-			configurations.Add(mut__IMItempolicy);
+			configurations.Add(GetIMItempolicyMappingConfiguration());
 
-			var mut__SMSharedProfilehdr = GetSMSharedProfilehdrMappingConfiguration();
-			configurations.Add(mut__SMSharedProfilehdr);
+			configurations.Add(GetSMSharedProfilehdrMappingConfiguration());
 
-			var mut__SMSharedPofiledtl = GetSMSharedPofiledtlMappingConfiguration();
-			configurations.Add(mut__SMSharedPofiledtl);
+			configurations.Add(GetSMSharedPofiledtlMappingConfiguration());
 
-			var mut__IMItemchart = GetIMItemchartMappingConfiguration();
-			configurations.Add(mut__IMItemchart);
+			configurations.Add(GetIMItemchartMappingConfiguration());
 
-			var mut__IMItemregister = GetIMItemregisterMappingConfiguration();
-			configurations.Add(mut__IMItemregister);
+			configurations.Add(GetIMItemregisterMappingConfiguration());
 
-			var mut__IMTrackDimhdr = GetIMTrackDimhdrMappingConfiguration();
-			configurations.Add(mut__IMTrackDimhdr);
+			configurations.Add(GetIMTrackDimhdrMappingConfiguration());
 
-			var mut__IMTrackDimdtl = GetIMTrackDimdtlMappingConfiguration();
-			configurations.Add(mut__IMTrackDimdtl);
+			configurations.Add(GetIMTrackDimdtlMappingConfiguration());
 
-			var mut__IMStorageDimhdr = GetIMStorageDimhdrMappingConfiguration();
-			configurations.Add(mut__IMStorageDimhdr);
+			configurations.Add(GetIMStorageDimhdrMappingConfiguration());
 
-			var mut__IMStorageDimdtl = GetIMStorageDimdtlMappingConfiguration();
-			configurations.Add(mut__IMStorageDimdtl);
+			configurations.Add(GetIMStorageDimdtlMappingConfiguration());
 
-			var mut__IMItemType = GetIMItemTypeMappingConfiguration();
-			configurations.Add(mut__IMItemType);
+			configurations.Add(GetIMItemTypeMappingConfiguration());
 
-			var mut__OrgImportconfighdr = GetOrgImportconfighdrMappingConfiguration();
-			configurations.Add(mut__OrgImportconfighdr);
+			configurations.Add(GetOrgImportconfighdrMappingConfiguration());
 
-			var mut__Orgimportconfigdtl = GetOrgimportconfigdtlMappingConfiguration();
-			configurations.Add(mut__Orgimportconfigdtl);
+			configurations.Add(GetOrgimportconfigdtlMappingConfiguration());
 
-			var mut__Orgdefaulttemplate = GetOrgdefaulttemplateMappingConfiguration();
-			configurations.Add(mut__Orgdefaulttemplate);
+			configurations.Add(GetOrgdefaulttemplateMappingConfiguration());
 
-			var mut__Questionnaireshrddtl = GetQuestionnaireshrddtlMappingConfiguration();
-			configurations.Add(mut__Questionnaireshrddtl);
+			configurations.Add(GetQuestionnaireshrddtlMappingConfiguration());
 
-			var mut__IMItemreqhdr = GetIMItemreqhdrMappingConfiguration();
-			configurations.Add(mut__IMItemreqhdr);
+			configurations.Add(GetIMItemreqhdrMappingConfiguration());
 
-			var mut__IMItemreqdtl = GetIMItemreqdtlMappingConfiguration();
-			configurations.Add(mut__IMItemreqdtl);
+			configurations.Add(GetIMItemreqdtlMappingConfiguration());
 
-			var mut__PSLineproperty = GetPSLinepropertyMappingConfiguration();
-			configurations.Add(mut__PSLineproperty);
+			configurations.Add(GetPSLinepropertyMappingConfiguration());
 
-			var mut__PSCatgroup = GetPSCatgroupMappingConfiguration();
-			configurations.Add(mut__PSCatgroup);
+			configurations.Add(GetPSCatgroupMappingConfiguration());
 
-			var mut__PSCategory = GetPSCategoryMappingConfiguration();
-			configurations.Add(mut__PSCategory);
+			configurations.Add(GetPSCategoryMappingConfiguration());
 
-			var mut__PMPurchasereqhdr = GetPMPurchasereqhdrMappingConfiguration();
-			configurations.Add(mut__PMPurchasereqhdr);
+			configurations.Add(GetPMPurchasereqhdrMappingConfiguration());
 
-			var mut__PMPurchasereqdtl = GetPMPurchasereqdtlMappingConfiguration();
-			configurations.Add(mut__PMPurchasereqdtl);
+			configurations.Add(GetPMPurchasereqdtlMappingConfiguration());
 
-			var mut__PSResource = GetPSResourceMappingConfiguration();
-			configurations.Add(mut__PSResource);
+			configurations.Add(GetPSResourceMappingConfiguration());
 
-			var mut__PSIndirectcost = GetPSIndirectcostMappingConfiguration();
-			configurations.Add(mut__PSIndirectcost);
+			configurations.Add(GetPSIndirectcostMappingConfiguration());
 
-			var mut__PSProjectgrp = GetPSProjectgrpMappingConfiguration();
-			configurations.Add(mut__PSProjectgrp);
+			configurations.Add(GetPSProjectgrpMappingConfiguration());
 
-			var mut__EPOTratepolicyhdr = GetEPOTratepolicyhdrMappingConfiguration();
-			configurations.Add(mut__EPOTratepolicyhdr);
+			configurations.Add(GetEPOTratepolicyhdrMappingConfiguration());
 
-			var mut__EPOTratepolicydtl = GetEPOTratepolicydtlMappingConfiguration();
-			configurations.Add(mut__EPOTratepolicydtl);
+			configurations.Add(GetEPOTratepolicydtlMappingConfiguration());
 
-			var mut__SMStudentportfolio = GetSMStudentportfolioMappingConfiguration();
-			configurations.Add(mut__SMStudentportfolio);
+			configurations.Add(GetSMStudentportfolioMappingConfiguration());
 
-			var mut__SMDefaulttemplate = GetSMDefaulttemplateMappingConfiguration();
-			configurations.Add(mut__SMDefaulttemplate);
+			configurations.Add(GetSMDefaulttemplateMappingConfiguration());
 
-			var mut__SMSectionsubject = GetSMSectionsubjectMappingConfiguration();
-			configurations.Add(mut__SMSectionsubject);
+			configurations.Add(GetSMSectionsubjectMappingConfiguration());
 
-			var mut__Orgroom = GetOrgroomMappingConfiguration();
-			configurations.Add(mut__Orgroom);
+			configurations.Add(GetOrgroomMappingConfiguration());
 
-			var mut__SMStudentSection = GetSMStudentSectionMappingConfiguration();
-			configurations.Add(mut__SMStudentSection);
+			configurations.Add(GetSMStudentSectionMappingConfiguration());
 
-			var mut__FIPCRequesthdr = GetFIPCRequesthdrMappingConfiguration();
-			configurations.Add(mut__FIPCRequesthdr);
+			configurations.Add(GetFIPCRequesthdrMappingConfiguration());
 
-			var mut__FIPCRequestdtl = GetFIPCRequestdtlMappingConfiguration();
-			configurations.Add(mut__FIPCRequestdtl);
+			configurations.Add(GetFIPCRequestdtlMappingConfiguration());
 
-			var mut__SMCategorySubjectdtl = GetSMCategorySubjectdtlMappingConfiguration();
-			configurations.Add(mut__SMCategorySubjectdtl);
+			configurations.Add(GetSMCategorySubjectdtlMappingConfiguration());
 
-			var mut__ARRoyaltygrpexdiscountdtl = GetARRoyaltygrpexdiscountdtlMappingConfiguration();
-			configurations.Add(mut__ARRoyaltygrpexdiscountdtl);
+			configurations.Add(GetARRoyaltygrpexdiscountdtlMappingConfiguration());
 
-			var mut__ARRoyatygrpconddtl = GetARRoyatygrpconddtlMappingConfiguration();
-			configurations.Add(mut__ARRoyatygrpconddtl);
+			configurations.Add(GetARRoyatygrpconddtlMappingConfiguration());
 
-			var mut__Questionnairetemplateshrddtl = GetQuestionnairetemplateshrddtlMappingConfiguration();
-			configurations.Add(mut__Questionnairetemplateshrddtl);
+			configurations.Add(GetQuestionnairetemplateshrddtlMappingConfiguration());
 
-			var mut__Questionnairetemplaterslt = GetQuestionnairetemplatersltMappingConfiguration();
-			configurations.Add(mut__Questionnairetemplaterslt);
+			configurations.Add(GetQuestionnairetemplatersltMappingConfiguration());
 
-			var mut__Questionnairetemplatepriority = GetQuestionnairetemplatepriorityMappingConfiguration();
-			configurations.Add(mut__Questionnairetemplatepriority);
+			configurations.Add(GetQuestionnairetemplatepriorityMappingConfiguration());
 
-			var mut__Questionnairetemplatehdr = GetQuestionnairetemplatehdrMappingConfiguration();
 			// The Questionnairetemplate types are registered as a separate set from the
 			// Questionnaire types that appear earlier. Changing one set's mappings does not change
 			// the other's.
-			configurations.Add(mut__Questionnairetemplatehdr);
+			configurations.Add(GetQuestionnairetemplatehdrMappingConfiguration());
 
-			var mut__Questionnairetemplatedtl = GetQuestionnairetemplatedtlMappingConfiguration();
-			configurations.Add(mut__Questionnairetemplatedtl);
+			configurations.Add(GetQuestionnairetemplatedtlMappingConfiguration());
 
-			var mut__OrgFloor = GetOrgFloorMappingConfiguration();
-			configurations.Add(mut__OrgFloor);
+			configurations.Add(GetOrgFloorMappingConfiguration());
 
-			var mut__OrgBuilding = GetOrgBuildingMappingConfiguration();
-			configurations.Add(mut__OrgBuilding);
+			configurations.Add(GetOrgBuildingMappingConfiguration());
 
-			var mut__SMPeriodSchShared = GetSMPeriodSchSharedMappingConfiguration();
-			configurations.Add(mut__SMPeriodSchShared);
+			configurations.Add(GetSMPeriodSchSharedMappingConfiguration());
 
-			var mut__HRAttendancetype = GetHRAttendancetypeMappingConfiguration();
-			configurations.Add(mut__HRAttendancetype);
+			configurations.Add(GetHRAttendancetypeMappingConfiguration());
 
-			var mut__Questionsubject = GetQuestionsubjectMappingConfiguration();
-			configurations.Add(mut__Questionsubject);
+			configurations.Add(GetQuestionsubjectMappingConfiguration());
 
-			var mut__Questioncourse = GetQuestioncourseMappingConfiguration();
-			configurations.Add(mut__Questioncourse);
+			configurations.Add(GetQuestioncourseMappingConfiguration());
 
-			var mut__EREmployeesubjectskill = GetEREmployeesubjectskillMappingConfiguration();
-			configurations.Add(mut__EREmployeesubjectskill);
+			configurations.Add(GetEREmployeesubjectskillMappingConfiguration());
 
-			var mut__PaymentVendor = GetPaymentVendorMappingConfiguration();
-			configurations.Add(mut__PaymentVendor);
+			configurations.Add(GetPaymentVendorMappingConfiguration());
 
-			var mut__OrgLegalentitypvdtl = GetOrgLegalentitypvdtlMappingConfiguration();
-			configurations.Add(mut__OrgLegalentitypvdtl);
+			configurations.Add(GetOrgLegalentitypvdtlMappingConfiguration());
 
-			var mut__SMperiodscheduldtl = GetSMperiodscheduldtlMappingConfiguration();
-			configurations.Add(mut__SMperiodscheduldtl);
+			configurations.Add(GetSMperiodscheduldtlMappingConfiguration());
 
-			var mut__HRdailyattendance = GetHRdailyattendanceMappingConfiguration();
-			configurations.Add(mut__HRdailyattendance);
+			configurations.Add(GetHRdailyattendanceMappingConfiguration());
 
-			var mut__Answergrphdr = GetAnswergrphdrMappingConfiguration();
-			configurations.Add(mut__Answergrphdr);
+			configurations.Add(GetAnswergrphdrMappingConfiguration());
 
-			var mut__HRMonthlyAttendance = GetHRMonthlyAttendanceMappingConfiguration();
-			configurations.Add(mut__HRMonthlyAttendance);
+			configurations.Add(GetHRMonthlyAttendanceMappingConfiguration());
 
-			var mut__SMSchedulemeetinghdr = GetSMSchedulemeetinghdrMappingConfiguration();
-			configurations.Add(mut__SMSchedulemeetinghdr);
+			configurations.Add(GetSMSchedulemeetinghdrMappingConfiguration());
 
-			var mut__SMSchedulemeetingdtl = GetSMSchedulemeetingdtlMappingConfiguration();
-			configurations.Add(mut__SMSchedulemeetingdtl);
+			configurations.Add(GetSMSchedulemeetingdtlMappingConfiguration());
 
-			var mut__SMAssignmententity = GetSMAssignmententityMappingConfiguration();
-			configurations.Add(mut__SMAssignmententity);
+			configurations.Add(GetSMAssignmententityMappingConfiguration());
 
-			var mut__SMAdditionalregistration = GetSMAdditionalregistrationMappingConfiguration();
-			configurations.Add(mut__SMAdditionalregistration);
+			configurations.Add(GetSMAdditionalregistrationMappingConfiguration());
 
-			var mut__SMAdditionalinfoconfig = GetSMAdditionalinfoconfigMappingConfiguration();
-			configurations.Add(mut__SMAdditionalinfoconfig);
+			configurations.Add(GetSMAdditionalinfoconfigMappingConfiguration());
 
-			var mut__SMTimeTablepolicy = GetSMTimeTablepolicyMappingConfiguration();
-			configurations.Add(mut__SMTimeTablepolicy);
+			configurations.Add(GetSMTimeTablepolicyMappingConfiguration());
 
-			var mut__PaymentVendorsubdtl = GetPaymentVendorsubdtlMappingConfiguration();
-			configurations.Add(mut__PaymentVendorsubdtl);
+			configurations.Add(GetPaymentVendorsubdtlMappingConfiguration());
 
-			var mut__PaymentVendordtl = GetPaymentVendordtlMappingConfiguration();
-			configurations.Add(mut__PaymentVendordtl);
+			configurations.Add(GetPaymentVendordtlMappingConfiguration());
 
-			var mut__SMSchedulemeetinghost = GetSMSchedulemeetinghostMappingConfiguration();
-			configurations.Add(mut__SMSchedulemeetinghost);
+			configurations.Add(GetSMSchedulemeetinghostMappingConfiguration());
 
-			var mut__SMSchedulemeetingsubdtl = GetSMSchedulemeetingsubdtlMappingConfiguration();
-			configurations.Add(mut__SMSchedulemeetingsubdtl);
+			configurations.Add(GetSMSchedulemeetingsubdtlMappingConfiguration());
 
-			var mut__SMFeechallanfinedtl = GetSMFeechallanfinedtlMappingConfiguration();
-			configurations.Add(mut__SMFeechallanfinedtl);
+			configurations.Add(GetSMFeechallanfinedtlMappingConfiguration());
 
-			var mut__SMBlockactivity = GetSMBlockactivityMappingConfiguration();
-			configurations.Add(mut__SMBlockactivity);
+			configurations.Add(GetSMBlockactivityMappingConfiguration());
 
-			var mut__FIPostinggrplinkdtl = GetFIPostinggrplinkdtlMappingConfiguration();
-			configurations.Add(mut__FIPostinggrplinkdtl);
+			configurations.Add(GetFIPostinggrplinkdtlMappingConfiguration());
 
-			var mut__FIPostinggrphdr = GetFIPostinggrphdrMappingConfiguration();
-			configurations.Add(mut__FIPostinggrphdr);
+			configurations.Add(GetFIPostinggrphdrMappingConfiguration());
 
-			var mut__FIPostinggrpdtl = GetFIPostinggrpdtlMappingConfiguration();
-			configurations.Add(mut__FIPostinggrpdtl);
+			configurations.Add(GetFIPostinggrpdtlMappingConfiguration());
 
-			var mut__SMTopicheadingLog = GetSMTopicheadingLogMappingConfiguration();
-			configurations.Add(mut__SMTopicheadingLog);
+			configurations.Add(GetSMTopicheadingLogMappingConfiguration());
 
-			var mut__SMmeetinghostinfo = GetSMmeetinghostinfoMappingConfiguration();
-			configurations.Add(mut__SMmeetinghostinfo);
+			configurations.Add(GetSMmeetinghostinfoMappingConfiguration());
 
-			var mut__SMVideointegration = GetSMVideointegrationMappingConfiguration();
-			configurations.Add(mut__SMVideointegration);
+			configurations.Add(GetSMVideointegrationMappingConfiguration());
 
-			var mut__SMUnblockactivity = GetSMUnblockactivityMappingConfiguration();
-			configurations.Add(mut__SMUnblockactivity);
+			configurations.Add(GetSMUnblockactivityMappingConfiguration());
 
-			var mut__SMBatchappstatusdtl = GetSMBatchappstatusdtlMappingConfiguration();
-			configurations.Add(mut__SMBatchappstatusdtl);
+			configurations.Add(GetSMBatchappstatusdtlMappingConfiguration());
 
-			var mut__SMSchedulmtngsection = GetSMSchedulmtngsectionMappingConfiguration();
-			configurations.Add(mut__SMSchedulmtngsection);
+			configurations.Add(GetSMSchedulmtngsectionMappingConfiguration());
 
-			var mut__SMTimemanagementpolicy = GetSMTimemanagementpolicyMappingConfiguration();
-			configurations.Add(mut__SMTimemanagementpolicy);
+			configurations.Add(GetSMTimemanagementpolicyMappingConfiguration());
 
-			var mut__SMPeriodaddfeedtl = GetSMPeriodaddfeedtlMappingConfiguration();
-			configurations.Add(mut__SMPeriodaddfeedtl);
+			configurations.Add(GetSMPeriodaddfeedtlMappingConfiguration());
 
-			var mut__SMFeeprofaddfeedtl = GetSMFeeprofaddfeedtlMappingConfiguration();
-			configurations.Add(mut__SMFeeprofaddfeedtl);
+			configurations.Add(GetSMFeeprofaddfeedtlMappingConfiguration());
 
-			var mut__IMRelatedProduct = GetIMRelatedProductMappingConfiguration();
-			configurations.Add(mut__IMRelatedProduct);
+			configurations.Add(GetIMRelatedProductMappingConfiguration());
 
-			var mut__IMPurchaseSale = GetIMPurchaseSaleMappingConfiguration();
-			configurations.Add(mut__IMPurchaseSale);
+			configurations.Add(GetIMPurchaseSaleMappingConfiguration());
 
-			var mut__IMManageInventory = GetIMManageInventoryMappingConfiguration();
-			configurations.Add(mut__IMManageInventory);
+			configurations.Add(GetIMManageInventoryMappingConfiguration());
 
-			var mut__IMItemunit = GetIMItemunitMappingConfiguration();
-			configurations.Add(mut__IMItemunit);
+			configurations.Add(GetIMItemunitMappingConfiguration());
 
 			// IMItem is added after its related unit, purchase-sale and inventory types. Each of
 			// these is a distinct mapped type.
-			var mut__IMItem = GetIMItemMappingConfiguration();
-			configurations.Add(mut__IMItem);
+			configurations.Add(GetIMItemMappingConfiguration());
 
-			var mut__FIPostkeygroupdtl = GetFIPostkeygroupdtlMappingConfiguration();
-			configurations.Add(mut__FIPostkeygroupdtl);
+			configurations.Add(GetFIPostkeygroupdtlMappingConfiguration());
 
-			var mut__FIPostkeygroup = GetFIPostkeygroupMappingConfiguration();
-			configurations.Add(mut__FIPostkeygroup);
+			configurations.Add(GetFIPostkeygroupMappingConfiguration());
 
-			var mut__FIPostingprofilesubdtl = GetFIPostingprofilesubdtlMappingConfiguration();
-			configurations.Add(mut__FIPostingprofilesubdtl);
+			configurations.Add(GetFIPostingprofilesubdtlMappingConfiguration());
 
-			var mut__ETLeaveTranstype = GetETLeaveTranstypeMappingConfiguration();
-			configurations.Add(mut__ETLeaveTranstype);
+			configurations.Add(GetETLeaveTranstypeMappingConfiguration());
 
-			var mut__ETLeavequotahdr = GetETLeavequotahdrMappingConfiguration();
-			configurations.Add(mut__ETLeavequotahdr);
+			configurations.Add(GetETLeavequotahdrMappingConfiguration());
 
-			var mut__ETLeavequotadtl = GetETLeavequotadtlMappingConfiguration();
-			configurations.Add(mut__ETLeavequotadtl);
+			configurations.Add(GetETLeavequotadtlMappingConfiguration());
 
-			var mut__ETLeaveledger = GetETLeaveledgerMappingConfiguration();
-			configurations.Add(mut__ETLeaveledger);
+			configurations.Add(GetETLeaveledgerMappingConfiguration());
 
-			var mut__Orgonlinepayment = GetOrgonlinepaymentMappingConfiguration();
-			configurations.Add(mut__Orgonlinepayment);
+			configurations.Add(GetOrgonlinepaymentMappingConfiguration());
 
-			var mut__HRpayrollprocess = GetHRpayrollprocessMappingConfiguration();
-			configurations.Add(mut__HRpayrollprocess);
+			configurations.Add(GetHRpayrollprocessMappingConfiguration());
 
-			var mut__orgincomtaxhdr = GetorgincomtaxhdrMappingConfiguration();
-			configurations.Add(mut__orgincomtaxhdr);
+			configurations.Add(GetorgincomtaxhdrMappingConfiguration());
 
-			var mut__orgincomtaxdtl = GetorgincomtaxdtlMappingConfiguration();
-			configurations.Add(mut__orgincomtaxdtl);
+			configurations.Add(GetorgincomtaxdtlMappingConfiguration());
 
-			var mut__HRpayrollprocessdtl = GetHRpayrollprocessdtlMappingConfiguration();
-			configurations.Add(mut__HRpayrollprocessdtl);
+			configurations.Add(GetHRpayrollprocessdtlMappingConfiguration());
 
 			// FICOA_New is a type of its own with its own mapping, separate from FICOA. Both are
 			// registered, so removing one leaves the other mapped.
-			var mut__FICOA_New = GetFICOA_NewMappingConfiguration();
-			configurations.Add(mut__FICOA_New);
+			configurations.Add(GetFICOA_NewMappingConfiguration());
 
 			// VoucherType and FIVouchertype are both registered. Each needs its own entry to stay
 			// mapped.
-			var mut__VoucherType = GetVoucherTypeMappingConfiguration();
-			configurations.Add(mut__VoucherType);
+			configurations.Add(GetVoucherTypeMappingConfiguration());
 
 			// FITransMaster and FITransactionMaster are registered as two separate types. Each has
 			// its own configuration, so a change to one mapping does not carry over to the other.
-			var mut__FITransMaster = GetFITransMasterMappingConfiguration();
-			configurations.Add(mut__FITransMaster);
+			configurations.Add(GetFITransMasterMappingConfiguration());
 
 			// FITransAttachment and FITransactionAttachment are two distinct registrations. Each
 			// has its own mapping.
-			var mut__FITransAttachment = GetFITransAttachmentMappingConfiguration();
-			configurations.Add(mut__FITransAttachment);
+			configurations.Add(GetFITransAttachmentMappingConfiguration());
 
-			var mut__FITransactionDetail = GetFITransactionDetailMappingConfiguration();
-			configurations.Add(mut__FITransactionDetail);
+			configurations.Add(GetFITransactionDetailMappingConfiguration());
 
-			var mut__SMAssignment_Audit = GetSMAssignment_AuditMappingConfiguration();
-			configurations.Add(mut__SMAssignment_Audit);
+			configurations.Add(GetSMAssignment_AuditMappingConfiguration());
 
-			var mut__FIPartytype = GetFIPartytypeMappingConfiguration();
-			configurations.Add(mut__FIPartytype);
+			configurations.Add(GetFIPartytypeMappingConfiguration());
 
 			// FIFiscalYear is registered in addition to the FIFiscalyearhdr and FIFiscalyeardtl
 			// pair. It is mapped as a separate type.
-			var mut__FIFiscalYear = GetFIFiscalYearMappingConfiguration();
-			configurations.Add(mut__FIFiscalYear);
+			configurations.Add(GetFIFiscalYearMappingConfiguration());
 
-			var mut__FIBooktype = GetFIBooktypeMappingConfiguration();
-			configurations.Add(mut__FIBooktype);
+			configurations.Add(GetFIBooktypeMappingConfiguration());
 
 			// FIAccounttype and FIAccountnature are registered in addition to FIAccttype and
 			// FIAcctnature. Each of the four is mapped on its own.
-			var mut__FIAccounttype = GetFIAccounttypeMappingConfiguration();
-			configurations.Add(mut__FIAccounttype);
+			configurations.Add(GetFIAccounttypeMappingConfiguration());
 
-			var mut__FIAccountnature = GetFIAccountnatureMappingConfiguration();
-			configurations.Add(mut__FIAccountnature);
+			configurations.Add(GetFIAccountnatureMappingConfiguration());
 
-			var mut__FIMiscSetting = GetFIMiscSettingMappingConfiguration();
-			configurations.Add(mut__FIMiscSetting);
+			configurations.Add(GetFIMiscSettingMappingConfiguration());
 
-			var mut__FIBanksetup = GetFIBanksetupMappingConfiguration();
-			configurations.Add(mut__FIBanksetup);
+			configurations.Add(GetFIBanksetupMappingConfiguration());
 
-			var mut__FIVouchertype = GetFIVouchertypeMappingConfiguration();
-			configurations.Add(mut__FIVouchertype);
+			configurations.Add(GetFIVouchertypeMappingConfiguration());
 
-			var mut__FITransactionMaster = GetFITransactionMasterMappingConfiguration();
-			configurations.Add(mut__FITransactionMaster);
+			configurations.Add(GetFITransactionMasterMappingConfiguration());
 
-			var mut__FITransactionAttachment = GetFITransactionAttachmentMappingConfiguration();
-			configurations.Add(mut__FITransactionAttachment);
+			configurations.Add(GetFITransactionAttachmentMappingConfiguration());
 
 			// FICurrencyNew is added alongside FICurrency as a separate mapped type.
-			var mut__FICurrencyNew = GetFICurrencyNewMappingConfiguration();
-			configurations.Add(mut__FICurrencyNew);
+			configurations.Add(GetFICurrencyNewMappingConfiguration());
 
-			var mut__SMSubjecttypedtl = GetSMSubjecttypedtlMappingConfiguration();
-			configurations.Add(mut__SMSubjecttypedtl);
+			configurations.Add(GetSMSubjecttypedtlMappingConfiguration());
 
-			var mut__FIChequebook = GetFIChequebookMappingConfiguration();
-			configurations.Add(mut__FIChequebook);
+			configurations.Add(GetFIChequebookMappingConfiguration());
 
-			var mut__FIBanksetupdtl = GetFIBanksetupdtlMappingConfiguration();
-			configurations.Add(mut__FIBanksetupdtl);
+			configurations.Add(GetFIBanksetupdtlMappingConfiguration());
 
-			var mut__FIBankaccountsetup = GetFIBankaccountsetupMappingConfiguration();
-			configurations.Add(mut__FIBankaccountsetup);
+			configurations.Add(GetFIBankaccountsetupMappingConfiguration());
 
-			var mut__FIMiscsettingdtl = GetFIMiscsettingdtlMappingConfiguration();
-			configurations.Add(mut__FIMiscsettingdtl);
+			configurations.Add(GetFIMiscsettingdtlMappingConfiguration());
 
-			var mut__SPRTComplaint = GetSPRTComplaintMappingConfiguration();
-			configurations.Add(mut__SPRTComplaint);
+			configurations.Add(GetSPRTComplaintMappingConfiguration());
 
-			var mut__OrgEntityArea = GetOrgEntityAreaMappingConfiguration();
-			configurations.Add(mut__OrgEntityArea);
+			configurations.Add(GetOrgEntityAreaMappingConfiguration());
 
-			var mut__SMDonordiscounthdr = GetSMDonordiscounthdrMappingConfiguration();
-			configurations.Add(mut__SMDonordiscounthdr);
+			configurations.Add(GetSMDonordiscounthdrMappingConfiguration());
 
-			var mut__SMDonordiscountdtl = GetSMDonordiscountdtlMappingConfiguration();
-			configurations.Add(mut__SMDonordiscountdtl);
+			configurations.Add(GetSMDonordiscountdtlMappingConfiguration());
 
-			var mut__OrgDonor = GetOrgDonorMappingConfiguration();
-			configurations.Add(mut__OrgDonor);
+			configurations.Add(GetOrgDonorMappingConfiguration());
 
-			var mut__Direction_interest_form = GetDirection_interest_formMappingConfiguration();
-			configurations.Add(mut__Direction_interest_form);
+			configurations.Add(GetDirection_interest_formMappingConfiguration());
 
-			var mut__SMDirectionInterest = GetSMDirectionInterestMappingConfiguration();
-			configurations.Add(mut__SMDirectionInterest);
+			configurations.Add(GetSMDirectionInterestMappingConfiguration());
 
-			var mut__FIPettycash = GetFIPettycashMappingConfiguration();
-			configurations.Add(mut__FIPettycash);
+			configurations.Add(GetFIPettycashMappingConfiguration());
 
-			var mut__FIPettycashreq = GetFIPettycashreqMappingConfiguration();
-			configurations.Add(mut__FIPettycashreq);
+			configurations.Add(GetFIPettycashreqMappingConfiguration());
 
-			var mut__FIPettycashspent = GetFIPettycashspentMappingConfiguration();
-			configurations.Add(mut__FIPettycashspent);
+			configurations.Add(GetFIPettycashspentMappingConfiguration());
 
-			var mut__FIPettycashspentdtl = GetFIPettycashspentdtlMappingConfiguration();
-			configurations.Add(mut__FIPettycashspentdtl);
+			configurations.Add(GetFIPettycashspentdtlMappingConfiguration());
 
 			// NewPettyCashSpentDtl is registered alongside FIPettycashspentdtl as a separate type.
-			var mut__NewPettyCashSpentDtl = GetNewPettyCashSpentDtlMappingConfiguration();
-			configurations.Add(mut__NewPettyCashSpentDtl);
+			configurations.Add(GetNewPettyCashSpentDtlMappingConfiguration());
 
-			var mut__emptransfer = GetemptransferMappingConfiguration();
-			configurations.Add(mut__emptransfer);
+			configurations.Add(GetemptransferMappingConfiguration());
 
-			var mut__KuickpaySlab = GetKuickpaySlabMappingConfiguration();
-			configurations.Add(mut__KuickpaySlab);
+			configurations.Add(GetKuickpaySlabMappingConfiguration());
 
-			var mut__LANLEBEXEmpdatum = GetLANLEBEXEmpdatumMappingConfiguration();
-			configurations.Add(mut__LANLEBEXEmpdatum);
+			configurations.Add(GetLANLEBEXEmpdatumMappingConfiguration());
 
-			var mut__SMAdmissiondocument = GetSMAdmissiondocumentMappingConfiguration();
-			configurations.Add(mut__SMAdmissiondocument);
+			configurations.Add(GetSMAdmissiondocumentMappingConfiguration());
 
-			var mut__SMFeeprofpg = GetSMFeeprofpgMappingConfiguration();
-			configurations.Add(mut__SMFeeprofpg);
+			configurations.Add(GetSMFeeprofpgMappingConfiguration());
 
-			var mut__SMFeeprofeshareddtl = GetSMFeeprofeshareddtlMappingConfiguration();
-			configurations.Add(mut__SMFeeprofeshareddtl);
+			configurations.Add(GetSMFeeprofeshareddtlMappingConfiguration());
 
-			var mut__SMFeeprofcourse = GetSMFeeprofcourseMappingConfiguration();
-			configurations.Add(mut__SMFeeprofcourse);
+			configurations.Add(GetSMFeeprofcourseMappingConfiguration());
 
-			var mut__PMVendorPaymentsubdtl = GetPMVendorPaymentsubdtlMappingConfiguration();
-			configurations.Add(mut__PMVendorPaymentsubdtl);
+			configurations.Add(GetPMVendorPaymentsubdtlMappingConfiguration());
 
-			var mut__PMVendorPaymenthdr = GetPMVendorPaymenthdrMappingConfiguration();
-			configurations.Add(mut__PMVendorPaymenthdr);
+			configurations.Add(GetPMVendorPaymenthdrMappingConfiguration());
 
-			var mut__PMVendorPaymentdtl = GetPMVendorPaymentdtlMappingConfiguration();
-			configurations.Add(mut__PMVendorPaymentdtl);
+			configurations.Add(GetPMVendorPaymentdtlMappingConfiguration());
 
-			var mut__PMSalesReturnhdr = GetPMSalesReturnhdrMappingConfiguration();
-			configurations.Add(mut__PMSalesReturnhdr);
+			configurations.Add(GetPMSalesReturnhdrMappingConfiguration());
 
-			var mut__PMSalesReturndtl = GetPMSalesReturndtlMappingConfiguration();
-			configurations.Add(mut__PMSalesReturndtl);
+			configurations.Add(GetPMSalesReturndtlMappingConfiguration());
 
-			var mut__PMSalesrec = GetPMSalesrecMappingConfiguration();
-			configurations.Add(mut__PMSalesrec);
+			configurations.Add(GetPMSalesrecMappingConfiguration());
 
-			var mut__PMSaleshdr = GetPMSaleshdrMappingConfiguration();
-			configurations.Add(mut__PMSaleshdr);
+			configurations.Add(GetPMSaleshdrMappingConfiguration());
 
-			var mut__PMSalesdtl = GetPMSalesdtlMappingConfiguration();
-			configurations.Add(mut__PMSalesdtl);
+			configurations.Add(GetPMSalesdtlMappingConfiguration());
 
-			var mut__PMPurchaseorderhdr = GetPMPurchaseorderhdrMappingConfiguration();
-			configurations.Add(mut__PMPurchaseorderhdr);
+			configurations.Add(GetPMPurchaseorderhdrMappingConfiguration());
 
-			var mut__PMPurchaseorderdtl = GetPMPurchaseorderdtlMappingConfiguration();
-			configurations.Add(mut__PMPurchaseorderdtl);
+			configurations.Add(GetPMPurchaseorderdtlMappingConfiguration());
 
-			var mut__PMGoodsReceivednotehdr = GetPMGoodsReceivednotehdrMappingConfiguration();
-			configurations.Add(mut__PMGoodsReceivednotehdr);
+			configurations.Add(GetPMGoodsReceivednotehdrMappingConfiguration());
 
-			var mut__PMGoodsReceivednotedtl = GetPMGoodsReceivednotedtlMappingConfiguration();
-			configurations.Add(mut__PMGoodsReceivednotedtl);
+			configurations.Add(GetPMGoodsReceivednotedtlMappingConfiguration());
 
-			var mut__PMCreditNoteCashouthdr = GetPMCreditNoteCashouthdrMappingConfiguration();
-			configurations.Add(mut__PMCreditNoteCashouthdr);
+			configurations.Add(GetPMCreditNoteCashouthdrMappingConfiguration());
 
-			var mut__PMCreditNoteCashoutdtl = GetPMCreditNoteCashoutdtlMappingConfiguration();
-			configurations.Add(mut__PMCreditNoteCashoutdtl);
+			configurations.Add(GetPMCreditNoteCashoutdtlMappingConfiguration());
 
-			var mut__PMCreditnote = GetPMCreditnoteMappingConfiguration();
-			configurations.Add(mut__PMCreditnote);
+			configurations.Add(GetPMCreditnoteMappingConfiguration());
 
 			// The purchasing and sales types, from PMPurchasehdr back through PMVendorPayment, are
 			// each mapped by their own entry.
-			var mut__PMPurchasehdr = GetPMPurchasehdrMappingConfiguration();
-			configurations.Add(mut__PMPurchasehdr);
+			configurations.Add(GetPMPurchasehdrMappingConfiguration());
 
-			var mut__PMPurchasedtl = GetPMPurchasedtlMappingConfiguration();
-			configurations.Add(mut__PMPurchasedtl);
+			configurations.Add(GetPMPurchasedtlMappingConfiguration());
 
-			var mut__orgSubcordinate = GetorgSubcordinateMappingConfiguration();
-			configurations.Add(mut__orgSubcordinate);
+			configurations.Add(GetorgSubcordinateMappingConfiguration());
 
-			var mut__IMItemTransferdtl = GetIMItemTransferdtlMappingConfiguration();
-			configurations.Add(mut__IMItemTransferdtl);
+			configurations.Add(GetIMItemTransferdtlMappingConfiguration());
 
-			var mut__IMItemTransfer = GetIMItemTransferMappingConfiguration();
 			// IMItemTransfer and IMItemTransferdtl are the last two registrations before the list
 			// is returned.
-			configurations.Add(mut__IMItemTransfer);
+			configurations.Add(GetIMItemTransferMappingConfiguration());
 
 			// The list is returned in the order the entries were added. This method does not sort
 			// or validate it.
