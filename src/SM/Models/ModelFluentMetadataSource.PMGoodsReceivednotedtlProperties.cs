@@ -14,7 +14,7 @@ namespace SM.Models
 			#region Property Configurations
 			// var property configuration 0 
 			configuration
-				.HasProperty(_var => _var.Id)
+				.HasProperty(x => x.Id)
 				.IsIdentity(KeyGenerator.Autoinc)
 				.HasFieldName("_Id")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
@@ -26,7 +26,7 @@ namespace SM.Models
 
 			// var property configuration 1 
 			configuration
-				.HasProperty(_var => _var.grnid)
+				.HasProperty(x => x.grnid)
 				.HasFieldName("_grnid")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("grnid")
@@ -37,7 +37,7 @@ namespace SM.Models
 
 			// var property configuration 2 
 			configuration
-				.HasProperty(_var => _var.itemid)
+				.HasProperty(x => x.itemid)
 				.HasFieldName("_itemid")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("itemid")
@@ -48,7 +48,7 @@ namespace SM.Models
 
 			// var property configuration 3 
 			configuration
-				.HasProperty(_var => _var.discription)
+				.HasProperty(x => x.discription)
 				.HasFieldName("_discription")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("discription")
@@ -58,7 +58,7 @@ namespace SM.Models
 
 			// var property configuration 4 
 			configuration
-				.HasProperty(_var => _var.poqty)
+				.HasProperty(x => x.poqty)
 				.HasFieldName("_poqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("poqty")
@@ -69,7 +69,7 @@ namespace SM.Models
 
 			// var property configuration 5 
 			configuration
-				.HasProperty(_var => _var.poacptqty)
+				.HasProperty(x => x.poacptqty)
 				.HasFieldName("_poacptqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("poacptqty")
@@ -80,7 +80,7 @@ namespace SM.Models
 
 			// var property configuration 6 
 			configuration
-				.HasProperty(_var => _var.pobalanceqty)
+				.HasProperty(x => x.pobalanceqty)
 				.HasFieldName("_pobalanceqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("pobalanceqty")
@@ -91,7 +91,7 @@ namespace SM.Models
 
 			// var property configuration 7 
 			configuration
-				.HasProperty(_var => _var.batchno)
+				.HasProperty(x => x.batchno)
 				.HasFieldName("_batchno")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("batchno")
@@ -101,7 +101,7 @@ namespace SM.Models
 
 			// var property configuration 8 
 			configuration
-				.HasProperty(_var => _var.expirydate)
+				.HasProperty(x => x.expirydate)
 				.HasFieldName("_expirydate")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("expirydate")
@@ -110,7 +110,7 @@ namespace SM.Models
 
 			// var property configuration 9 
 			configuration
-				.HasProperty(_var => _var.receviedqty)
+				.HasProperty(x => x.receviedqty)
 				.HasFieldName("_receviedqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("receviedqty")
@@ -121,7 +121,7 @@ namespace SM.Models
 
 			// var property configuration 10 
 			configuration
-				.HasProperty(_var => _var.acceptqty)
+				.HasProperty(x => x.acceptqty)
 				.HasFieldName("_acceptqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("acceptqty")
@@ -132,7 +132,7 @@ namespace SM.Models
 
 			// var property configuration 11 
 			configuration
-				.HasProperty(_var => _var.bonusqty)
+				.HasProperty(x => x.bonusqty)
 				.HasFieldName("_bonusqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("bonusqty")
@@ -143,7 +143,7 @@ namespace SM.Models
 
 			// var property configuration 12 
 			configuration
-				.HasProperty(_var => _var.totalqty)
+				.HasProperty(x => x.totalqty)
 				.HasFieldName("_totalqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("totalqty")
@@ -154,7 +154,7 @@ namespace SM.Models
 
 			// var property configuration 13 
 			configuration
-				.HasProperty(_var => _var.balanceqty)
+				.HasProperty(x => x.balanceqty)
 				.HasFieldName("_balanceqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("balanceqty")
@@ -165,7 +165,7 @@ namespace SM.Models
 
 			// var property configuration 14 
 			configuration
-				.HasProperty(_var => _var.utdoctype)
+				.HasProperty(x => x.utdoctype)
 				.HasFieldName("_utdoctype")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utdoctype")
@@ -177,7 +177,7 @@ namespace SM.Models
 
 			// var property configuration 15 
 			configuration
-				.HasProperty(_var => _var.utsubdoctype)
+				.HasProperty(x => x.utsubdoctype)
 				.HasFieldName("_utsubdoctype")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utsubdoctype")
@@ -189,7 +189,7 @@ namespace SM.Models
 
 			// var property configuration 16 
 			configuration
-				.HasProperty(_var => _var.utsysgen)
+				.HasProperty(x => x.utsysgen)
 				.HasFieldName("_utsysgen")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utsysgen")
@@ -201,7 +201,7 @@ namespace SM.Models
 
 			// var property configuration 17 
 			configuration
-				.HasProperty(_var => _var.utispartial)
+				.HasProperty(x => x.utispartial)
 				.HasFieldName("_utispartial")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utispartial")
@@ -213,7 +213,7 @@ namespace SM.Models
 
 			// var property configuration 18 
 			configuration
-				.HasProperty(_var => _var.utaddtime)
+				.HasProperty(x => x.utaddtime)
 				.HasFieldName("_utaddtime")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utaddtime")
@@ -223,7 +223,7 @@ namespace SM.Models
 
 			// var property configuration 19 
 			configuration
-				.HasProperty(_var => _var.utadduser)
+				.HasProperty(x => x.utadduser)
 				.HasFieldName("_utadduser")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utadduser")
@@ -234,7 +234,7 @@ namespace SM.Models
 
 			// var property configuration 20 
 			configuration
-				.HasProperty(_var => _var.utaddsystem)
+				.HasProperty(x => x.utaddsystem)
 				.HasFieldName("_utaddsystem")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utaddsystem")
@@ -245,7 +245,7 @@ namespace SM.Models
 
 			// var property configuration 21 
 			configuration
-				.HasProperty(_var => _var.utaddip)
+				.HasProperty(x => x.utaddip)
 				.HasFieldName("_utaddip")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utaddip")
@@ -256,7 +256,7 @@ namespace SM.Models
 
 			// var property configuration 22 
 			configuration
-				.HasProperty(_var => _var.utaddappversion)
+				.HasProperty(x => x.utaddappversion)
 				.HasFieldName("_utaddappversion")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utaddappversion")
@@ -267,7 +267,7 @@ namespace SM.Models
 
 			// var property configuration 23 
 			configuration
-				.HasProperty(_var => _var.utadddbversion)
+				.HasProperty(x => x.utadddbversion)
 				.HasFieldName("_utadddbversion")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utadddbversion")
@@ -278,7 +278,7 @@ namespace SM.Models
 
 			// var property configuration 24 
 			configuration
-				.HasProperty(_var => _var.utaddid)
+				.HasProperty(x => x.utaddid)
 				.HasFieldName("_utaddid")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utaddid")
@@ -290,7 +290,7 @@ namespace SM.Models
 
 			// var property configuration 25 
 			configuration
-				.HasProperty(_var => _var.utaddsessionid)
+				.HasProperty(x => x.utaddsessionid)
 				.HasFieldName("_utaddsessionid")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utaddsessionid")
@@ -302,7 +302,7 @@ namespace SM.Models
 
 			// var property configuration 26 
 			configuration
-				.HasProperty(_var => _var.utedittime)
+				.HasProperty(x => x.utedittime)
 				.HasFieldName("_utedittime")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utedittime")
@@ -311,7 +311,7 @@ namespace SM.Models
 
 			// var property configuration 27 
 			configuration
-				.HasProperty(_var => _var.utedituser)
+				.HasProperty(x => x.utedituser)
 				.HasFieldName("_utedituser")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utedituser")
@@ -321,7 +321,7 @@ namespace SM.Models
 
 			// var property configuration 28 
 			configuration
-				.HasProperty(_var => _var.uteditsystem)
+				.HasProperty(x => x.uteditsystem)
 				.HasFieldName("_uteditsystem")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("uteditsystem")
@@ -331,7 +331,7 @@ namespace SM.Models
 
 			// var property configuration 29 
 			configuration
-				.HasProperty(_var => _var.uteditip)
+				.HasProperty(x => x.uteditip)
 				.HasFieldName("_uteditip")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("uteditip")
@@ -341,7 +341,7 @@ namespace SM.Models
 
 			// var property configuration 30 
 			configuration
-				.HasProperty(_var => _var.uteditappversion)
+				.HasProperty(x => x.uteditappversion)
 				.HasFieldName("_uteditappversion")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("uteditappversion")
@@ -352,7 +352,7 @@ namespace SM.Models
 
 			// var property configuration 31 
 			configuration
-				.HasProperty(_var => _var.uteditdbversion)
+				.HasProperty(x => x.uteditdbversion)
 				.HasFieldName("_uteditdbversion")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("uteditdbversion")
@@ -363,7 +363,7 @@ namespace SM.Models
 
 			// var property configuration 32 
 			configuration
-				.HasProperty(_var => _var.uteditid)
+				.HasProperty(x => x.uteditid)
 				.HasFieldName("_uteditid")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("uteditid")
@@ -375,7 +375,7 @@ namespace SM.Models
 
 			// var property configuration 33 
 			configuration
-				.HasProperty(_var => _var.uteditsessionid)
+				.HasProperty(x => x.uteditsessionid)
 				.HasFieldName("_uteditsessionid")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("uteditsessionid")
@@ -387,7 +387,7 @@ namespace SM.Models
 
 			// var property configuration 34 
 			configuration
-				.HasProperty(_var => _var.utrecordversion)
+				.HasProperty(x => x.utrecordversion)
 				.HasFieldName("_utrecordversion")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utrecordversion")
@@ -399,7 +399,7 @@ namespace SM.Models
 
 			// var property configuration 35 
 			configuration
-				.HasProperty(_var => _var.utblock)
+				.HasProperty(x => x.utblock)
 				.HasFieldName("_utblock")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("utblock")
@@ -410,7 +410,7 @@ namespace SM.Models
 
 			// var property configuration 36 
 			configuration
-				.HasProperty(_var => _var.lineindex)
+				.HasProperty(x => x.lineindex)
 				.HasFieldName("_lineindex")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("lineindex")
@@ -421,7 +421,7 @@ namespace SM.Models
 
 			// var property configuration 37 
 			configuration
-				.HasProperty(_var => _var.unit)
+				.HasProperty(x => x.unit)
 				.HasFieldName("_unit")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("unit")
@@ -431,7 +431,7 @@ namespace SM.Models
 
 			// var property configuration 38 
 			configuration
-				.HasProperty(_var => _var.orderqty)
+				.HasProperty(x => x.orderqty)
 				.HasFieldName("_orderqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("orderqty")
@@ -442,7 +442,7 @@ namespace SM.Models
 
 			// var property configuration 39 
 			configuration
-				.HasProperty(_var => _var.refqty)
+				.HasProperty(x => x.refqty)
 				.HasFieldName("_refqty")
 				.WithDataAccessKind(DataAccessKind.ReadWrite)
 				.ToColumn("refqty")

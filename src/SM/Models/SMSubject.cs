@@ -848,28 +848,28 @@ namespace SM.Models {
 			// match by Equals on the boxed value: a boxed 5 matches another boxed 5 even though
 			// the references differ. If two source lines share a key, both map onto the same
 			// target line and the later one's values remain.
-			var test123__ = this.SMSubjectdtls.GroupJoin(targetObj.SMSubjectdtls, left => left.PrimaryKeyValue, right => right.PrimaryKeyValue, (left, tblRight) => new { left = left, tblRight = tblRight }).SelectMany(o => o.tblRight.DefaultIfEmpty(), (o, right) => new { left = o.left, right = right });
-			SMSubjectdtl newEntity__;
+			var detailPairs = this.SMSubjectdtls.GroupJoin(targetObj.SMSubjectdtls, left => left.PrimaryKeyValue, right => right.PrimaryKeyValue, (left, tblRight) => new { left = left, tblRight = tblRight }).SelectMany(o => o.tblRight.DefaultIfEmpty(), (o, right) => new { left = o.left, right = right });
+			SMSubjectdtl detail;
 			// GroupJoin reads the target list into a lookup before yielding its first row, so
 			// adding to targetObj.SMSubjectdtls inside this loop does not disturb the enumeration.
-			foreach (var item__ in test123__) {
+			foreach (var pair in detailPairs) {
 				// No target line has this key, so a fresh SMSubjectdtl is filled from the source
 				// line and appended to the target list.
-				if (item__.right == null)  {
-					newEntity__ = new SMSubjectdtl();
+				if (pair.right == null)  {
+					detail = new SMSubjectdtl();
 					// Passing false leaves the detail line's own audit fields untouched, whatever
 					// mapUtFields is for the subject.
-					item__.left.Map(newEntity__, false);
-					targetObj.SMSubjectdtls.Add(newEntity__);
+					pair.left.Map(detail, false);
+					targetObj.SMSubjectdtls.Add(detail);
 				}
 				else  {
 					// The matched target line is updated in place, so it keeps its object identity
 					// within the target list.
-					newEntity__ = item__.right;
-					item__.left.Map(newEntity__, false);
+					detail = pair.right;
+					pair.left.Map(detail, false);
 				}
 			}
-			foreach(var item in targetObj.SMSubjectdtls.Except(test123__.Select(o => o.right)))
+			foreach(var item in targetObj.SMSubjectdtls.Except(detailPairs.Select(o => o.right)))
 			{
 				item.Delete = true;
 			}

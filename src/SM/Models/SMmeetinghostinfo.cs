@@ -92,51 +92,51 @@ namespace SM.Models
             // The cast throws InvalidCastException when model is another IStaticModalBase type,
             // and a null model fails on the first assignment; callers must pass a
             // SMmeetinghostinfo.
-            SMmeetinghostinfo sifhistagsdet = (SMmeetinghostinfo)model;
+            SMmeetinghostinfo target = (SMmeetinghostinfo)model;
             // Id is copied as well, so the target ends up pointing at the same primary key as this
             // record.
-            sifhistagsdet.Id = this.Id;
-            sifhistagsdet.employeeid = this.employeeid;
-            sifhistagsdet.clientid = this.clientid;
-            sifhistagsdet.lovtypeid = this.lovtypeid;
-            sifhistagsdet.username = this.username;
-            sifhistagsdet.pwd = this.pwd;
-            sifhistagsdet.meetingid = this.meetingid;
-            sifhistagsdet.meetingpwd = this.meetingpwd;
-            sifhistagsdet.jwttoken = this.jwttoken;
-            sifhistagsdet.apiKey = this.apiKey;
-            sifhistagsdet.apiSecret = this.apiSecret;
-            sifhistagsdet.sdksecret = this.sdksecret;
-            sifhistagsdet.sdkkey = this.sdkkey;
-            sifhistagsdet.invitepwd = this.invitepwd;
+            target.Id = this.Id;
+            target.employeeid = this.employeeid;
+            target.clientid = this.clientid;
+            target.lovtypeid = this.lovtypeid;
+            target.username = this.username;
+            target.pwd = this.pwd;
+            target.meetingid = this.meetingid;
+            target.meetingpwd = this.meetingpwd;
+            target.jwttoken = this.jwttoken;
+            target.apiKey = this.apiKey;
+            target.apiSecret = this.apiSecret;
+            target.sdksecret = this.sdksecret;
+            target.sdkkey = this.sdkkey;
+            target.invitepwd = this.invitepwd;
 
             // Audit stamps are copied only on request, so by default the target keeps its own
             // add/edit stamps and utrecordversion while every business and credential field is
             // overwritten.
             if (mapUtFields)
             {
-                sifhistagsdet.utdoctype = this.utdoctype;
-                sifhistagsdet.utsubdoctype = this.utsubdoctype;
-                sifhistagsdet.utsysgen = this.utsysgen;
-                sifhistagsdet.utblock = this.utblock;
-                sifhistagsdet.utispartial = this.utispartial;
-                sifhistagsdet.utaddtime = this.utaddtime;
-                sifhistagsdet.utadduser = this.utadduser;
-                sifhistagsdet.utaddsystem = this.utaddsystem;
-                sifhistagsdet.utaddip = this.utaddip;
-                sifhistagsdet.utaddappversion = this.utaddappversion;
-                sifhistagsdet.utadddbversion = this.utadddbversion;
-                sifhistagsdet.utaddid = this.utaddid;
-                sifhistagsdet.utaddsessionid = this.utaddsessionid;
-                sifhistagsdet.utedittime = this.utedittime;
-                sifhistagsdet.utedituser = this.utedituser;
-                sifhistagsdet.uteditsystem = this.uteditsystem;
-                sifhistagsdet.uteditip = this.uteditip;
-                sifhistagsdet.uteditappversion = this.uteditappversion;
-                sifhistagsdet.uteditdbversion = this.uteditdbversion;
-                sifhistagsdet.uteditid = this.uteditid;
-                sifhistagsdet.uteditsessionid = this.uteditsessionid;
-                sifhistagsdet.utrecordversion = this.utrecordversion;
+                target.utdoctype = this.utdoctype;
+                target.utsubdoctype = this.utsubdoctype;
+                target.utsysgen = this.utsysgen;
+                target.utblock = this.utblock;
+                target.utispartial = this.utispartial;
+                target.utaddtime = this.utaddtime;
+                target.utadduser = this.utadduser;
+                target.utaddsystem = this.utaddsystem;
+                target.utaddip = this.utaddip;
+                target.utaddappversion = this.utaddappversion;
+                target.utadddbversion = this.utadddbversion;
+                target.utaddid = this.utaddid;
+                target.utaddsessionid = this.utaddsessionid;
+                target.utedittime = this.utedittime;
+                target.utedituser = this.utedituser;
+                target.uteditsystem = this.uteditsystem;
+                target.uteditip = this.uteditip;
+                target.uteditappversion = this.uteditappversion;
+                target.uteditdbversion = this.uteditdbversion;
+                target.uteditid = this.uteditid;
+                target.uteditsessionid = this.uteditsessionid;
+                target.utrecordversion = this.utrecordversion;
             }
         }
     }
