@@ -102,12 +102,6 @@ namespace Telerik.OpenAccess.Metadata.Fluent
             return this;
         }
 
-        public MappingConfiguration<T> ToTable(TableName tableName)
-        {
-            this.TableName = tableName.Name;
-            return this;
-        }
-
         public StringPropertyConfiguration HasProperty(Expression<Func<T, string>> property)
         {
             return this.Member<StringPropertyConfiguration>(ExpressionMembers.MemberOf(property));

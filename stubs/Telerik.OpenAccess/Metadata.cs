@@ -215,27 +215,6 @@ namespace Telerik.OpenAccess.Metadata
             return this.ForeignKeyMember + " == " + this.PrimaryKeyMember;
         }
     }
-
-    /// <summary>A table name as the mapping gives it.</summary>
-    public struct TableName
-    {
-        public TableName(string name)
-        {
-            this.Name = name;
-        }
-
-        public string Name { get; private set; }
-
-        public static explicit operator TableName(string name)
-        {
-            return new TableName(name);
-        }
-
-        public override string ToString()
-        {
-            return this.Name;
-        }
-    }
 }
 
 namespace Telerik.OpenAccess.Metadata.Relational

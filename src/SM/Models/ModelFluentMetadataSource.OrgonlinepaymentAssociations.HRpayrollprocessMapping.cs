@@ -35,7 +35,7 @@ namespace SM.Models
 			// against their loaded values, so concurrent edits to different columns of one row
 			// both succeed; editing the same column fails the later save. The empty anonymous map
 			// adds no extra property mappings here.
-			mappingConfiguration.MapType(x => new {}).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable((TableName)"HRpayrollprocess");
+			mappingConfiguration.MapType(x => new {}).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("HRpayrollprocess");
 			return mappingConfiguration;
 		}
 	}

@@ -48,7 +48,7 @@ namespace SM.Models
 			// must come from the property step. The Changed strategy checks only the modified
 			// fields against the row on save, so two users editing different fields of one record
 			// do not conflict.
-			configMessagestatus.MapType(x => new {}).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable((TableName)"SMMessagestatus");
+			configMessagestatus.MapType(x => new {}).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMMessagestatus");
 			return configMessagestatus;
 		}
 	}

@@ -39,7 +39,7 @@ namespace SM.Models
             // adds them afterwards.
             configuration.MapType(x => new
             {
-            }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable((TableName)"SMFinesetupdtl");
+            }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMFinesetupdtl");
             return configuration;
         }
 

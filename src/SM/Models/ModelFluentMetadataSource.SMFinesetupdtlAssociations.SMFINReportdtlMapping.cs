@@ -40,7 +40,7 @@ namespace SM.Models
              // Changed strategy checks only the modified columns against stored values on update.
              configuration.MapType()
                  .WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed)
-                 .ToTable((TableName)@"SMFINReportdtl");
+                 .ToTable(@"SMFINReportdtl");
              return configuration;
          }
     }

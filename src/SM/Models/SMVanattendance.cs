@@ -890,7 +890,7 @@ namespace SM.Models {
 			// attached, the key change is reported to it rather than written straight to _Id.
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetField(owner, (int)0 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
+				sm__.SetField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
 			} else {
 				owner._Id = value;
 			}
@@ -906,8 +906,8 @@ namespace SM.Models {
 				// When the slot is not yet loaded, the value comes from the state manager instead
 				// of the field. On a detached record (no state manager) the raw field is returned,
 				// which may be null.
-				if (!sm__.IsLoaded(owner, (int)1 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (OrgLegalentity)sm__.GetObjectField(owner, (int)1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity);
+				if (!sm__.IsLoaded(owner, 1 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (OrgLegalentity)sm__.GetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity);
 				}
 			}
 			return owner._OrgLegalentity;
@@ -917,7 +917,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_OrgLegalentity(SMVanattendance owner, OrgLegalentity value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
+				sm__.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
 			} else {
 				owner._OrgLegalentity = value;
 			}
@@ -927,8 +927,8 @@ namespace SM.Models {
 		public static OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity1(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)2 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (OrgLegalentity)sm__.GetObjectField(owner, (int)2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1);
+				if (!sm__.IsLoaded(owner, 2 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (OrgLegalentity)sm__.GetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1);
 				}
 			}
 			return owner._OrgLegalentity1;
@@ -938,7 +938,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_OrgLegalentity1(SMVanattendance owner, OrgLegalentity value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1, value);
+				sm__.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1, value);
 			} else {
 				owner._OrgLegalentity1 = value;
 			}
@@ -948,8 +948,8 @@ namespace SM.Models {
 		public static SMStudentinfo OpenAccessEnhancedGet_SMStudentinfo(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)3 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (SMStudentinfo)sm__.GetObjectField(owner, (int)3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo);
+				if (!sm__.IsLoaded(owner, 3 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (SMStudentinfo)sm__.GetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo);
 				}
 			}
 			return owner._SMStudentinfo;
@@ -959,7 +959,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_SMStudentinfo(SMVanattendance owner, SMStudentinfo value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo, value);
+				sm__.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo, value);
 			} else {
 				owner._SMStudentinfo = value;
 			}
@@ -969,8 +969,8 @@ namespace SM.Models {
 		public static TMDriver OpenAccessEnhancedGet_TMDriver(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)4 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMDriver)sm__.GetObjectField(owner, (int)4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver);
+				if (!sm__.IsLoaded(owner, 4 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMDriver)sm__.GetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver);
 				}
 			}
 			return owner._TMDriver;
@@ -980,7 +980,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_TMDriver(SMVanattendance owner, TMDriver value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver, value);
+				sm__.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver, value);
 			} else {
 				owner._TMDriver = value;
 			}
@@ -990,8 +990,8 @@ namespace SM.Models {
 		public static TMRoute OpenAccessEnhancedGet_TMRoute(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)5 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMRoute)sm__.GetObjectField(owner, (int)5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute);
+				if (!sm__.IsLoaded(owner, 5 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMRoute)sm__.GetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute);
 				}
 			}
 			return owner._TMRoute;
@@ -1001,7 +1001,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_TMRoute(SMVanattendance owner, TMRoute value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute, value);
+				sm__.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute, value);
 			} else {
 				owner._TMRoute = value;
 			}
@@ -1011,8 +1011,8 @@ namespace SM.Models {
 		public static TMVehicle OpenAccessEnhancedGet_TMVehicle(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)6 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMVehicle)sm__.GetObjectField(owner, (int)6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle);
+				if (!sm__.IsLoaded(owner, 6 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMVehicle)sm__.GetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle);
 				}
 			}
 			return owner._TMVehicle;
@@ -1022,7 +1022,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_TMVehicle(SMVanattendance owner, TMVehicle value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle, value);
+				sm__.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle, value);
 			} else {
 				owner._TMVehicle = value;
 			}
@@ -1032,8 +1032,8 @@ namespace SM.Models {
 		public static TMVehicle OpenAccessEnhancedGet_TMVehicle1(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)7 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMVehicle)sm__.GetObjectField(owner, (int)7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1);
+				if (!sm__.IsLoaded(owner, 7 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMVehicle)sm__.GetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1);
 				}
 			}
 			return owner._TMVehicle1;
@@ -1043,7 +1043,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_TMVehicle1(SMVanattendance owner, TMVehicle value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1, value);
+				sm__.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1, value);
 			} else {
 				owner._TMVehicle1 = value;
 			}
@@ -1057,8 +1057,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)8 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid);
+					if (!sm__.IsLoaded(owner, 8 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid);
 					}
 				}
 			}
@@ -1075,7 +1075,7 @@ namespace SM.Models {
 					// Returning here keeps the backing field from being written directly. The
 					// state manager is then responsible for storing the value and marking the slot
 					// dirty.
-					sm__.SetNullableField(owner, (int)8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid, value);
+					sm__.SetNullableField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid, value);
 					return;
 				}
 			}
@@ -1087,8 +1087,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)9 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate);
+					if (!sm__.IsLoaded(owner, 9 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate);
 					}
 				}
 			}
@@ -1100,7 +1100,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate, value);
+					sm__.SetNullableField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate, value);
 					return;
 				}
 			}
@@ -1112,8 +1112,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)10 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid);
+					if (!sm__.IsLoaded(owner, 10 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid);
 					}
 				}
 			}
@@ -1125,7 +1125,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
+					sm__.SetNullableField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
 					return;
 				}
 			}
@@ -1137,8 +1137,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)11 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid);
+					if (!sm__.IsLoaded(owner, 11 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid);
 					}
 				}
 			}
@@ -1150,7 +1150,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid, value);
+					sm__.SetNullableField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid, value);
 					return;
 				}
 			}
@@ -1162,8 +1162,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)12 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid);
+					if (!sm__.IsLoaded(owner, 12 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid);
 					}
 				}
 			}
@@ -1175,7 +1175,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
+					sm__.SetNullableField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
 					return;
 				}
 			}
@@ -1187,8 +1187,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)13 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude);
+					if (!sm__.IsLoaded(owner, 13 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude);
 					}
 				}
 			}
@@ -1200,7 +1200,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude, value);
+					sm__.SetNullableField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude, value);
 					return;
 				}
 			}
@@ -1212,8 +1212,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)14 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)14 + OpenAccessEnhancedInheritedFieldCount, owner._location);
+					if (!sm__.IsLoaded(owner, 14 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._location);
 					}
 				}
 			}
@@ -1225,7 +1225,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)14 + OpenAccessEnhancedInheritedFieldCount, owner._location, value);
+					sm__.SetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._location, value);
 					return;
 				}
 			}
@@ -1237,8 +1237,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)15 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude);
+					if (!sm__.IsLoaded(owner, 15 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude);
 					}
 				}
 			}
@@ -1250,7 +1250,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude, value);
+					sm__.SetNullableField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude, value);
 					return;
 				}
 			}
@@ -1261,8 +1261,8 @@ namespace SM.Models {
 		public static lov OpenAccessEnhancedGet_lov(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)16 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, (int)16 + OpenAccessEnhancedInheritedFieldCount, owner._lov);
+				if (!sm__.IsLoaded(owner, 16 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)sm__.GetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._lov);
 				}
 			}
 			return owner._lov;
@@ -1272,7 +1272,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_lov(SMVanattendance owner, lov value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)16 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
+				sm__.SetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
 			} else {
 				owner._lov = value;
 			}
@@ -1282,8 +1282,8 @@ namespace SM.Models {
 		public static lov OpenAccessEnhancedGet_lov1(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)17 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, (int)17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1);
+				if (!sm__.IsLoaded(owner, 17 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)sm__.GetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1);
 				}
 			}
 			return owner._lov1;
@@ -1293,7 +1293,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_lov1(SMVanattendance owner, lov value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
+				sm__.SetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
 			} else {
 				owner._lov1 = value;
 			}
@@ -1303,8 +1303,8 @@ namespace SM.Models {
 		public static lov OpenAccessEnhancedGet_lov2(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)18 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, (int)18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2);
+				if (!sm__.IsLoaded(owner, 18 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)sm__.GetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2);
 				}
 			}
 			return owner._lov2;
@@ -1314,7 +1314,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_lov2(SMVanattendance owner, lov value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
+				sm__.SetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
 			} else {
 				owner._lov2 = value;
 			}
@@ -1324,8 +1324,8 @@ namespace SM.Models {
 		public static lov OpenAccessEnhancedGet_lov3(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)19 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, (int)19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3);
+				if (!sm__.IsLoaded(owner, 19 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)sm__.GetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3);
 				}
 			}
 			return owner._lov3;
@@ -1335,7 +1335,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_lov3(SMVanattendance owner, lov value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
+				sm__.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
 			} else {
 				owner._lov3 = value;
 			}
@@ -1345,8 +1345,8 @@ namespace SM.Models {
 		public static lov OpenAccessEnhancedGet_lov4(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)20 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, (int)20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4);
+				if (!sm__.IsLoaded(owner, 20 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)sm__.GetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4);
 				}
 			}
 			return owner._lov4;
@@ -1356,7 +1356,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_lov4(SMVanattendance owner, lov value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4, value);
+				sm__.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4, value);
 			} else {
 				owner._lov4 = value;
 			}
@@ -1366,8 +1366,8 @@ namespace SM.Models {
 		public static lov OpenAccessEnhancedGet_lov5(SMVanattendance owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, (int)21 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, (int)21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5);
+				if (!sm__.IsLoaded(owner, 21 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)sm__.GetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5);
 				}
 			}
 			return owner._lov5;
@@ -1377,7 +1377,7 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_lov5(SMVanattendance owner, lov value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 			if (sm__ != null) {
-				sm__.SetObjectField(owner, (int)21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5, value);
+				sm__.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5, value);
 			} else {
 				owner._lov5 = value;
 			}
@@ -1388,8 +1388,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)22 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid);
+					if (!sm__.IsLoaded(owner, 22 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid);
 					}
 				}
 			}
@@ -1401,7 +1401,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid, value);
+					sm__.SetNullableField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid, value);
 					return;
 				}
 			}
@@ -1413,8 +1413,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)23 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid);
+					if (!sm__.IsLoaded(owner, 23 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid);
 					}
 				}
 			}
@@ -1426,7 +1426,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid, value);
+					sm__.SetNullableField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid, value);
 					return;
 				}
 			}
@@ -1438,8 +1438,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)24 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid);
+					if (!sm__.IsLoaded(owner, 24 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid);
 					}
 				}
 			}
@@ -1451,7 +1451,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid, value);
+					sm__.SetNullableField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid, value);
 					return;
 				}
 			}
@@ -1463,8 +1463,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)25 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion);
+					if (!sm__.IsLoaded(owner, 25 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion);
 					}
 				}
 			}
@@ -1476,7 +1476,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
+					sm__.SetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
 					return;
 				}
 			}
@@ -1488,8 +1488,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)26 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion);
+					if (!sm__.IsLoaded(owner, 26 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion);
 					}
 				}
 			}
@@ -1501,7 +1501,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
+					sm__.SetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
 					return;
 				}
 			}
@@ -1513,8 +1513,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)27 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid);
+					if (!sm__.IsLoaded(owner, 27 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid);
 					}
 				}
 			}
@@ -1526,7 +1526,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
+					sm__.SetNullableField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
 					return;
 				}
 			}
@@ -1538,8 +1538,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)28 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip);
+					if (!sm__.IsLoaded(owner, 28 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip);
 					}
 				}
 			}
@@ -1551,7 +1551,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
+					sm__.SetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
 					return;
 				}
 			}
@@ -1563,8 +1563,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)29 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid);
+					if (!sm__.IsLoaded(owner, 29 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid);
 					}
 				}
 			}
@@ -1576,7 +1576,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
+					sm__.SetNullableField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
 					return;
 				}
 			}
@@ -1588,8 +1588,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)30 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem);
+					if (!sm__.IsLoaded(owner, 30 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem);
 					}
 				}
 			}
@@ -1601,7 +1601,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
+					sm__.SetStringField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
 					return;
 				}
 			}
@@ -1613,8 +1613,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)31 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime);
+					if (!sm__.IsLoaded(owner, 31 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime);
 					}
 				}
 			}
@@ -1626,7 +1626,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
+					sm__.SetNullableField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
 					return;
 				}
 			}
@@ -1638,8 +1638,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)32 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser);
+					if (!sm__.IsLoaded(owner, 32 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser);
 					}
 				}
 			}
@@ -1651,7 +1651,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
+					sm__.SetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
 					return;
 				}
 			}
@@ -1663,8 +1663,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)33 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, (int)33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock);
+					if (!sm__.IsLoaded(owner, 33 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock);
 					}
 				}
 			}
@@ -1676,7 +1676,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetField(owner, (int)33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
+					sm__.SetField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
 					return;
 				}
 			}
@@ -1688,8 +1688,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)34 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype);
+					if (!sm__.IsLoaded(owner, 34 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype);
 					}
 				}
 			}
@@ -1701,7 +1701,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
+					sm__.SetNullableField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
 					return;
 				}
 			}
@@ -1713,8 +1713,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)35 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion);
+					if (!sm__.IsLoaded(owner, 35 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion);
 					}
 				}
 			}
@@ -1726,7 +1726,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
+					sm__.SetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
 					return;
 				}
 			}
@@ -1738,8 +1738,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)36 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion);
+					if (!sm__.IsLoaded(owner, 36 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion);
 					}
 				}
 			}
@@ -1751,7 +1751,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
+					sm__.SetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
 					return;
 				}
 			}
@@ -1763,8 +1763,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)37 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid);
+					if (!sm__.IsLoaded(owner, 37 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid);
 					}
 				}
 			}
@@ -1776,7 +1776,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
+					sm__.SetNullableField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
 					return;
 				}
 			}
@@ -1788,8 +1788,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)38 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip);
+					if (!sm__.IsLoaded(owner, 38 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip);
 					}
 				}
 			}
@@ -1801,7 +1801,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
+					sm__.SetStringField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
 					return;
 				}
 			}
@@ -1813,8 +1813,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)39 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid);
+					if (!sm__.IsLoaded(owner, 39 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid);
 					}
 				}
 			}
@@ -1826,7 +1826,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
+					sm__.SetNullableField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
 					return;
 				}
 			}
@@ -1838,8 +1838,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)40 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem);
+					if (!sm__.IsLoaded(owner, 40 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem);
 					}
 				}
 			}
@@ -1851,7 +1851,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
+					sm__.SetStringField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
 					return;
 				}
 			}
@@ -1863,8 +1863,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)41 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime);
+					if (!sm__.IsLoaded(owner, 41 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime);
 					}
 				}
 			}
@@ -1876,7 +1876,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
+					sm__.SetNullableField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
 					return;
 				}
 			}
@@ -1888,8 +1888,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)42 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, (int)42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser);
+					if (!sm__.IsLoaded(owner, 42 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser);
 					}
 				}
 			}
@@ -1901,7 +1901,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetStringField(owner, (int)42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
+					sm__.SetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
 					return;
 				}
 			}
@@ -1913,8 +1913,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)43 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, (int)43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial);
+					if (!sm__.IsLoaded(owner, 43 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial);
 					}
 				}
 			}
@@ -1926,7 +1926,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetField(owner, (int)43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
+					sm__.SetField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
 					return;
 				}
 			}
@@ -1938,8 +1938,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)44 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, (int)44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion);
+					if (!sm__.IsLoaded(owner, 44 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion);
 					}
 				}
 			}
@@ -1951,7 +1951,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetField(owner, (int)44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
+					sm__.SetField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
 					return;
 				}
 			}
@@ -1963,8 +1963,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)45 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype);
+					if (!sm__.IsLoaded(owner, 45 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype);
 					}
 				}
 			}
@@ -1976,7 +1976,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
+					sm__.SetNullableField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
 					return;
 				}
 			}
@@ -1988,8 +1988,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)46 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, (int)46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen);
+					if (!sm__.IsLoaded(owner, 46 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen);
 					}
 				}
 			}
@@ -2001,7 +2001,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetField(owner, (int)46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
+					sm__.SetField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
 					return;
 				}
 			}
@@ -2013,8 +2013,8 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags > 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, (int)47 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, (int)47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid);
+					if (!sm__.IsLoaded(owner, 47 + OpenAccessEnhancedInheritedFieldCount)) {
+						return sm__.GetNullableField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid);
 					}
 				}
 			}
@@ -2026,7 +2026,7 @@ namespace SM.Models {
 			if (owner.OpenAccessEnhancedFlags != 0) {
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
 				if (sm__ != null) {
-					sm__.SetNullableField(owner, (int)47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid, value);
+					sm__.SetNullableField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid, value);
 					return;
 				}
 			}
