@@ -22,7 +22,7 @@ namespace SM.Models
             // accessor here checks for that before touching it.
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 90+OpenAccessEnhancedInheritedFieldCount, owner._LMIssueReturns, value);
+                om.SetObjectField(owner, 90+OpenAccessEnhancedInheritedFieldCount, owner._LMIssueReturns, value);
             else
                 owner._LMIssueReturns = value;
         }
@@ -46,8 +46,8 @@ namespace SM.Models
                 // The state manager is only consulted while the slot is not yet loaded. After
                 // that, the getter reads the backing field directly, so repeated reads cost
                 // nothing beyond the IsLoaded check.
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<LMLibrary>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._LMLibraries);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<LMLibrary>)om.GetObjectField(owner, fieldIndex, owner._LMLibraries);
             }
             // This is reached in two cases: the object has no state manager, or the slot is
             // already loaded. In both cases the backing field holds the value to use, and it may
@@ -61,7 +61,7 @@ namespace SM.Models
             // member's data and write another's.
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 91+OpenAccessEnhancedInheritedFieldCount, owner._LMLibraries, value);
+                om.SetObjectField(owner, 91+OpenAccessEnhancedInheritedFieldCount, owner._LMLibraries, value);
             else
                 owner._LMLibraries = value;
         }
@@ -78,8 +78,8 @@ namespace SM.Models
                 // The offsets 90 to 108 are consecutive, one for each persistent member of this
                 // part, in the order the members are declared here.
                 int fieldIndex = 92+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<LMMedia>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._LMMedia);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<LMMedia>)om.GetObjectField(owner, fieldIndex, owner._LMMedia);
             }
             return owner._LMMedia;
         }
@@ -91,7 +91,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 92+OpenAccessEnhancedInheritedFieldCount, owner._LMMedia, value);
+                om.SetObjectField(owner, 92+OpenAccessEnhancedInheritedFieldCount, owner._LMMedia, value);
             else
                 owner._LMMedia = value;
         }
@@ -105,8 +105,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 93+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<LMMediacategory>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._LMMediacategories);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<LMMediacategory>)om.GetObjectField(owner, fieldIndex, owner._LMMediacategories);
             }
             return owner._LMMediacategories;
         }
@@ -119,7 +119,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 93+OpenAccessEnhancedInheritedFieldCount, owner._LMMediacategories, value);
+                om.SetObjectField(owner, 93+OpenAccessEnhancedInheritedFieldCount, owner._LMMediacategories, value);
             else
                 owner._LMMediacategories = value;
         }
@@ -133,8 +133,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 94+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<LMMediatype>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._LMMediatypes);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<LMMediatype>)om.GetObjectField(owner, fieldIndex, owner._LMMediatypes);
             }
             return owner._LMMediatypes;
         }
@@ -146,7 +146,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 94+OpenAccessEnhancedInheritedFieldCount, owner._LMMediatypes, value);
+                om.SetObjectField(owner, 94+OpenAccessEnhancedInheritedFieldCount, owner._LMMediatypes, value);
             else
                 owner._LMMediatypes = value;
         }
@@ -160,8 +160,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 95+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<LMMember>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._LMMembers);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<LMMember>)om.GetObjectField(owner, fieldIndex, owner._LMMembers);
             }
             return owner._LMMembers;
         }
@@ -173,7 +173,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 95+OpenAccessEnhancedInheritedFieldCount, owner._LMMembers, value);
+                om.SetObjectField(owner, 95+OpenAccessEnhancedInheritedFieldCount, owner._LMMembers, value);
             else
                 owner._LMMembers = value;
         }
@@ -187,8 +187,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 96+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<LMPublisher>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._LMPublishers);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<LMPublisher>)om.GetObjectField(owner, fieldIndex, owner._LMPublishers);
             }
             return owner._LMPublishers;
         }
@@ -200,7 +200,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 96+OpenAccessEnhancedInheritedFieldCount, owner._LMPublishers, value);
+                om.SetObjectField(owner, 96+OpenAccessEnhancedInheritedFieldCount, owner._LMPublishers, value);
             else
                 owner._LMPublishers = value;
         }
@@ -214,8 +214,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 97+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<ORGentitycontact>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._ORGentitycontacts);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<ORGentitycontact>)om.GetObjectField(owner, fieldIndex, owner._ORGentitycontacts);
             }
             return owner._ORGentitycontacts;
         }
@@ -227,7 +227,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 97+OpenAccessEnhancedInheritedFieldCount, owner._ORGentitycontacts, value);
+                om.SetObjectField(owner, 97+OpenAccessEnhancedInheritedFieldCount, owner._ORGentitycontacts, value);
             else
                 owner._ORGentitycontacts = value;
         }
@@ -241,8 +241,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 98+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgAisle>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgAisles);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgAisle>)om.GetObjectField(owner, fieldIndex, owner._OrgAisles);
             }
             return owner._OrgAisles;
         }
@@ -254,7 +254,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 98+OpenAccessEnhancedInheritedFieldCount, owner._OrgAisles, value);
+                om.SetObjectField(owner, 98+OpenAccessEnhancedInheritedFieldCount, owner._OrgAisles, value);
             else
                 owner._OrgAisles = value;
         }
@@ -268,8 +268,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 99+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgBuilding>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgBuildings);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgBuilding>)om.GetObjectField(owner, fieldIndex, owner._OrgBuildings);
             }
             return owner._OrgBuildings;
         }
@@ -281,7 +281,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 99+OpenAccessEnhancedInheritedFieldCount, owner._OrgBuildings, value);
+                om.SetObjectField(owner, 99+OpenAccessEnhancedInheritedFieldCount, owner._OrgBuildings, value);
             else
                 owner._OrgBuildings = value;
         }
@@ -295,8 +295,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 100+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgCampusAttendance>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgCampusAttendances);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgCampusAttendance>)om.GetObjectField(owner, fieldIndex, owner._OrgCampusAttendances);
             }
             return owner._OrgCampusAttendances;
         }
@@ -308,7 +308,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 100+OpenAccessEnhancedInheritedFieldCount, owner._OrgCampusAttendances, value);
+                om.SetObjectField(owner, 100+OpenAccessEnhancedInheritedFieldCount, owner._OrgCampusAttendances, value);
             else
                 owner._OrgCampusAttendances = value;
         }
@@ -322,8 +322,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 101+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgEntityattachment>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgEntityattachments);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgEntityattachment>)om.GetObjectField(owner, fieldIndex, owner._OrgEntityattachments);
             }
             return owner._OrgEntityattachments;
         }
@@ -335,7 +335,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 101+OpenAccessEnhancedInheritedFieldCount, owner._OrgEntityattachments, value);
+                om.SetObjectField(owner, 101+OpenAccessEnhancedInheritedFieldCount, owner._OrgEntityattachments, value);
             else
                 owner._OrgEntityattachments = value;
         }
@@ -349,8 +349,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 102+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgEventtype>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgEventtypes);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgEventtype>)om.GetObjectField(owner, fieldIndex, owner._OrgEventtypes);
             }
             return owner._OrgEventtypes;
         }
@@ -362,7 +362,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 102+OpenAccessEnhancedInheritedFieldCount, owner._OrgEventtypes, value);
+                om.SetObjectField(owner, 102+OpenAccessEnhancedInheritedFieldCount, owner._OrgEventtypes, value);
             else
                 owner._OrgEventtypes = value;
         }
@@ -376,8 +376,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 103+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgFloor>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgFloors);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgFloor>)om.GetObjectField(owner, fieldIndex, owner._OrgFloors);
             }
             return owner._OrgFloors;
         }
@@ -389,7 +389,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 103+OpenAccessEnhancedInheritedFieldCount, owner._OrgFloors, value);
+                om.SetObjectField(owner, 103+OpenAccessEnhancedInheritedFieldCount, owner._OrgFloors, value);
             else
                 owner._OrgFloors = value;
         }
@@ -403,8 +403,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 104+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgInventorylocation>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgInventorylocations);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgInventorylocation>)om.GetObjectField(owner, fieldIndex, owner._OrgInventorylocations);
             }
             return owner._OrgInventorylocations;
         }
@@ -416,7 +416,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 104+OpenAccessEnhancedInheritedFieldCount, owner._OrgInventorylocations, value);
+                om.SetObjectField(owner, 104+OpenAccessEnhancedInheritedFieldCount, owner._OrgInventorylocations, value);
             else
                 owner._OrgInventorylocations = value;
         }
@@ -430,8 +430,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 105+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgLegalentitydtl>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgLegalentitydtls);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgLegalentitydtl>)om.GetObjectField(owner, fieldIndex, owner._OrgLegalentitydtls);
             }
             return owner._OrgLegalentitydtls;
         }
@@ -443,7 +443,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 105+OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentitydtls, value);
+                om.SetObjectField(owner, 105+OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentitydtls, value);
             else
                 owner._OrgLegalentitydtls = value;
         }
@@ -457,8 +457,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 106+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgLegalentitypvdtl>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgLegalentitypvdtls);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgLegalentitypvdtl>)om.GetObjectField(owner, fieldIndex, owner._OrgLegalentitypvdtls);
             }
             return owner._OrgLegalentitypvdtls;
         }
@@ -470,7 +470,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 106+OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentitypvdtls, value);
+                om.SetObjectField(owner, 106+OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentitypvdtls, value);
             else
                 owner._OrgLegalentitypvdtls = value;
         }
@@ -486,8 +486,8 @@ namespace SM.Models
                 // OrgRegion is the only single reference in this group. It uses the same load
                 // check as the collections, but the cast is to one OrgRegion instead of a list.
                 int fieldIndex = 107+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::SM.Models.OrgRegion)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgRegion);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::SM.Models.OrgRegion)om.GetObjectField(owner, fieldIndex, owner._OrgRegion);
             }
             return owner._OrgRegion;
         }
@@ -499,7 +499,7 @@ namespace SM.Models
             // is what lets a managed object record the reference change. A direct write to the
             // backing field would bypass tracking.
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 107+OpenAccessEnhancedInheritedFieldCount, owner._OrgRegion, value);
+                om.SetObjectField(owner, 107+OpenAccessEnhancedInheritedFieldCount, owner._OrgRegion, value);
             else
                 owner._OrgRegion = value;
         }
@@ -514,8 +514,8 @@ namespace SM.Models
             if (om != null)
             {
                 int fieldIndex = 108+OpenAccessEnhancedInheritedFieldCount;
-                if (!om.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                    return (global::System.Collections.Generic.IList<OrgStorearea>)om.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._OrgStoreareas);
+                if (!om.IsLoaded(owner, fieldIndex))
+                    return (global::System.Collections.Generic.IList<OrgStorearea>)om.GetObjectField(owner, fieldIndex, owner._OrgStoreareas);
             }
             return owner._OrgStoreareas;
         }
@@ -527,7 +527,7 @@ namespace SM.Models
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager om = (Telerik.OpenAccess.SPI.dataobjects.StateManager)owner.OpenAccessEnhancedStateManager;
             if (om != null)
-                om.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 108+OpenAccessEnhancedInheritedFieldCount, owner._OrgStoreareas, value);
+                om.SetObjectField(owner, 108+OpenAccessEnhancedInheritedFieldCount, owner._OrgStoreareas, value);
             else
                 owner._OrgStoreareas = value;
         }

@@ -376,8 +376,8 @@ namespace SM.Models
              int fieldIndex = 0 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
              // If the slot is not yet loaded, GetObjectField supplies the value, which may come
              // from the database. A loaded slot returns the cached field.
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (EREmployeeinfohdr)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._EREmployeeinfohdr);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (EREmployeeinfohdr)sm.GetObjectField(owner, fieldIndex, (object)owner._EREmployeeinfohdr);
              else
                 return owner._EREmployeeinfohdr;
           }
@@ -392,7 +392,7 @@ namespace SM.Models
           // With a state manager attached, the backing field is written by the manager rather than
           // here, so that the new reference is tracked.
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 0 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._EREmployeeinfohdr, (object)value);
+             sm.SetObjectField(owner, 0 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._EREmployeeinfohdr, (object)value);
           else
              owner._EREmployeeinfohdr = value;
        }
@@ -404,8 +404,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 1 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (OrgLegalentity)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._OrgLegalentity);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (OrgLegalentity)sm.GetObjectField(owner, fieldIndex, (object)owner._OrgLegalentity);
              else
                 return owner._OrgLegalentity;
           }
@@ -418,7 +418,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 1 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._OrgLegalentity, (object)value);
+             sm.SetObjectField(owner, 1 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._OrgLegalentity, (object)value);
           else
              owner._OrgLegalentity = value;
        }
@@ -430,8 +430,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 2 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (SMAcademicYear)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAcademicYear);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (SMAcademicYear)sm.GetObjectField(owner, fieldIndex, (object)owner._SMAcademicYear);
              else
                 return owner._SMAcademicYear;
           }
@@ -444,7 +444,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 2 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMAcademicYear, (object)value);
+             sm.SetObjectField(owner, 2 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMAcademicYear, (object)value);
           else
              owner._SMAcademicYear = value;
        }
@@ -456,8 +456,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 3 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (System.Collections.Generic.IList<SMAssignment>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAssignments);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (System.Collections.Generic.IList<SMAssignment>)sm.GetObjectField(owner, fieldIndex, (object)owner._SMAssignments);
              else
                 return owner._SMAssignments;
           }
@@ -470,7 +470,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 3 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMAssignments, (object)value);
+             sm.SetObjectField(owner, 3 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMAssignments, (object)value);
           else
              owner._SMAssignments = value;
        }
@@ -482,8 +482,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 4 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (SMCourse)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMCourse);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (SMCourse)sm.GetObjectField(owner, fieldIndex, (object)owner._SMCourse);
              else
                 return owner._SMCourse;
           }
@@ -496,7 +496,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 4 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMCourse, (object)value);
+             sm.SetObjectField(owner, 4 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMCourse, (object)value);
           else
              owner._SMCourse = value;
        }
@@ -508,8 +508,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 5 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (SMExamtype)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMExamtype);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (SMExamtype)sm.GetObjectField(owner, fieldIndex, (object)owner._SMExamtype);
              else
                 return owner._SMExamtype;
           }
@@ -522,7 +522,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 5 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMExamtype, (object)value);
+             sm.SetObjectField(owner, 5 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMExamtype, (object)value);
           else
              owner._SMExamtype = value;
        }
@@ -534,8 +534,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 6 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (SMSection)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMSection);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (SMSection)sm.GetObjectField(owner, fieldIndex, (object)owner._SMSection);
              else
                 return owner._SMSection;
           }
@@ -548,7 +548,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 6 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMSection, (object)value);
+             sm.SetObjectField(owner, 6 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMSection, (object)value);
           else
              owner._SMSection = value;
        }
@@ -560,8 +560,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 7 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (SMSubject)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMSubject);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (SMSubject)sm.GetObjectField(owner, fieldIndex, (object)owner._SMSubject);
              else
                 return owner._SMSubject;
           }
@@ -574,7 +574,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 7 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMSubject, (object)value);
+             sm.SetObjectField(owner, 7 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._SMSubject, (object)value);
           else
              owner._SMSubject = value;
        }
@@ -590,8 +590,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 8 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._acdyearid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._acdyearid);
              }
           }
           return owner._acdyearid;
@@ -611,7 +611,7 @@ namespace SM.Models
                 // The old value is passed along with the new one so the state manager can record
                 // the change. The return skips the plain assignment below, because the manager
                 // writes the field itself through OpenAccessEnhancedReplaceField.
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 8 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._acdyearid, value);
+                sm.SetNullableField<int>(owner, 8 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._acdyearid, value);
                 return ;
              }
           }
@@ -627,8 +627,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 9 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._applicableid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._applicableid);
              }
           }
           return owner._applicableid;
@@ -642,7 +642,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 9 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._applicableid, value);
+                sm.SetNullableField<int>(owner, 9 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._applicableid, value);
                 return ;
              }
           }
@@ -658,8 +658,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 10 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._clientid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._clientid);
              }
           }
           return owner._clientid;
@@ -673,7 +673,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 10 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
+                sm.SetNullableField<int>(owner, 10 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
                 return ;
              }
           }
@@ -689,8 +689,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 11 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._courseid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._courseid);
              }
           }
           return owner._courseid;
@@ -704,7 +704,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 11 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._courseid, value);
+                sm.SetNullableField<int>(owner, 11 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._courseid, value);
                 return ;
              }
           }
@@ -720,8 +720,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 12 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._employeeid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._employeeid);
              }
           }
           return owner._employeeid;
@@ -735,7 +735,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 12 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._employeeid, value);
+                sm.SetNullableField<int>(owner, 12 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._employeeid, value);
                 return ;
              }
           }
@@ -751,8 +751,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 13 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._entityid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._entityid);
              }
           }
           return owner._entityid;
@@ -766,7 +766,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 13 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
+                sm.SetNullableField<int>(owner, 13 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
                 return ;
              }
           }
@@ -782,8 +782,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 14 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._examtypeid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._examtypeid);
              }
           }
           return owner._examtypeid;
@@ -797,7 +797,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 14 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._examtypeid, value);
+                sm.SetNullableField<int>(owner, 14 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._examtypeid, value);
                 return ;
              }
           }
@@ -819,7 +819,7 @@ namespace SM.Models
           // is attached.
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 15 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._id, value);
+             sm.SetField<int>(owner, 15 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._id, value);
           else
              owner._id = value;
        }
@@ -831,8 +831,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 16 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (lov)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._lov);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (lov)sm.GetObjectField(owner, fieldIndex, (object)owner._lov);
              else
                 return owner._lov;
           }
@@ -845,7 +845,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 16 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov, (object)value);
+             sm.SetObjectField(owner, 16 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov, (object)value);
           else
              owner._lov = value;
        }
@@ -857,8 +857,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 17 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (lov)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._lov1);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (lov)sm.GetObjectField(owner, fieldIndex, (object)owner._lov1);
              else
                 return owner._lov1;
           }
@@ -871,7 +871,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 17 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov1, (object)value);
+             sm.SetObjectField(owner, 17 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov1, (object)value);
           else
              owner._lov1 = value;
        }
@@ -883,8 +883,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 18 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (lov)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._lov2);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (lov)sm.GetObjectField(owner, fieldIndex, (object)owner._lov2);
              else
                 return owner._lov2;
           }
@@ -897,7 +897,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 18 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov2, (object)value);
+             sm.SetObjectField(owner, 18 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov2, (object)value);
           else
              owner._lov2 = value;
        }
@@ -909,8 +909,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 19 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (lov)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._lov3);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (lov)sm.GetObjectField(owner, fieldIndex, (object)owner._lov3);
              else
                 return owner._lov3;
           }
@@ -923,7 +923,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 19 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov3, (object)value);
+             sm.SetObjectField(owner, 19 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov3, (object)value);
           else
              owner._lov3 = value;
        }
@@ -935,8 +935,8 @@ namespace SM.Models
           if (sm != null)
           {
              int fieldIndex = 20 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-             if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                return (lov)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._lov4);
+             if (!sm.IsLoaded(owner, fieldIndex))
+                return (lov)sm.GetObjectField(owner, fieldIndex, (object)owner._lov4);
              else
                 return owner._lov4;
           }
@@ -949,7 +949,7 @@ namespace SM.Models
        {
           Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
           if (sm != null)
-             sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 20 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov4, (object)value);
+             sm.SetObjectField(owner, 20 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, (object)owner._lov4, (object)value);
           else
              owner._lov4 = value;
        }
@@ -963,8 +963,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 21 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._lovtypeid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._lovtypeid);
              }
           }
           return owner._lovtypeid;
@@ -978,7 +978,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 21 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._lovtypeid, value);
+                sm.SetNullableField<int>(owner, 21 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._lovtypeid, value);
                 return ;
              }
           }
@@ -994,8 +994,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 22 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._ltxt);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._ltxt);
              }
           }
           return owner._ltxt;
@@ -1009,7 +1009,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 22 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._ltxt, value);
+                sm.SetStringField(owner, 22 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._ltxt, value);
                 return ;
              }
           }
@@ -1025,8 +1025,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 23 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._marginid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._marginid);
              }
           }
           return owner._marginid;
@@ -1040,7 +1040,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 23 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._marginid, value);
+                sm.SetNullableField<int>(owner, 23 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._marginid, value);
                 return ;
              }
           }
@@ -1056,8 +1056,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 24 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._percentage);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._percentage);
              }
           }
           return owner._percentage;
@@ -1071,7 +1071,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 24 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._percentage, value);
+                sm.SetStringField(owner, 24 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._percentage, value);
                 return ;
              }
           }
@@ -1087,8 +1087,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 25 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._plantxt);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._plantxt);
              }
           }
           return owner._plantxt;
@@ -1102,7 +1102,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 25 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._plantxt, value);
+                sm.SetStringField(owner, 25 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._plantxt, value);
                 return ;
              }
           }
@@ -1118,8 +1118,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 26 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._sectionid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._sectionid);
              }
           }
           return owner._sectionid;
@@ -1133,7 +1133,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 26 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._sectionid, value);
+                sm.SetNullableField<int>(owner, 26 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._sectionid, value);
                 return ;
              }
           }
@@ -1149,8 +1149,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 27 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._stxt);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._stxt);
              }
           }
           return owner._stxt;
@@ -1164,7 +1164,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 27 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._stxt, value);
+                sm.SetStringField(owner, 27 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._stxt, value);
                 return ;
              }
           }
@@ -1180,8 +1180,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 28 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._subjectid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._subjectid);
              }
           }
           return owner._subjectid;
@@ -1195,7 +1195,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 28 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._subjectid, value);
+                sm.SetNullableField<int>(owner, 28 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._subjectid, value);
                 return ;
              }
           }
@@ -1211,8 +1211,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 29 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._templatedate);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.DateTime>(owner, fieldIndex, owner._templatedate);
              }
           }
           return owner._templatedate;
@@ -1226,7 +1226,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 29 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatedate, value);
+                sm.SetField<System.DateTime>(owner, 29 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatedate, value);
                 return ;
              }
           }
@@ -1242,8 +1242,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 30 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._templateno);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._templateno);
              }
           }
           return owner._templateno;
@@ -1257,7 +1257,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 30 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templateno, value);
+                sm.SetStringField(owner, 30 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templateno, value);
                 return ;
              }
           }
@@ -1273,8 +1273,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 31 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._templatestatusid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._templatestatusid);
              }
           }
           return owner._templatestatusid;
@@ -1288,7 +1288,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 31 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatestatusid, value);
+                sm.SetNullableField<int>(owner, 31 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatestatusid, value);
                 return ;
              }
           }
@@ -1304,8 +1304,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 32 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._templatesubdate);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.DateTime>(owner, fieldIndex, owner._templatesubdate);
              }
           }
           return owner._templatesubdate;
@@ -1319,7 +1319,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 32 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatesubdate, value);
+                sm.SetField<System.DateTime>(owner, 32 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatesubdate, value);
                 return ;
              }
           }
@@ -1335,8 +1335,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 33 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._templatetypeid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._templatetypeid);
              }
           }
           return owner._templatetypeid;
@@ -1350,7 +1350,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 33 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatetypeid, value);
+                sm.SetNullableField<int>(owner, 33 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._templatetypeid, value);
                 return ;
              }
           }
@@ -1366,8 +1366,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 34 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.Double>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._totalmarks);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.Double>(owner, fieldIndex, owner._totalmarks);
              }
           }
           return owner._totalmarks;
@@ -1381,7 +1381,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.Double>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 34 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._totalmarks, value);
+                sm.SetField<System.Double>(owner, 34 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._totalmarks, value);
                 return ;
              }
           }
@@ -1397,8 +1397,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 35 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utaddappversion);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._utaddappversion);
              }
           }
           return owner._utaddappversion;
@@ -1412,7 +1412,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 35 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
+                sm.SetStringField(owner, 35 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
                 return ;
              }
           }
@@ -1428,8 +1428,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 36 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utadddbversion);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._utadddbversion);
              }
           }
           return owner._utadddbversion;
@@ -1443,7 +1443,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 36 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
+                sm.SetStringField(owner, 36 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
                 return ;
              }
           }
@@ -1459,8 +1459,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 37 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int64>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utaddid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int64>(owner, fieldIndex, owner._utaddid);
              }
           }
           return owner._utaddid;
@@ -1474,7 +1474,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<long>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 37 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
+                sm.SetNullableField<long>(owner, 37 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
                 return ;
              }
           }
@@ -1490,8 +1490,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 38 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utaddip);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._utaddip);
              }
           }
           return owner._utaddip;
@@ -1505,7 +1505,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 38 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
+                sm.SetStringField(owner, 38 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
                 return ;
              }
           }
@@ -1521,8 +1521,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 39 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utaddsessionid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._utaddsessionid);
              }
           }
           return owner._utaddsessionid;
@@ -1536,7 +1536,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 39 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
+                sm.SetNullableField<int>(owner, 39 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
                 return ;
              }
           }
@@ -1552,8 +1552,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 40 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utaddsystem);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._utaddsystem);
              }
           }
           return owner._utaddsystem;
@@ -1567,7 +1567,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 40 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
+                sm.SetStringField(owner, 40 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
                 return ;
              }
           }
@@ -1583,8 +1583,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 41 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utaddtime);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.DateTime>(owner, fieldIndex, owner._utaddtime);
              }
           }
           return owner._utaddtime;
@@ -1598,7 +1598,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 41 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
+                sm.SetNullableField<System.DateTime>(owner, 41 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
                 return ;
              }
           }
@@ -1614,8 +1614,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 42 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utadduser);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._utadduser);
              }
           }
           return owner._utadduser;
@@ -1631,7 +1631,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sma = owner.OpenAccessEnhancedStateManager;
              if (sma != null)
              {
-                sma.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 42 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
+                sma.SetStringField(owner, 42 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
                 return ;
              }
           }
@@ -1647,8 +1647,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 43 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.Boolean>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utblock);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.Boolean>(owner, fieldIndex, owner._utblock);
              }
           }
           return owner._utblock;
@@ -1662,7 +1662,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.Boolean>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 43 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
+                sm.SetField<System.Boolean>(owner, 43 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
                 return ;
              }
           }
@@ -1678,8 +1678,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 44 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utdoctype);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._utdoctype);
              }
           }
           return owner._utdoctype;
@@ -1693,7 +1693,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 44 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
+                sm.SetNullableField<int>(owner, 44 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
                 return ;
              }
           }
@@ -1709,8 +1709,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 45 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._uteditappversion);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._uteditappversion);
              }
           }
           return owner._uteditappversion;
@@ -1724,7 +1724,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 45 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
+                sm.SetStringField(owner, 45 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
                 return ;
              }
           }
@@ -1740,8 +1740,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 46 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._uteditdbversion);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._uteditdbversion);
              }
           }
           return owner._uteditdbversion;
@@ -1755,7 +1755,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 46 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
+                sm.SetStringField(owner, 46 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
                 return ;
              }
           }
@@ -1771,8 +1771,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 47 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int64>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._uteditid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int64>(owner, fieldIndex, owner._uteditid);
              }
           }
           return owner._uteditid;
@@ -1786,7 +1786,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<long>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 47 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
+                sm.SetNullableField<long>(owner, 47 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
                 return ;
              }
           }
@@ -1802,8 +1802,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 48 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._uteditip);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._uteditip);
              }
           }
           return owner._uteditip;
@@ -1817,7 +1817,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 48 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
+                sm.SetStringField(owner, 48 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
                 return ;
              }
           }
@@ -1833,8 +1833,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 49 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._uteditsessionid);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._uteditsessionid);
              }
           }
           return owner._uteditsessionid;
@@ -1848,7 +1848,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 49 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
+                sm.SetNullableField<int>(owner, 49 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
                 return ;
              }
           }
@@ -1864,8 +1864,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 50 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._uteditsystem);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._uteditsystem);
              }
           }
           return owner._uteditsystem;
@@ -1879,7 +1879,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 50 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
+                sm.SetStringField(owner, 50 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
                 return ;
              }
           }
@@ -1895,8 +1895,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 51 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utedittime);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.DateTime>(owner, fieldIndex, owner._utedittime);
              }
           }
           return owner._utedittime;
@@ -1910,7 +1910,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 51 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
+                sm.SetNullableField<System.DateTime>(owner, 51 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
                 return ;
              }
           }
@@ -1926,8 +1926,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 52 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utedituser);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetStringField(owner, fieldIndex, owner._utedituser);
              }
           }
           return owner._utedituser;
@@ -1941,7 +1941,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 52 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
+                sm.SetStringField(owner, 52 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
                 return ;
              }
           }
@@ -1957,8 +1957,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 53 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.Boolean>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utispartial);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.Boolean>(owner, fieldIndex, owner._utispartial);
              }
           }
           return owner._utispartial;
@@ -1972,7 +1972,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.Boolean>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 53 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
+                sm.SetField<System.Boolean>(owner, 53 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
                 return ;
              }
           }
@@ -1988,8 +1988,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 54 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utrecordversion);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.Int32>(owner, fieldIndex, owner._utrecordversion);
              }
           }
           return owner._utrecordversion;
@@ -2003,7 +2003,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 54 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
+                sm.SetField<System.Int32>(owner, 54 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
                 return ;
              }
           }
@@ -2019,8 +2019,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 55 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utsubdoctype);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetNullableField<System.Int32>(owner, fieldIndex, owner._utsubdoctype);
              }
           }
           return owner._utsubdoctype;
@@ -2034,7 +2034,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 55 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
+                sm.SetNullableField<int>(owner, 55 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
                 return ;
              }
           }
@@ -2050,8 +2050,8 @@ namespace SM.Models
              if (sm != null)
              {
                 int fieldIndex = 56 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount;
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex))
-                   return sm.GetField<System.Boolean>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, owner._utsysgen);
+                if (!sm.IsLoaded(owner, fieldIndex))
+                   return sm.GetField<System.Boolean>(owner, fieldIndex, owner._utsysgen);
              }
           }
           return owner._utsysgen;
@@ -2065,7 +2065,7 @@ namespace SM.Models
              Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
              if (sm != null)
              {
-                sm.SetField<System.Boolean>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 56 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
+                sm.SetField<System.Boolean>(owner, 56 + SMAssignmentTemplate.OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
                 return ;
              }
           }

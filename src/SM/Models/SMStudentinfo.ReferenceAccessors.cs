@@ -13,21 +13,21 @@ namespace SM.Models {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return false;
 			}
-			return OpenAccessEnhancedStateManager.IsPersistent((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return OpenAccessEnhancedStateManager.IsPersistent(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsTransactional() {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return false;
 			}
-			return OpenAccessEnhancedStateManager.IsTransactional((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return OpenAccessEnhancedStateManager.IsTransactional(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsNew() {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return false;
 			}
-			return OpenAccessEnhancedStateManager.IsNew((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return OpenAccessEnhancedStateManager.IsNew(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsDirty(string fieldName) {
@@ -36,7 +36,7 @@ namespace SM.Models {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return false;
 			}
-			return OpenAccessEnhancedStateManager.IsDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+			return OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsDeleted() {
@@ -44,7 +44,7 @@ namespace SM.Models {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return false;
 			}
-			return OpenAccessEnhancedStateManager.IsDeleted((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return OpenAccessEnhancedStateManager.IsDeleted(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public void OpenAccessEnhancedMakeDirty(string fieldName) {
@@ -53,7 +53,7 @@ namespace SM.Models {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return;
 			}
-			OpenAccessEnhancedStateManager.MakeDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+			OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() {
@@ -62,7 +62,7 @@ namespace SM.Models {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return null;
 			}
-			return OpenAccessEnhancedStateManager.GetPersistenceManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId() {
@@ -71,7 +71,7 @@ namespace SM.Models {
 			if ((object)this.OpenAccessEnhancedStateManager == null) {
 				return null;
 			}
-			return OpenAccessEnhancedStateManager.GetObjectId((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return OpenAccessEnhancedStateManager.GetObjectId(this);
 		}
 
 		// Property methods
@@ -93,11 +93,11 @@ namespace SM.Models {
 				// Only a field the state manager says is not yet loaded goes through it. A loaded
 				// field, or an object that has no state manager, is served straight from the
 				// backing field.
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
+				if (!locState.IsLoaded(owner, fieldIndex)) {
 					// The current backing value is passed along so the state manager can fill the
 					// field, for example by a lazy fetch, and hand back the value to use. The
 					// result is cast back from object to the declared reference type.
-					return (SM.Models.LANLEBEXEmpdatum)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._LANLEBEXEmpdatum);
+					return (SM.Models.LANLEBEXEmpdatum)locState.GetObjectField(owner, fieldIndex, (object)owner._LANLEBEXEmpdatum);
 				}
 			}
 			// This is also the path for a new object that is not attached to the persistence
@@ -116,7 +116,7 @@ namespace SM.Models {
 				// same slot as the getter, and the method returns without touching the field
 				// itself. The state manager is then responsible for storing the value and marking
 				// the field dirty.
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 0 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			// With no state manager, the object is not tracked, so the value is stored directly
@@ -128,8 +128,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.City)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._City);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.City)locState.GetObjectField(owner, fieldIndex, (object)owner._City);
 				}
 			}
 			return owner._City;
@@ -139,7 +139,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._City;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 1 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._City = value;
@@ -152,8 +152,8 @@ namespace SM.Models {
 				// here and 3 for Country1. Swapping the indexes would swap the two countries in
 				// storage.
 				int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.Country)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._Country);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.Country)locState.GetObjectField(owner, fieldIndex, (object)owner._Country);
 				}
 			}
 			return owner._Country;
@@ -163,7 +163,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._Country;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 2 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._Country = value;
@@ -174,8 +174,8 @@ namespace SM.Models {
 			if ((object)locState != null) {
 				// Country1 uses slot 3. It must stay distinct from the slot used by Country.
 				int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.Country)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._Country1);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.Country)locState.GetObjectField(owner, fieldIndex, (object)owner._Country1);
 				}
 			}
 			return owner._Country1;
@@ -185,7 +185,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._Country1;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 3 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._Country1 = value;
@@ -198,8 +198,8 @@ namespace SM.Models {
 				// the returned list may be supplied by the state manager instead of the backing
 				// field.
 				int fieldIndex = 4 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (IList<SM.Models.EREmployeeEnroll>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._EREmployeeEnrolls);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (IList<SM.Models.EREmployeeEnroll>)locState.GetObjectField(owner, fieldIndex, (object)owner._EREmployeeEnrolls);
 				}
 			}
 			return owner._EREmployeeEnrolls;
@@ -211,7 +211,7 @@ namespace SM.Models {
 				object oldValue = owner._EREmployeeEnrolls;
 				// Assigning a whole new list goes through change tracking. Changes made inside an
 				// existing list do not pass through this setter.
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 4 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._EREmployeeEnrolls = value;
@@ -221,8 +221,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (IList<SM.Models.FITransdtl>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._FITransdtls);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (IList<SM.Models.FITransdtl>)locState.GetObjectField(owner, fieldIndex, (object)owner._FITransdtls);
 				}
 			}
 			return owner._FITransdtls;
@@ -232,7 +232,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._FITransdtls;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 5 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._FITransdtls = value;
@@ -244,8 +244,8 @@ namespace SM.Models {
 				// There are three image members of the same type, using slots 6, 7 and 8. Only the
 				// slot number separates them.
 				int fieldIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.GNImage)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._GNImage);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.GNImage)locState.GetObjectField(owner, fieldIndex, (object)owner._GNImage);
 				}
 			}
 			return owner._GNImage;
@@ -255,7 +255,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._GNImage;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 6 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._GNImage = value;
@@ -265,8 +265,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 7 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.GNImage)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._GNImage1);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.GNImage)locState.GetObjectField(owner, fieldIndex, (object)owner._GNImage1);
 				}
 			}
 			return owner._GNImage1;
@@ -276,7 +276,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._GNImage1;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 7 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._GNImage1 = value;
@@ -287,8 +287,8 @@ namespace SM.Models {
 			if ((object)locState != null) {
 				// GNImage2 is the last image slot, 8. The Id member follows at 9.
 				int fieldIndex = 8 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.GNImage)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._GNImage2);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.GNImage)locState.GetObjectField(owner, fieldIndex, (object)owner._GNImage2);
 				}
 			}
 			return owner._GNImage2;
@@ -298,7 +298,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._GNImage2;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 8 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._GNImage2 = value;
@@ -314,7 +314,7 @@ namespace SM.Models {
 				int oldValue = owner._Id;
 				// Because Id is an int, the write uses the generic SetField<int> with slot 9
 				// rather than the object overload.
-				locState.SetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 9 + OpenAccessEnhancedInheritedFieldCount, oldValue, value);
+				locState.SetField<int>(owner, 9 + OpenAccessEnhancedInheritedFieldCount, oldValue, value);
 				return;
 			}
 			owner._Id = value;
@@ -326,8 +326,8 @@ namespace SM.Models {
 				// Occupation and Occupation1 share a type and use slots 10 and 11. These must stay
 				// paired with their own backing fields.
 				int fieldIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.Occupation)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._Occupation);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.Occupation)locState.GetObjectField(owner, fieldIndex, (object)owner._Occupation);
 				}
 			}
 			return owner._Occupation;
@@ -337,7 +337,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._Occupation;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 10 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._Occupation = value;
@@ -347,8 +347,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.Occupation)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._Occupation1);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.Occupation)locState.GetObjectField(owner, fieldIndex, (object)owner._Occupation1);
 				}
 			}
 			return owner._Occupation1;
@@ -358,7 +358,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._Occupation1;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 11 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._Occupation1 = value;
@@ -370,8 +370,8 @@ namespace SM.Models {
 				// The owning legal entity is at slot 12. With 12 as the example, if the base types
 				// take 0 fields the state manager index is 12, and if they take 3 it is 15.
 				int fieldIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.OrgLegalentity)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._OrgLegalentity);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.OrgLegalentity)locState.GetObjectField(owner, fieldIndex, (object)owner._OrgLegalentity);
 				}
 			}
 			return owner._OrgLegalentity;
@@ -381,7 +381,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._OrgLegalentity;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 12 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._OrgLegalentity = value;
@@ -391,10 +391,10 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 13 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
+				if (!locState.IsLoaded(owner, fieldIndex)) {
 					// This cast names Questranshdr without a namespace prefix, but it casts to the
 					// same list type that the member declares.
-					return (IList<Questranshdr>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._Questranshdrs);
+					return (IList<Questranshdr>)locState.GetObjectField(owner, fieldIndex, (object)owner._Questranshdrs);
 				}
 			}
 			return owner._Questranshdrs;
@@ -404,7 +404,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._Questranshdrs;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 13 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._Questranshdrs = value;
@@ -414,8 +414,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 14 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (SM.Models.SMAcademicYear)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAcademicYear);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (SM.Models.SMAcademicYear)locState.GetObjectField(owner, fieldIndex, (object)owner._SMAcademicYear);
 				}
 			}
 			return owner._SMAcademicYear;
@@ -427,7 +427,7 @@ namespace SM.Models {
 				object oldValue = owner._SMAcademicYear;
 				// Slot 14 is shared by the getter and this setter. Both must change together if
 				// the field order changes.
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 14 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._SMAcademicYear = value;
@@ -437,8 +437,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 15 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (IList<SM.Models.SMAcademic>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAcademics);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (IList<SM.Models.SMAcademic>)locState.GetObjectField(owner, fieldIndex, (object)owner._SMAcademics);
 				}
 			}
 			return owner._SMAcademics;
@@ -448,7 +448,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._SMAcademics;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 15 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._SMAcademics = value;
@@ -458,8 +458,8 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				int fieldIndex = 16 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (IList<SM.Models.SMAdditionalFeedtl>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAdditionalFeedtls);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (IList<SM.Models.SMAdditionalFeedtl>)locState.GetObjectField(owner, fieldIndex, (object)owner._SMAdditionalFeedtls);
 				}
 			}
 			return owner._SMAdditionalFeedtls;
@@ -469,7 +469,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._SMAdditionalFeedtls;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 16 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._SMAdditionalFeedtls = value;
@@ -480,8 +480,8 @@ namespace SM.Models {
 			if ((object)locState != null) {
 				// Assignment submissions use slot 17. Marks follow at slot 18.
 				int fieldIndex = 17 + OpenAccessEnhancedInheritedFieldCount;
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (IList<SM.Models.SMAssigmentsubmit>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAssigmentsubmits);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (IList<SM.Models.SMAssigmentsubmit>)locState.GetObjectField(owner, fieldIndex, (object)owner._SMAssigmentsubmits);
 				}
 			}
 			return owner._SMAssigmentsubmits;
@@ -491,7 +491,7 @@ namespace SM.Models {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager locState = owner.OpenAccessEnhancedStateManager;
 			if ((object)locState != null) {
 				object oldValue = owner._SMAssigmentsubmits;
-				locState.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 17 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
+				locState.SetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, (object)oldValue, (object)value);
 				return;
 			}
 			owner._SMAssigmentsubmits = value;
@@ -503,8 +503,8 @@ namespace SM.Models {
 				int fieldIndex = 18 + OpenAccessEnhancedInheritedFieldCount;
 				// Slot 18 is the highest used here. Any member added to this class must take an
 				// index that does not collide with these.
-				if (!locState.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex)) {
-					return (IList<SM.Models.SMAssignmentMark>)locState.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldIndex, (object)owner._SMAssignmentMarks);
+				if (!locState.IsLoaded(owner, fieldIndex)) {
+					return (IList<SM.Models.SMAssignmentMark>)locState.GetObjectField(owner, fieldIndex, (object)owner._SMAssignmentMarks);
 				}
 			}
 			return owner._SMAssignmentMarks;

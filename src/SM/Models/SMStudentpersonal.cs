@@ -765,7 +765,7 @@ namespace SM.Models
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
         {
-            return this.OpenAccessEnhancedStateManager == null ? (Telerik.OpenAccess.SPI.IPersistenceManager)null : this.OpenAccessEnhancedStateManager.GetPersistenceManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return this.OpenAccessEnhancedStateManager == null ? (Telerik.OpenAccess.SPI.IPersistenceManager)null : this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -2157,7 +2157,7 @@ namespace SM.Models
           Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
             if (this.OpenAccessEnhancedStateManager != null)
-                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, stateManager);
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
             else
                 this.OpenAccessEnhancedStateManager = stateManager;
         }
@@ -2174,136 +2174,136 @@ namespace SM.Models
             switch (fieldNumber - SMStudentpersonal.OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this._City = (City)this.OpenAccessEnhancedStateManager.ReplacingObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._City = (City)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 1:
-                    this._Country = (Country)this.OpenAccessEnhancedStateManager.ReplacingObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._Country = (Country)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 2:
-                    this._Id = this.OpenAccessEnhancedStateManager.ReplacingField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._Id = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 3:
-                    this._OrgCaste = (OrgCaste)this.OpenAccessEnhancedStateManager.ReplacingObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._OrgCaste = (OrgCaste)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 4:
-                    this._Religion = (Religion)this.OpenAccessEnhancedStateManager.ReplacingObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._Religion = (Religion)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 5:
-                    this._SMStudentinfo = (SMStudentinfo)this.OpenAccessEnhancedStateManager.ReplacingObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._SMStudentinfo = (SMStudentinfo)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 6:
-                    this._birthplace = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._birthplace = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 7:
-                    this._casteid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._casteid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 8:
-                    this._drcontact = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._drcontact = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 9:
-                    this._dremail = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._dremail = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 10:
-                    this._drmobile = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._drmobile = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 11:
-                    this._drname = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._drname = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 12:
-                    this._familymember = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._familymember = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 13:
-                    this._hastransferred = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._hastransferred = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, fieldNumber);
                     break;
                 case 14:
-                    this._identification = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._identification = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 15:
-                    this._mothertangue = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._mothertangue = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 16:
-                    this._nationilty = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._nationilty = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 17:
-                    this._prevleavingdate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._prevleavingdate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>(this, fieldNumber);
                     break;
                 case 18:
-                    this._prevleavingreason = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._prevleavingreason = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 19:
-                    this._prevschool = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._prevschool = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 20:
-                    this._religionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._religionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 21:
-                    this._studentid = this.OpenAccessEnhancedStateManager.ReplacingField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._studentid = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 22:
-                    this._utaddappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utaddappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 23:
-                    this._utadddbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utadddbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 24:
-                    this._utaddid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utaddid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>(this, fieldNumber);
                     break;
                 case 25:
-                    this._utaddip = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utaddip = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 26:
-                    this._utaddsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utaddsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 27:
-                    this._utaddsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utaddsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 28:
-                    this._utaddtime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utaddtime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>(this, fieldNumber);
                     break;
                 case 29:
-                    this._utadduser = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utadduser = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 30:
-                    this._utblock = this.OpenAccessEnhancedStateManager.ReplacingField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utblock = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
                     break;
                 case 31:
-                    this._utdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 32:
-                    this._uteditappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._uteditappversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 33:
-                    this._uteditdbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._uteditdbversion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 34:
-                    this._uteditid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._uteditid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<long>(this, fieldNumber);
                     break;
                 case 35:
-                    this._uteditip = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._uteditip = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 36:
-                    this._uteditsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._uteditsessionid = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 37:
-                    this._uteditsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._uteditsystem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 38:
-                    this._utedittime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utedittime = this.OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>(this, fieldNumber);
                     break;
                 case 39:
-                    this._utedituser = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utedituser = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 40:
-                    this._utispartial = this.OpenAccessEnhancedStateManager.ReplacingField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utispartial = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
                     break;
                 case 41:
-                    this._utrecordversion = this.OpenAccessEnhancedStateManager.ReplacingField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utrecordversion = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 42:
-                    this._utsubdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utsubdoctype = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 43:
-                    this._utsysgen = this.OpenAccessEnhancedStateManager.ReplacingField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this._utsysgen = this.OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
                     break;
                 default:
                     throw new MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -2321,136 +2321,136 @@ namespace SM.Models
             switch (fieldNumber - SMStudentpersonal.OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, (object)this._City);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._City);
                     break;
                 case 1:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, (object)this._Country);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._Country);
                     break;
                 case 2:
-                    this.OpenAccessEnhancedStateManager.ProvidedField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._Id);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._Id);
                     break;
                 case 3:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, (object)this._OrgCaste);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._OrgCaste);
                     break;
                 case 4:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, (object)this._Religion);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._Religion);
                     break;
                 case 5:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, (object)this._SMStudentinfo);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._SMStudentinfo);
                     break;
                 case 6:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._birthplace);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._birthplace);
                     break;
                 case 7:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._casteid);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._casteid);
                     break;
                 case 8:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._drcontact);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._drcontact);
                     break;
                 case 9:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._dremail);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._dremail);
                     break;
                 case 10:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._drmobile);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._drmobile);
                     break;
                 case 11:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._drname);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._drname);
                     break;
                 case 12:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._familymember);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._familymember);
                     break;
                 case 13:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._hastransferred);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._hastransferred);
                     break;
                 case 14:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._identification);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._identification);
                     break;
                 case 15:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._mothertangue);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._mothertangue);
                     break;
                 case 16:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._nationilty);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._nationilty);
                     break;
                 case 17:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._prevleavingdate);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._prevleavingdate);
                     break;
                 case 18:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._prevleavingreason);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._prevleavingreason);
                     break;
                 case 19:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._prevschool);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._prevschool);
                     break;
                 case 20:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._religionid);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._religionid);
                     break;
                 case 21:
-                    this.OpenAccessEnhancedStateManager.ProvidedField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._studentid);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._studentid);
                     break;
                 case 22:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utaddappversion);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddappversion);
                     break;
                 case 23:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utadddbversion);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utadddbversion);
                     break;
                 case 24:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utaddid);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._utaddid);
                     break;
                 case 25:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utaddip);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddip);
                     break;
                 case 26:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utaddsessionid);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._utaddsessionid);
                     break;
                 case 27:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utaddsystem);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utaddsystem);
                     break;
                 case 28:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utaddtime);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._utaddtime);
                     break;
                 case 29:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utadduser);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utadduser);
                     break;
                 case 30:
-                    this.OpenAccessEnhancedStateManager.ProvidedField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utblock);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._utblock);
                     break;
                 case 31:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utdoctype);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._utdoctype);
                     break;
                 case 32:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._uteditappversion);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditappversion);
                     break;
                 case 33:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._uteditdbversion);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditdbversion);
                     break;
                 case 34:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._uteditid);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._uteditid);
                     break;
                 case 35:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._uteditip);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditip);
                     break;
                 case 36:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._uteditsessionid);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._uteditsessionid);
                     break;
                 case 37:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._uteditsystem);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._uteditsystem);
                     break;
                 case 38:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utedittime);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._utedittime);
                     break;
                 case 39:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utedituser);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._utedituser);
                     break;
                 case 40:
-                    this.OpenAccessEnhancedStateManager.ProvidedField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utispartial);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._utispartial);
                     break;
                 case 41:
-                    this.OpenAccessEnhancedStateManager.ProvidedField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utrecordversion);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._utrecordversion);
                     break;
                 case 42:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utsubdoctype);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._utsubdoctype);
                     break;
                 case 43:
-                    this.OpenAccessEnhancedStateManager.ProvidedField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._utsysgen);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._utsysgen);
                     break;
                 default:
                     throw new MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -2466,7 +2466,7 @@ namespace SM.Models
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return;
-            this.OpenAccessEnhancedStateManager.PreSerialize((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            this.OpenAccessEnhancedStateManager.PreSerialize(this);
         }
 
         /// <summary>
@@ -2478,7 +2478,7 @@ namespace SM.Models
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return;
-            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
         }
 
         /// <summary>
