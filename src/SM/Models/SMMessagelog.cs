@@ -994,45 +994,45 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsPersistent()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.IsPersistent(__pc) : false;
+        return stateManager != null ? stateManager.IsPersistent(__pc) : false;
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsTransactional()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.IsTransactional(__pc) : false;
+        return stateManager != null ? stateManager.IsTransactional(__pc) : false;
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsNew()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.IsNew(__pc) : false;
+        return stateManager != null ? stateManager.IsNew(__pc) : false;
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsDirty(string fieldName)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.IsDirty(__pc, fieldName) : false;
+        return stateManager != null ? stateManager.IsDirty(__pc, fieldName) : false;
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool OpenAccessEnhancedIsDeleted()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.IsDeleted(__pc) : false;
+        return stateManager != null ? stateManager.IsDeleted(__pc) : false;
     }
 
 
@@ -1042,10 +1042,10 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public void OpenAccessEnhancedMakeDirty(string fieldName)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        if (__tmp != null)
-            __tmp.MakeDirty(__pc, fieldName);
+        if (stateManager != null)
+            stateManager.MakeDirty(__pc, fieldName);
     }
 
 
@@ -1055,33 +1055,33 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public global::Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.GetPersistenceManager(__pc) : null;
+        return stateManager != null ? stateManager.GetPersistenceManager(__pc) : null;
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        return __tmp != null ? __tmp.GetObjectId(__pc) : null;
+        return stateManager != null ? stateManager.GetObjectId(__pc) : null;
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static EREmployeeinfohdr OpenAccessEnhancedGet_EREmployeeinfohdr(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
         // Reference getters gate only on an attached state manager, not on the flags. A relation
         // is loaded on first access whenever the object is managed.
-        if ((__tmp != null))
+        if ((stateManager != null))
         {
             int __index = (0 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (EREmployeeinfohdr) (__tmp.GetObjectField(__pc, __index, owner._EREmployeeinfohdr));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (EREmployeeinfohdr) (stateManager.GetObjectField(__pc, __index, owner._EREmployeeinfohdr));
         }
         return owner._EREmployeeinfohdr;
     }
@@ -1091,11 +1091,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     public static void OpenAccessEnhancedSet_EREmployeeinfohdr(SMMessagelog owner,
         EREmployeeinfohdr value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
         // When attached, the reference is handed to the state manager so the change is tracked.
         // The backing field is written directly only for detached instances.
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr,
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._EREmployeeinfohdr,
                 (object) value);
         else
             owner._EREmployeeinfohdr = value;
@@ -1105,13 +1105,13 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static SMCourse OpenAccessEnhancedGet_SMCourse(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
         {
             int __index = (1 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (SMCourse) (__tmp.GetObjectField(__pc, __index, owner._SMCourse));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (SMCourse) (stateManager.GetObjectField(__pc, __index, owner._SMCourse));
         }
         return owner._SMCourse;
     }
@@ -1120,9 +1120,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static void OpenAccessEnhancedSet_SMCourse(SMMessagelog owner, SMCourse value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourse, (object) value);
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._SMCourse, (object) value);
         else
             owner._SMCourse = value;
     }
@@ -1131,13 +1131,13 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static SMGuardian OpenAccessEnhancedGet_SMGuardian(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
         {
             int __index = (2 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (SMGuardian) (__tmp.GetObjectField(__pc, __index, owner._SMGuardian));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (SMGuardian) (stateManager.GetObjectField(__pc, __index, owner._SMGuardian));
         }
         return owner._SMGuardian;
     }
@@ -1146,9 +1146,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static void OpenAccessEnhancedSet_SMGuardian(SMMessagelog owner, SMGuardian value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._SMGuardian, (object) value);
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._SMGuardian, (object) value);
         else
             owner._SMGuardian = value;
     }
@@ -1157,13 +1157,13 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static SMMessage OpenAccessEnhancedGet_SMMessage(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
         {
             int __index = (3 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (SMMessage) (__tmp.GetObjectField(__pc, __index, owner._SMMessage));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (SMMessage) (stateManager.GetObjectField(__pc, __index, owner._SMMessage));
         }
         return owner._SMMessage;
     }
@@ -1172,9 +1172,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static void OpenAccessEnhancedSet_SMMessage(SMMessagelog owner, SMMessage value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMMessage, (object) value);
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMMessage, (object) value);
         else
             owner._SMMessage = value;
     }
@@ -1183,13 +1183,13 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static SMSection OpenAccessEnhancedGet_SMSection(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
         {
             int __index = (4 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (SMSection) (__tmp.GetObjectField(__pc, __index, owner._SMSection));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (SMSection) (stateManager.GetObjectField(__pc, __index, owner._SMSection));
         }
         return owner._SMSection;
     }
@@ -1198,9 +1198,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static void OpenAccessEnhancedSet_SMSection(SMMessagelog owner, SMSection value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._SMSection, (object) value);
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._SMSection, (object) value);
         else
             owner._SMSection = value;
     }
@@ -1209,13 +1209,13 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static SMStudentinfo OpenAccessEnhancedGet_SMStudentinfo(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
         {
             int __index = (5 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (SMStudentinfo) (__tmp.GetObjectField(__pc, __index, owner._SMStudentinfo));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (SMStudentinfo) (stateManager.GetObjectField(__pc, __index, owner._SMStudentinfo));
         }
         return owner._SMStudentinfo;
     }
@@ -1225,9 +1225,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     public static void OpenAccessEnhancedSet_SMStudentinfo(SMMessagelog owner,
         SMStudentinfo value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo,
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo,
                 (object) value);
         else
             owner._SMStudentinfo = value;
@@ -1237,13 +1237,13 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static TMDriver OpenAccessEnhancedGet_TMDriver(SMMessagelog owner)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
         {
             int __index = (6 + OpenAccessEnhancedInheritedFieldCount);
             global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-            if (!__tmp.IsLoaded(__pc, __index))
-                return (TMDriver) (__tmp.GetObjectField(__pc, __index, owner._TMDriver));
+            if (!stateManager.IsLoaded(__pc, __index))
+                return (TMDriver) (stateManager.GetObjectField(__pc, __index, owner._TMDriver));
         }
         return owner._TMDriver;
     }
@@ -1252,9 +1252,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static void OpenAccessEnhancedSet_TMDriver(SMMessagelog owner, TMDriver value)
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if (__tmp != null)
-            __tmp.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver, (object) value);
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if (stateManager != null)
+            stateManager.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver, (object) value);
         else
             owner._TMDriver = value;
     }
@@ -1268,14 +1268,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
         // or newly constructed object reads plain memory.
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (7 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._classid);
             }
         }
@@ -1290,11 +1290,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
         // through the state manager but reads return the raw field.
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (7 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (7 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._classid), (value));
                 // This return matters. Without it the backing field would also be written
                 // directly, bypassing the state manager's own replacement of the value.
@@ -1310,14 +1310,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (8 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         bool>(__pc, __index, owner._driver);
             }
         }
@@ -1330,11 +1330,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<bool>((owner), (8 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<bool>((owner), (8 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._driver), (value));
                 return;
             }
@@ -1348,14 +1348,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (9 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._driverid);
             }
         }
@@ -1368,11 +1368,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (9 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (9 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._driverid), (value));
                 return;
             }
@@ -1396,9 +1396,9 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         // Unlike the other scalar setters, this one is not gated on OpenAccessEnhancedFlags. Any
         // attached state manager sees every change to the key.
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = owner.OpenAccessEnhancedStateManager;
-        if ((__tmp != null))
-            __tmp.SetField<int>((owner), (10 + OpenAccessEnhancedInheritedFieldCount), (owner._id), (value));
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+        if ((stateManager != null))
+            stateManager.SetField<int>((owner), (10 + OpenAccessEnhancedInheritedFieldCount), (owner._id), (value));
         else
             owner._id = value;
     }
@@ -1409,14 +1409,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (11 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._msgid);
             }
         }
@@ -1429,11 +1429,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (11 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (11 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._msgid), (value));
                 return;
             }
@@ -1447,14 +1447,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (12 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._parentid);
             }
         }
@@ -1467,11 +1467,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (12 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (12 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._parentid), (value));
                 return;
             }
@@ -1485,14 +1485,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (13 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         bool>(__pc, __index, owner._parents);
             }
         }
@@ -1505,11 +1505,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<bool>((owner), (13 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<bool>((owner), (13 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._parents), (value));
                 return;
             }
@@ -1523,14 +1523,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (14 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._plantxt);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._plantxt);
             }
         }
         return owner._plantxt;
@@ -1542,11 +1542,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (14 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (14 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._plantxt), (value));
                 return;
             }
@@ -1560,14 +1560,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (15 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._sectionid);
             }
         }
@@ -1580,11 +1580,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (15 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (15 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._sectionid), (value));
                 return;
             }
@@ -1598,14 +1598,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (16 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._senttoid);
             }
         }
@@ -1618,11 +1618,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (16 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (16 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._senttoid), (value));
                 return;
             }
@@ -1636,14 +1636,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (17 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         bool>(__pc, __index, owner._student);
             }
         }
@@ -1656,11 +1656,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<bool>((owner), (17 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<bool>((owner), (17 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._student), (value));
                 return;
             }
@@ -1674,14 +1674,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (18 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._studentid);
             }
         }
@@ -1694,11 +1694,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (18 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (18 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._studentid), (value));
                 return;
             }
@@ -1712,14 +1712,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (19 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         bool>(__pc, __index, owner._teacher);
             }
         }
@@ -1732,11 +1732,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<bool>((owner), (19 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<bool>((owner), (19 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._teacher), (value));
                 return;
             }
@@ -1750,14 +1750,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (20 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._teacherid);
             }
         }
@@ -1770,11 +1770,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (20 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (20 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._teacherid), (value));
                 return;
             }
@@ -1788,14 +1788,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (21 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._utaddappversion);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._utaddappversion);
             }
         }
         return owner._utaddappversion;
@@ -1807,11 +1807,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (21 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (21 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utaddappversion), (value));
                 return;
             }
@@ -1825,14 +1825,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (22 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._utadddbversion);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._utadddbversion);
             }
         }
         return owner._utadddbversion;
@@ -1844,11 +1844,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (22 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (22 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utadddbversion), (value));
                 return;
             }
@@ -1862,14 +1862,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (23 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         long>(__pc, __index, owner._utaddid);
             }
         }
@@ -1882,11 +1882,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<long>((owner), (23 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<long>((owner), (23 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utaddid), (value));
                 return;
             }
@@ -1900,14 +1900,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (24 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._utaddip);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._utaddip);
             }
         }
         return owner._utaddip;
@@ -1919,11 +1919,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (24 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (24 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utaddip), (value));
                 return;
             }
@@ -1937,14 +1937,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (25 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._utaddsessionid);
             }
         }
@@ -1957,11 +1957,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (25 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (25 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utaddsessionid), (value));
                 return;
             }
@@ -1975,14 +1975,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (26 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._utaddsystem);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._utaddsystem);
             }
         }
         return owner._utaddsystem;
@@ -1994,11 +1994,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (26 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (26 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utaddsystem), (value));
                 return;
             }
@@ -2013,14 +2013,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (27 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         System.DateTime>(__pc, __index, owner._utaddtime);
             }
         }
@@ -2034,11 +2034,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<System.DateTime>((owner), (27 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<System.DateTime>((owner), (27 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utaddtime), (value));
                 return;
             }
@@ -2052,14 +2052,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (28 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._utadduser);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._utadduser);
             }
         }
         return owner._utadduser;
@@ -2071,11 +2071,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (28 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (28 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utadduser), (value));
                 return;
             }
@@ -2089,14 +2089,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (29 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetField<bool>(__pc, __index, owner._utblock);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetField<bool>(__pc, __index, owner._utblock);
             }
         }
         return owner._utblock;
@@ -2108,11 +2108,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetField<bool>((owner), (29 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetField<bool>((owner), (29 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utblock), (value));
                 return;
             }
@@ -2126,14 +2126,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (30 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._utdoctype);
             }
         }
@@ -2146,11 +2146,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (30 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (30 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utdoctype), (value));
                 return;
             }
@@ -2164,14 +2164,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (31 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._uteditappversion);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._uteditappversion);
             }
         }
         return owner._uteditappversion;
@@ -2183,11 +2183,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (31 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (31 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._uteditappversion), (value));
                 return;
             }
@@ -2201,14 +2201,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (32 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._uteditdbversion);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._uteditdbversion);
             }
         }
         return owner._uteditdbversion;
@@ -2220,11 +2220,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (32 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (32 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._uteditdbversion), (value));
                 return;
             }
@@ -2238,14 +2238,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (33 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         long>(__pc, __index, owner._uteditid);
             }
         }
@@ -2258,11 +2258,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<long>((owner), (33 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<long>((owner), (33 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._uteditid), (value));
                 return;
             }
@@ -2276,14 +2276,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (34 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._uteditip);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._uteditip);
             }
         }
         return owner._uteditip;
@@ -2295,11 +2295,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (34 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (34 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._uteditip), (value));
                 return;
             }
@@ -2313,14 +2313,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (35 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._uteditsessionid);
             }
         }
@@ -2333,11 +2333,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (35 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (35 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._uteditsessionid), (value));
                 return;
             }
@@ -2351,14 +2351,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (36 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._uteditsystem);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._uteditsystem);
             }
         }
         return owner._uteditsystem;
@@ -2370,11 +2370,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (36 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (36 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._uteditsystem), (value));
                 return;
             }
@@ -2389,14 +2389,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (37 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         System.DateTime>(__pc, __index, owner._utedittime);
             }
         }
@@ -2410,11 +2410,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<System.DateTime>((owner), (37 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<System.DateTime>((owner), (37 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utedittime), (value));
                 return;
             }
@@ -2428,14 +2428,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (38 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetStringField(__pc, __index, owner._utedituser);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetStringField(__pc, __index, owner._utedituser);
             }
         }
         return owner._utedituser;
@@ -2447,11 +2447,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetStringField((owner), (38 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetStringField((owner), (38 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utedituser), (value));
                 return;
             }
@@ -2465,14 +2465,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (39 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetField<bool>(__pc, __index, owner._utispartial);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetField<bool>(__pc, __index, owner._utispartial);
             }
         }
         return owner._utispartial;
@@ -2484,11 +2484,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetField<bool>((owner), (39 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetField<bool>((owner), (39 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utispartial), (value));
                 return;
             }
@@ -2502,14 +2502,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (40 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetField<int>(__pc, __index, owner._utrecordversion);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetField<int>(__pc, __index, owner._utrecordversion);
             }
         }
         return owner._utrecordversion;
@@ -2521,11 +2521,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetField<int>((owner), (40 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetField<int>((owner), (40 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utrecordversion), (value));
                 return;
             }
@@ -2539,14 +2539,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (41 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetNullableField<
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetNullableField<
                         int>(__pc, __index, owner._utsubdoctype);
             }
         }
@@ -2559,11 +2559,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetNullableField<int>((owner), (41 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetNullableField<int>((owner), (41 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utsubdoctype), (value));
                 return;
             }
@@ -2577,14 +2577,14 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if (owner.OpenAccessEnhancedFlags > 0)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
                 int __index = (42 + OpenAccessEnhancedInheritedFieldCount);
                 global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = owner;
-                if (!__tmp.IsLoaded(__pc, __index))
-                    return __tmp.GetField<bool>(__pc, __index, owner._utsysgen);
+                if (!stateManager.IsLoaded(__pc, __index))
+                    return stateManager.GetField<bool>(__pc, __index, owner._utsysgen);
             }
         }
         return owner._utsysgen;
@@ -2596,11 +2596,11 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     {
         if ((owner.OpenAccessEnhancedFlags != 0))
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp =
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager =
                 owner.OpenAccessEnhancedStateManager;
-            if ((__tmp != null))
+            if ((stateManager != null))
             {
-                __tmp.SetField<bool>((owner), (42 + OpenAccessEnhancedInheritedFieldCount),
+                stateManager.SetField<bool>((owner), (42 + OpenAccessEnhancedInheritedFieldCount),
                     (owner._utsysgen), (value));
                 return;
             }
@@ -2965,21 +2965,21 @@ public class SMMessagelog : IModalBase, IStaticModalBase, global::Telerik.OpenAc
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public virtual void OpenAccessEnhancedPreSerialize()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
-        if (__tmp != null)
-            __tmp.PreSerialize(__pc);
+        if (stateManager != null)
+            stateManager.PreSerialize(__pc);
     }
 
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public virtual void OpenAccessEnhancedReplaceFlags()
     {
-        global::Telerik.OpenAccess.SPI.dataobjects.StateManager __tmp = OpenAccessEnhancedStateManager;
+        global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = OpenAccessEnhancedStateManager;
         global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable __pc = this;
         // Flags are copied from the manager only when one is attached, so ReplaceStateManager must
         // run before this.
-        if (__tmp != null)
+        if (stateManager != null)
             OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.ReplacingFlags(__pc);
     }
 

@@ -888,9 +888,9 @@ namespace SM.Models {
 		public static void OpenAccessEnhancedSet_Id(SMVanattendance owner, System.Int64 value) {
 			// The Id setter uses SetField with slot 0 and has no flags test. With a state manager
 			// attached, the key change is reported to it rather than written straight to _Id.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._Id, value);
 			} else {
 				owner._Id = value;
 			}
@@ -901,13 +901,13 @@ namespace SM.Models {
 			// Reference getters skip the flags test that scalar getters use. A record with a state
 			// manager can therefore always lazy-load a related object that has not been loaded
 			// yet.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
 				// When the slot is not yet loaded, the value comes from the state manager instead
 				// of the field. On a detached record (no state manager) the raw field is returned,
 				// which may be null.
-				if (!sm__.IsLoaded(owner, 1 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (OrgLegalentity)sm__.GetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity);
+				if (!stateManager.IsLoaded(owner, 1 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (OrgLegalentity)stateManager.GetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity);
 				}
 			}
 			return owner._OrgLegalentity;
@@ -915,9 +915,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_OrgLegalentity(SMVanattendance owner, OrgLegalentity value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity, value);
 			} else {
 				owner._OrgLegalentity = value;
 			}
@@ -925,10 +925,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static OrgLegalentity OpenAccessEnhancedGet_OrgLegalentity1(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 2 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (OrgLegalentity)sm__.GetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 2 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (OrgLegalentity)stateManager.GetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1);
 				}
 			}
 			return owner._OrgLegalentity1;
@@ -936,9 +936,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_OrgLegalentity1(SMVanattendance owner, OrgLegalentity value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._OrgLegalentity1, value);
 			} else {
 				owner._OrgLegalentity1 = value;
 			}
@@ -946,10 +946,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static SMStudentinfo OpenAccessEnhancedGet_SMStudentinfo(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 3 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (SMStudentinfo)sm__.GetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 3 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (SMStudentinfo)stateManager.GetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo);
 				}
 			}
 			return owner._SMStudentinfo;
@@ -957,9 +957,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_SMStudentinfo(SMVanattendance owner, SMStudentinfo value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._SMStudentinfo, value);
 			} else {
 				owner._SMStudentinfo = value;
 			}
@@ -967,10 +967,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static TMDriver OpenAccessEnhancedGet_TMDriver(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 4 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMDriver)sm__.GetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 4 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMDriver)stateManager.GetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver);
 				}
 			}
 			return owner._TMDriver;
@@ -978,9 +978,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_TMDriver(SMVanattendance owner, TMDriver value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._TMDriver, value);
 			} else {
 				owner._TMDriver = value;
 			}
@@ -988,10 +988,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static TMRoute OpenAccessEnhancedGet_TMRoute(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 5 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMRoute)sm__.GetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 5 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMRoute)stateManager.GetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute);
 				}
 			}
 			return owner._TMRoute;
@@ -999,9 +999,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_TMRoute(SMVanattendance owner, TMRoute value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._TMRoute, value);
 			} else {
 				owner._TMRoute = value;
 			}
@@ -1009,10 +1009,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static TMVehicle OpenAccessEnhancedGet_TMVehicle(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 6 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMVehicle)sm__.GetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 6 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMVehicle)stateManager.GetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle);
 				}
 			}
 			return owner._TMVehicle;
@@ -1020,9 +1020,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_TMVehicle(SMVanattendance owner, TMVehicle value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle, value);
 			} else {
 				owner._TMVehicle = value;
 			}
@@ -1030,10 +1030,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static TMVehicle OpenAccessEnhancedGet_TMVehicle1(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 7 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (TMVehicle)sm__.GetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 7 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (TMVehicle)stateManager.GetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1);
 				}
 			}
 			return owner._TMVehicle1;
@@ -1041,9 +1041,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_TMVehicle1(SMVanattendance owner, TMVehicle value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._TMVehicle1, value);
 			} else {
 				owner._TMVehicle1 = value;
 			}
@@ -1055,10 +1055,10 @@ namespace SM.Models {
 			// flags of 0 or below they read the backing field directly, even when a state manager
 			// is attached.
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 8 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 8 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid);
 					}
 				}
 			}
@@ -1070,12 +1070,12 @@ namespace SM.Models {
 			// Setters test != 0 rather than > 0, so negative flag values still route writes
 			// through the state manager. This is the only point where getters and setters diverge.
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
 					// Returning here keeps the backing field from being written directly. The
 					// state manager is then responsible for storing the value and marking the slot
 					// dirty.
-					sm__.SetNullableField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid, value);
+					stateManager.SetNullableField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._acttypeid, value);
 					return;
 				}
 			}
@@ -1085,10 +1085,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_attenddate(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 9 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 9 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate);
 					}
 				}
 			}
@@ -1098,9 +1098,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_attenddate(SMVanattendance owner, System.Nullable<System.DateTime> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._attenddate, value);
 					return;
 				}
 			}
@@ -1110,10 +1110,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_clientid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 10 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 10 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid);
 					}
 				}
 			}
@@ -1123,9 +1123,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_clientid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._clientid, value);
 					return;
 				}
 			}
@@ -1135,10 +1135,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_driverid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 11 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 11 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid);
 					}
 				}
 			}
@@ -1148,9 +1148,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_driverid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._driverid, value);
 					return;
 				}
 			}
@@ -1160,10 +1160,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_entityid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 12 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 12 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid);
 					}
 				}
 			}
@@ -1173,9 +1173,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_entityid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._entityid, value);
 					return;
 				}
 			}
@@ -1185,10 +1185,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Double> OpenAccessEnhancedGet_latitude(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 13 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 13 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude);
 					}
 				}
 			}
@@ -1198,9 +1198,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_latitude(SMVanattendance owner, System.Nullable<System.Double> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._latitude, value);
 					return;
 				}
 			}
@@ -1210,10 +1210,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_location(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 14 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._location);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 14 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._location);
 					}
 				}
 			}
@@ -1223,9 +1223,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_location(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._location, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._location, value);
 					return;
 				}
 			}
@@ -1235,10 +1235,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Double> OpenAccessEnhancedGet_longitude(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 15 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 15 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude);
 					}
 				}
 			}
@@ -1248,9 +1248,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_longitude(SMVanattendance owner, System.Nullable<System.Double> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner._longitude, value);
 					return;
 				}
 			}
@@ -1259,10 +1259,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static lov OpenAccessEnhancedGet_lov(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 16 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._lov);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 16 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)stateManager.GetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._lov);
 				}
 			}
 			return owner._lov;
@@ -1270,9 +1270,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_lov(SMVanattendance owner, lov value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner._lov, value);
 			} else {
 				owner._lov = value;
 			}
@@ -1280,10 +1280,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static lov OpenAccessEnhancedGet_lov1(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 17 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 17 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)stateManager.GetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1);
 				}
 			}
 			return owner._lov1;
@@ -1291,9 +1291,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_lov1(SMVanattendance owner, lov value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner._lov1, value);
 			} else {
 				owner._lov1 = value;
 			}
@@ -1301,10 +1301,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static lov OpenAccessEnhancedGet_lov2(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 18 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 18 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)stateManager.GetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2);
 				}
 			}
 			return owner._lov2;
@@ -1312,9 +1312,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_lov2(SMVanattendance owner, lov value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner._lov2, value);
 			} else {
 				owner._lov2 = value;
 			}
@@ -1322,10 +1322,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static lov OpenAccessEnhancedGet_lov3(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 19 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 19 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)stateManager.GetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3);
 				}
 			}
 			return owner._lov3;
@@ -1333,9 +1333,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_lov3(SMVanattendance owner, lov value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._lov3, value);
 			} else {
 				owner._lov3 = value;
 			}
@@ -1343,10 +1343,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static lov OpenAccessEnhancedGet_lov4(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 20 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 20 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)stateManager.GetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4);
 				}
 			}
 			return owner._lov4;
@@ -1354,9 +1354,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_lov4(SMVanattendance owner, lov value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner._lov4, value);
 			} else {
 				owner._lov4 = value;
 			}
@@ -1364,10 +1364,10 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static lov OpenAccessEnhancedGet_lov5(SMVanattendance owner) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				if (!sm__.IsLoaded(owner, 21 + OpenAccessEnhancedInheritedFieldCount)) {
-					return (lov)sm__.GetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				if (!stateManager.IsLoaded(owner, 21 + OpenAccessEnhancedInheritedFieldCount)) {
+					return (lov)stateManager.GetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5);
 				}
 			}
 			return owner._lov5;
@@ -1375,9 +1375,9 @@ namespace SM.Models {
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_lov5(SMVanattendance owner, lov value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-			if (sm__ != null) {
-				sm__.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5, value);
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.SetObjectField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner._lov5, value);
 			} else {
 				owner._lov5 = value;
 			}
@@ -1386,10 +1386,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_routeid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 22 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 22 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid);
 					}
 				}
 			}
@@ -1399,9 +1399,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_routeid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner._routeid, value);
 					return;
 				}
 			}
@@ -1411,10 +1411,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_studentid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 23 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 23 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid);
 					}
 				}
 			}
@@ -1424,9 +1424,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_studentid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner._studentid, value);
 					return;
 				}
 			}
@@ -1436,10 +1436,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_tripcatid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 24 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 24 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid);
 					}
 				}
 			}
@@ -1449,9 +1449,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_tripcatid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner._tripcatid, value);
 					return;
 				}
 			}
@@ -1461,10 +1461,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_utaddappversion(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 25 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 25 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion);
 					}
 				}
 			}
@@ -1474,9 +1474,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utaddappversion(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner._utaddappversion, value);
 					return;
 				}
 			}
@@ -1486,10 +1486,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_utadddbversion(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 26 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 26 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion);
 					}
 				}
 			}
@@ -1499,9 +1499,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utadddbversion(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner._utadddbversion, value);
 					return;
 				}
 			}
@@ -1511,10 +1511,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int64> OpenAccessEnhancedGet_utaddid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 27 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 27 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid);
 					}
 				}
 			}
@@ -1524,9 +1524,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utaddid(SMVanattendance owner, System.Nullable<System.Int64> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner._utaddid, value);
 					return;
 				}
 			}
@@ -1536,10 +1536,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_utaddip(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 28 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 28 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip);
 					}
 				}
 			}
@@ -1549,9 +1549,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utaddip(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner._utaddip, value);
 					return;
 				}
 			}
@@ -1561,10 +1561,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_utaddsessionid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 29 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 29 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid);
 					}
 				}
 			}
@@ -1574,9 +1574,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utaddsessionid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsessionid, value);
 					return;
 				}
 			}
@@ -1586,10 +1586,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_utaddsystem(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 30 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 30 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem);
 					}
 				}
 			}
@@ -1599,9 +1599,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utaddsystem(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner._utaddsystem, value);
 					return;
 				}
 			}
@@ -1611,10 +1611,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utaddtime(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 31 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 31 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime);
 					}
 				}
 			}
@@ -1624,9 +1624,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utaddtime(SMVanattendance owner, System.Nullable<System.DateTime> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner._utaddtime, value);
 					return;
 				}
 			}
@@ -1636,10 +1636,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_utadduser(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 32 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 32 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser);
 					}
 				}
 			}
@@ -1649,9 +1649,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utadduser(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner._utadduser, value);
 					return;
 				}
 			}
@@ -1661,10 +1661,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Boolean OpenAccessEnhancedGet_utblock(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 33 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 33 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock);
 					}
 				}
 			}
@@ -1674,9 +1674,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utblock(SMVanattendance owner, System.Boolean value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetField(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner._utblock, value);
 					return;
 				}
 			}
@@ -1686,10 +1686,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_utdoctype(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 34 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 34 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype);
 					}
 				}
 			}
@@ -1699,9 +1699,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utdoctype(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner._utdoctype, value);
 					return;
 				}
 			}
@@ -1711,10 +1711,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_uteditappversion(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 35 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 35 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion);
 					}
 				}
 			}
@@ -1724,9 +1724,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_uteditappversion(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner._uteditappversion, value);
 					return;
 				}
 			}
@@ -1736,10 +1736,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_uteditdbversion(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 36 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 36 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion);
 					}
 				}
 			}
@@ -1749,9 +1749,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_uteditdbversion(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner._uteditdbversion, value);
 					return;
 				}
 			}
@@ -1761,10 +1761,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int64> OpenAccessEnhancedGet_uteditid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 37 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 37 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid);
 					}
 				}
 			}
@@ -1774,9 +1774,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_uteditid(SMVanattendance owner, System.Nullable<System.Int64> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner._uteditid, value);
 					return;
 				}
 			}
@@ -1786,10 +1786,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_uteditip(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 38 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 38 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip);
 					}
 				}
 			}
@@ -1799,9 +1799,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_uteditip(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner._uteditip, value);
 					return;
 				}
 			}
@@ -1811,10 +1811,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_uteditsessionid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 39 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 39 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid);
 					}
 				}
 			}
@@ -1824,9 +1824,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_uteditsessionid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsessionid, value);
 					return;
 				}
 			}
@@ -1836,10 +1836,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_uteditsystem(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 40 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 40 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem);
 					}
 				}
 			}
@@ -1849,9 +1849,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_uteditsystem(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner._uteditsystem, value);
 					return;
 				}
 			}
@@ -1861,10 +1861,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_utedittime(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 41 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 41 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime);
 					}
 				}
 			}
@@ -1874,9 +1874,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utedittime(SMVanattendance owner, System.Nullable<System.DateTime> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner._utedittime, value);
 					return;
 				}
 			}
@@ -1886,10 +1886,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.String OpenAccessEnhancedGet_utedituser(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 42 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 42 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser);
 					}
 				}
 			}
@@ -1899,9 +1899,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utedituser(SMVanattendance owner, System.String value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner._utedituser, value);
 					return;
 				}
 			}
@@ -1911,10 +1911,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Boolean OpenAccessEnhancedGet_utispartial(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 43 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 43 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial);
 					}
 				}
 			}
@@ -1924,9 +1924,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utispartial(SMVanattendance owner, System.Boolean value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner._utispartial, value);
 					return;
 				}
 			}
@@ -1936,10 +1936,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Int32 OpenAccessEnhancedGet_utrecordversion(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 44 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 44 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion);
 					}
 				}
 			}
@@ -1949,9 +1949,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utrecordversion(SMVanattendance owner, System.Int32 value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner._utrecordversion, value);
 					return;
 				}
 			}
@@ -1961,10 +1961,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_utsubdoctype(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 45 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 45 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype);
 					}
 				}
 			}
@@ -1974,9 +1974,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utsubdoctype(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner._utsubdoctype, value);
 					return;
 				}
 			}
@@ -1986,10 +1986,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Boolean OpenAccessEnhancedGet_utsysgen(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 46 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 46 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen);
 					}
 				}
 			}
@@ -1999,9 +1999,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_utsysgen(SMVanattendance owner, System.Boolean value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner._utsysgen, value);
 					return;
 				}
 			}
@@ -2011,10 +2011,10 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Nullable<System.Int32> OpenAccessEnhancedGet_vehicleid(SMVanattendance owner) {
 			if (owner.OpenAccessEnhancedFlags > 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					if (!sm__.IsLoaded(owner, 47 + OpenAccessEnhancedInheritedFieldCount)) {
-						return sm__.GetNullableField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					if (!stateManager.IsLoaded(owner, 47 + OpenAccessEnhancedInheritedFieldCount)) {
+						return stateManager.GetNullableField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid);
 					}
 				}
 			}
@@ -2024,9 +2024,9 @@ namespace SM.Models {
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_vehicleid(SMVanattendance owner, System.Nullable<System.Int32> value) {
 			if (owner.OpenAccessEnhancedFlags != 0) {
-				Telerik.OpenAccess.SPI.dataobjects.StateManager sm__ = owner.OpenAccessEnhancedStateManager;
-				if (sm__ != null) {
-					sm__.SetNullableField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid, value);
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null) {
+					stateManager.SetNullableField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner._vehicleid, value);
 					return;
 				}
 			}
