@@ -137,22 +137,22 @@ namespace SM.Models
 
         public void Map(IStaticModalBase model, Boolean mapUtFields = false)
         {
-            // The parameter is the target despite its name; values flow from this instance into
-            // it. A model of any other type throws InvalidCastException here.
-            PMCreditNoteCashouthdr src = (PMCreditNoteCashouthdr)model;
-            src.Id = this.Id;
-            src.EntityId = this.EntityId;
-            src.CreditNoteId = this.CreditNoteId;
-            src.AdjTypeId = this.AdjTypeId;
-            src.StatusId = this.StatusId;
-            src.CreditNoteAmount = this.CreditNoteAmount;
-            src.ReturnAmount = this.ReturnAmount;
-            src.CashoutDate = this.CashoutDate;
+            // The parameter is the target; values flow from this instance into it. A model of any
+            // other type throws InvalidCastException here.
+            PMCreditNoteCashouthdr target = (PMCreditNoteCashouthdr)model;
+            target.Id = this.Id;
+            target.EntityId = this.EntityId;
+            target.CreditNoteId = this.CreditNoteId;
+            target.AdjTypeId = this.AdjTypeId;
+            target.StatusId = this.StatusId;
+            target.CreditNoteAmount = this.CreditNoteAmount;
+            target.ReturnAmount = this.ReturnAmount;
+            target.CashoutDate = this.CashoutDate;
 
             // Detail lines are merged by PrimaryKeyValue, not replaced. The target list keeps its
             // own line objects, so anything already holding them keeps seeing updated values.
             var sourceLines = this.PMCreditNoteCashoutdtls;
-            var targetLines = src.PMCreditNoteCashoutdtls;
+            var targetLines = target.PMCreditNoteCashoutdtls;
             // This is a left outer join: each source line is paired with every target line that
             // has the same key, or with null when there is none. If the target holds two lines
             // with one key, the same source line is mapped onto both. GroupJoin reads the whole
@@ -167,7 +167,7 @@ namespace SM.Models
                 {
                     PMCreditNoteCashoutdtl add = new PMCreditNoteCashoutdtl();
                     pair.left.Map(add);
-                    src.PMCreditNoteCashoutdtls.Add(add);
+                    target.PMCreditNoteCashoutdtls.Add(add);
                 }
                 else
                 {
@@ -179,7 +179,7 @@ namespace SM.Models
             // them is left to whatever later reads Delete. The join is re-run against the list as
             // it now stands, including lines added above. The nulls it yields for unmatched source
             // lines match no list entry.
-            foreach (var unmatchedLine in src.PMCreditNoteCashoutdtls.Except(sourceLines.GroupJoin(targetLines, left => left.PrimaryKeyValue, right => right.PrimaryKeyValue,
+            foreach (var unmatchedLine in target.PMCreditNoteCashoutdtls.Except(sourceLines.GroupJoin(targetLines, left => left.PrimaryKeyValue, right => right.PrimaryKeyValue,
                 (left, tblRight) => new { left, tblRight }).SelectMany(o => o.tblRight.DefaultIfEmpty(), (o, right) => new { o.left, right }).Select(o => o.right)))
             {
                 unmatchedLine.Delete = true;
@@ -189,28 +189,28 @@ namespace SM.Models
             // target keeps its own creation, edit and utrecordversion values.
             if (mapUtFields)
             {
-                src.utdoctype = this.utdoctype;
-                src.utsubdoctype = this.utsubdoctype;
-                src.utsysgen = this.utsysgen;
-                src.utblock = this.utblock;
-                src.utispartial = this.utispartial;
-                src.utaddtime = this.utaddtime;
-                src.utadduser = this.utadduser;
-                src.utaddsystem = this.utaddsystem;
-                src.utaddip = this.utaddip;
-                src.utaddappversion = this.utaddappversion;
-                src.utadddbversion = this.utadddbversion;
-                src.utaddid = this.utaddid;
-                src.utaddsessionid = this.utaddsessionid;
-                src.utedittime = this.utedittime;
-                src.utedituser = this.utedituser;
-                src.uteditsystem = this.uteditsystem;
-                src.uteditip = this.uteditip;
-                src.uteditappversion = this.uteditappversion;
-                src.uteditdbversion = this.uteditdbversion;
-                src.uteditid = this.uteditid;
-                src.uteditsessionid = this.uteditsessionid;
-                src.utrecordversion = this.utrecordversion;
+                target.utdoctype = this.utdoctype;
+                target.utsubdoctype = this.utsubdoctype;
+                target.utsysgen = this.utsysgen;
+                target.utblock = this.utblock;
+                target.utispartial = this.utispartial;
+                target.utaddtime = this.utaddtime;
+                target.utadduser = this.utadduser;
+                target.utaddsystem = this.utaddsystem;
+                target.utaddip = this.utaddip;
+                target.utaddappversion = this.utaddappversion;
+                target.utadddbversion = this.utadddbversion;
+                target.utaddid = this.utaddid;
+                target.utaddsessionid = this.utaddsessionid;
+                target.utedittime = this.utedittime;
+                target.utedituser = this.utedituser;
+                target.uteditsystem = this.uteditsystem;
+                target.uteditip = this.uteditip;
+                target.uteditappversion = this.uteditappversion;
+                target.uteditdbversion = this.uteditdbversion;
+                target.uteditid = this.uteditid;
+                target.uteditsessionid = this.uteditsessionid;
+                target.utrecordversion = this.utrecordversion;
             }
         }
     }

@@ -584,46 +584,46 @@ namespace SM.Models
         private bool _Delete;
 
         /// <summary>
-        /// Copies this record onto model; despite its name, sourceModal is the target. The cast
+        /// Copies this record onto model, the target. The cast
         /// throws InvalidCastException if model is not an SMPerioddtl. Audit fields are copied only
         /// when mapUtFields is true, so by default the target keeps its own stamps and record
         /// version.
         /// </summary>
         public void Map(IStaticModalBase model, bool mapUtFields = false)
         {
-            SMPerioddtl sourceModal = (SMPerioddtl)model;
+            SMPerioddtl targetModal = (SMPerioddtl)model;
             {
-                sourceModal.periodid = periodid;
+                targetModal.periodid = periodid;
             }
             {
-                sourceModal.Id = Id;
+                targetModal.Id = Id;
             }
             {
-                sourceModal.lineindex = lineindex;
+                targetModal.lineindex = lineindex;
             }
             {
-                sourceModal.period = period;
+                targetModal.period = period;
             }
             {
-                sourceModal.startdate = startdate;
+                targetModal.startdate = startdate;
             }
             {
-                sourceModal.enddate = enddate;
+                targetModal.enddate = enddate;
             }
             {
-                sourceModal.stxt = stxt;
+                targetModal.stxt = stxt;
             }
             {
-                sourceModal.duedate = duedate;
+                targetModal.duedate = duedate;
             }
             {
-                sourceModal.challandate = challandate;
+                targetModal.challandate = challandate;
             }
             {
-                sourceModal.statusid = statusid;
+                targetModal.statusid = statusid;
             }
             {
-                sourceModal.challanvalidity = challanvalidity;
+                targetModal.challanvalidity = challanvalidity;
             }
             #region map collection SMPeriodsubdtls
             // Left outer join of this record's sub-periods to the target's, matched on
@@ -633,7 +633,7 @@ namespace SM.Models
             // child is mapped onto both. Children not yet saved usually carry Id 0, so they are
             // keyed by the object itself and never pair with another child.
             var SMPeriodsubdtlsCoparer = SMPeriodsubdtls
-                .GroupJoin(sourceModal.SMPeriodsubdtls,
+                .GroupJoin(targetModal.SMPeriodsubdtls,
               left => 0.Equals(left.PrimaryKeyValue) ? left : left.PrimaryKeyValue,
               right => 0.Equals(right.PrimaryKeyValue) ? right : right.PrimaryKeyValue,
               (left, tblRight) => new { left, tblRight })
@@ -649,7 +649,7 @@ namespace SM.Models
             {
                 var obj = new SMPeriodsubdtl();
                 item.left.Map(obj);
-                sourceModal.SMPeriodsubdtls.Add(obj);
+                targetModal.SMPeriodsubdtls.Add(obj);
                 SMPeriodsubdtlsMapped.Add(obj);
             }
             else
@@ -663,7 +663,7 @@ namespace SM.Models
         // is not flagged. Only target children with no source counterpart
         // are left over. Except uses the element type's default equality, and it drops repeated
         // elements.
-        foreach (var item in sourceModal.SMPeriodsubdtls.Except(SMPeriodsubdtlsMapped))
+        foreach (var item in targetModal.SMPeriodsubdtls.Except(SMPeriodsubdtlsMapped))
         {
             // Unmatched target children are only flagged, not removed from the list. Whoever saves
             // the target must act on the Delete flag.
@@ -674,7 +674,7 @@ namespace SM.Models
             // Same left outer join and sync as for the sub-periods, applied to the extra-fee
             // details and keyed the same way.
             var SMPeriodaddfeedtlsCoparer = SMPeriodaddfeedtls
-                .GroupJoin(sourceModal.SMPeriodaddfeedtls,
+                .GroupJoin(targetModal.SMPeriodaddfeedtls,
               left => 0.Equals(left.PrimaryKeyValue) ? left : left.PrimaryKeyValue,
               right => 0.Equals(right.PrimaryKeyValue) ? right : right.PrimaryKeyValue,
               (left, tblRight) => new { left, tblRight })
@@ -686,7 +686,7 @@ namespace SM.Models
             {
                 var obj = new SMPeriodaddfeedtl();
                 item.left.Map(obj);
-                sourceModal.SMPeriodaddfeedtls.Add(obj);
+                targetModal.SMPeriodaddfeedtls.Add(obj);
                 SMPeriodaddfeedtlsMapped.Add(obj);
             }
             else
@@ -697,7 +697,7 @@ namespace SM.Models
             }
         }
         // Extra-fee children on the target with no source counterpart are flagged, not removed.
-        foreach (var item in sourceModal.SMPeriodaddfeedtls.Except(SMPeriodaddfeedtlsMapped))
+        foreach (var item in targetModal.SMPeriodaddfeedtls.Except(SMPeriodaddfeedtlsMapped))
         {
             item.Delete = true;
         }
@@ -707,28 +707,28 @@ namespace SM.Models
         // replace the target's own value.
         if(mapUtFields)
         {
-            sourceModal.utdoctype=utdoctype;
-            sourceModal.utsubdoctype=utsubdoctype;
-            sourceModal.utsysgen=utsysgen;
-            sourceModal.utblock=utblock;
-            sourceModal.utispartial=utispartial;
-            sourceModal.utaddtime=utaddtime;
-            sourceModal.utadduser=utadduser;
-            sourceModal.utaddsystem=utaddsystem;
-            sourceModal.utaddip=utaddip;
-            sourceModal.utaddappversion=utaddappversion;
-            sourceModal.utadddbversion=utadddbversion;
-            sourceModal.utaddid=utaddid;
-            sourceModal.utaddsessionid=utaddsessionid;
-            sourceModal.utedittime=utedittime;
-            sourceModal.utedituser=utedituser;
-            sourceModal.uteditsystem=uteditsystem;
-            sourceModal.uteditip=uteditip;
-            sourceModal.uteditappversion=uteditappversion;
-            sourceModal.uteditdbversion=uteditdbversion;
-            sourceModal.uteditid=uteditid;
-            sourceModal.uteditsessionid=uteditsessionid;
-            sourceModal.utrecordversion=utrecordversion;
+            targetModal.utdoctype=utdoctype;
+            targetModal.utsubdoctype=utsubdoctype;
+            targetModal.utsysgen=utsysgen;
+            targetModal.utblock=utblock;
+            targetModal.utispartial=utispartial;
+            targetModal.utaddtime=utaddtime;
+            targetModal.utadduser=utadduser;
+            targetModal.utaddsystem=utaddsystem;
+            targetModal.utaddip=utaddip;
+            targetModal.utaddappversion=utaddappversion;
+            targetModal.utadddbversion=utadddbversion;
+            targetModal.utaddid=utaddid;
+            targetModal.utaddsessionid=utaddsessionid;
+            targetModal.utedittime=utedittime;
+            targetModal.utedituser=utedituser;
+            targetModal.uteditsystem=uteditsystem;
+            targetModal.uteditip=uteditip;
+            targetModal.uteditappversion=uteditappversion;
+            targetModal.uteditdbversion=uteditdbversion;
+            targetModal.uteditid=uteditid;
+            targetModal.uteditsessionid=uteditsessionid;
+            targetModal.utrecordversion=utrecordversion;
         }
         }    	
         #endregion
