@@ -55,6 +55,10 @@ namespace SM.Models.Tests
             MetaConstraintPair pair = entity.Constraints.Single();
             Assert.Equal("entityid", pair.ForeignKeyMember);
             Assert.Equal("Id", pair.PrimaryKeyMember);
+
+            // The class configuration of SMStuAttendance maps no member of another type.
+            Assert.Null(Type<SMStuAttendance>().Table.GetColumn("stuid"));
+            Assert.Null(Type<SMStuAttendance>().GetMember("SMPerioddtl"));
         }
 
         [Fact]

@@ -32,7 +32,7 @@ namespace SM.Models
             // Changed strategy makes an update check only the columns this transaction modified,
             // so two users editing different fields of one attendance row do not conflict; edits
             // to the same field do.
-            result.MapType(x => new { x.Id, x.stuid, x.stuphoto, x.acadyearid, x.acadyrdtlid, x.perioddtlid, x.rsstatus, x.activeind, x.createby, x.createdt, x.updateby, x.updatedt, x.logtime, x.SMAcademicYear, x.SMAcademicYeardtl, x.SMPerioddtl }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMStuAttendance");
+            result.MapType(x => new { }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("SMStuAttendance");
             return result;
         }
         
