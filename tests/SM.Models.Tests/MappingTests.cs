@@ -84,6 +84,8 @@ namespace SM.Models.Tests
             Assert.Equal("depid", ((MetaNavigationMember)Type<OrgDepartment>().GetMember("FMExpensehdrs")).Constraints.Single().ForeignKeyMember);
             Assert.Equal(DataAccessKind.ReadWrite, Type<PMPurchasereqhdr>().GetMember("PMPurchasereqdtls").DataAccessKind);
             Assert.Equal(DataAccessKind.ReadWrite, Type<IMPurchaseSale>().GetMember("IMItem").DataAccessKind);
+            // IMItem.lov is one association, on the column its opposite lov.IMItems names.
+            Assert.Equal(new[] { "itemtypeid" }, ((MetaNavigationMember)Type<IMItem>().GetMember("lov")).ColumnNames);
 
             // Only a collection's elements go with their owner; a dependent reference would delete
             // the parent or shared row along with the record.

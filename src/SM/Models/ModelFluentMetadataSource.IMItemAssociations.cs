@@ -21,11 +21,6 @@ namespace SM.Models
                 .WithOpposite(x => x.IMItems)
                 .ToColumn("entityid").HasConstraint((x,y) => x.entityid == y.Id )
                 .WithDataAccessKind(DataAccessKind.ReadOnly);
-             configuration.HasAssociation(a => a.lov)
-                .HasFieldName("_lov")
-                .WithOpposite(x => x.IMItems)
-                .ToColumn("itmnatureid").HasConstraint((x,y) => x.itmnatureid == y.Id )
-                .WithDataAccessKind(DataAccessKind.ReadOnly);
              // The lov type is the target of several associations here, and each one has its own
              // inverse collection (IMItems1, IMItems2, IMItems3). Keep them apart so the sides of
              // different relations are not merged.
